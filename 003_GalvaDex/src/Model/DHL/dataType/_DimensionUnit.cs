@@ -1,0 +1,9 @@
+namespace GalvaDex.Model.DHL.dataType {
+	
+	/// <remarks/>
+	public enum _DimensionUnit {
+		
+		/// <remarks/>
+		I,
+	}
+}

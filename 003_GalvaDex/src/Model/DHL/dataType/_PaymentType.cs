@@ -1,0 +1,15 @@
+namespace GalvaDex.Model.DHL.dataType {
+	
+	/// <remarks/>
+	public enum _PaymentType {
+		
+		/// <remarks/>
+		S,
+		
+		/// <remarks/>
+		R,
+		
+		/// <remarks/>
+		T,
+	}
+}

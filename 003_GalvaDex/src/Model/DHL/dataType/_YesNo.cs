@@ -1,0 +1,11 @@
+namespace GalvaDex.Model.DHL.dataType {
+    /// <remarks/>
+	public enum _YesNo {
+		
+		/// <remarks/>
+		Y,
+		
+		/// <remarks/>
+		N,
+	}
+}

@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+
+namespace GalvaDex.Model.Manage.Business.Restrict
+{
+    /// <summary>
+    /// 运营商账号
+    /// </summary>
+    public class SpAccount
+    {
+        /// <summary>
+        /// true为包含，false为不包含
+        /// </summary>
+        public bool Include { get; set; }
+        /// <summary>
+        /// 运营商账号
+        /// </summary>
+        public List<string> Accounts { get; set; }
+    }
+}

@@ -1,0 +1,251 @@
+namespace xml.Express
+{
+    public partial class frmPreAlert : DevExpress.XtraEditors.XtraForm
+    {
+        private void InitializeComponentPart8()
+        {
+            this.dockManager1.TopZIndexControls.AddRange(new string[] {
+        "DevExpress.XtraBars.BarDockControl",
+        "DevExpress.XtraBars.StandaloneBarDockControl",
+        "System.Windows.Forms.StatusBar",
+        "System.Windows.Forms.MenuStrip",
+        "System.Windows.Forms.StatusStrip",
+        "DevExpress.XtraBars.Ribbon.RibbonStatusBar",
+        "DevExpress.XtraBars.Ribbon.RibbonControl",
+        "DevExpress.XtraBars.Navigation.OfficeNavigationBar"});
+            // 
+            // repositoryItemTextEdit2
+            // 
+            this.repositoryItemTextEdit2.AutoHeight = false;
+            this.repositoryItemTextEdit2.Name = "repositoryItemTextEdit2";
+            this.repositoryItemTextEdit2.NullText = "序列号/型号/料号";
+            // 
+            // repositoryItemTextEdit3
+            // 
+            this.repositoryItemTextEdit3.AutoHeight = false;
+            this.repositoryItemTextEdit3.Name = "repositoryItemTextEdit3";
+            this.repositoryItemTextEdit3.NullText = "EAN/UPC/GTIN/ISBN";
+            // 
+            // frmPreAlert
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 17F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1397, 886);
+            this.Controls.Add(this.layoutControl1);
+            this.Controls.Add(this.hideContainerRight);
+            this.IconOptions.ShowIcon = false;
+            this.KeyPreview = true;
+            this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.Name = "frmPreAlert";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "单票预报";
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmExpress_KeyDown);
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
+            this.layoutControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.txtreceiver_address_code.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtreceiver_houseno.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtreceiver_eori.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtreceiver_suburb.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkreport.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkarchive.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtreceiver_taxno.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtsender_ioss.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkPrintInvoice.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkisPrintLabel.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtreceiver_address.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtsender_address.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtreceiver_email.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtsender_email.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtreceiver_phone.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtreceiver_zipcode.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtreceiver.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtsender_phone.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtsender_zipcode.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtsender_company.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tbcInfo)).EndInit();
+            this.tbcInfo.ResumeLayout(false);
+            this.xtraTabPage1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl2)).EndInit();
+            this.layoutControl2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.txtcommercial_mode.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtrefno1.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_weightUnit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spin_DimWeight.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_FreightClass.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtcargo_type.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtdeclared_value.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtweight.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtquantity.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtcontents.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtrefno.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtdg_content_id.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customGridView4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtdeclared_currency.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtproduct_code.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customGridView7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtbill_paymenttype.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtbill_duty_paymenttype.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtbill_account.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customGridView13)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtbill_duty_account.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customGridView14)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkspecial_exception.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rdgdelivery_confirm.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtexport_customs_type.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem25)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem27)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem28)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem29)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem30)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem14)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem19)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem22)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem24)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem49)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem50)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem23)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem37)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem26)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem68)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem54)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lyDeliveryConfirm)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem46)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem51)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem72)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem74)).EndInit();
+            this.xtraTabPage2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl3)).EndInit();
+            this.layoutControl3.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.txtinsurance_charges.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtfreight_charges.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtother_charges.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnInvoiceFile.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radcustom_form_type.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkenable_paperless.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chksold_to_is_receiver.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtspecial_instructions.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtinvoice_number.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvCustomsItems)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemUserSpinEdit4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.glquantity_unit)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemGridLookUpEdit1View)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemUserSpinEdit1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.glcurrency)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemUserSpinEdit3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.glorigin_countrycode)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemSpinEdit1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemUserSpinEdit2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtreason_for_export.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtterms_of_shipment.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtdeclaration_statement.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txttariff.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem40)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem38)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem42)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lytSoldToDetail)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem36)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem66)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem67)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem69)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem52)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem63)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem43)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem53)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem56)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem57)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem60)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem70)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtreceiver_company.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtsender.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtsender_country.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customGridLookUpEdit1View)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtsender_countrycode.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customGridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtreceiver_country.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customGridView2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtreceiver_countrycode.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customGridView3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtsender_city.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customGridView5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtreceiver_city.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customGridView6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtlabel_file_type.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customGridView8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtlabel_pagezise.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customGridView9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtreceiver_province.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtsender_province.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lcgsender)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem20)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem31)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem35)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem58)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layItemSenderCompany)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem47)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lcgreceiver)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem12)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem13)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem16)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem18)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem17)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem15)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem21)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem32)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem59)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem55)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem62)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_receiver_taxno)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem61)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem73)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem33)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem34)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem44)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem41)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem39)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem45)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem64)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem65)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem71)).EndInit();
+            this.dockPanel1.ResumeLayout(false);
+            this.dockPanel1_Container.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl4)).EndInit();
+            this.layoutControl4.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem48)).EndInit();
+            this.hideContainerRight.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dockManager1)).EndInit();
+
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit3)).EndInit();
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.XtraEditors.ButtonPanel;
+using CaptureImageTool;
+using Common;
+using Common.Sync;
+using GlobalControl;
+using GalvaDex.Base.ComLib;
+using GalvaDex.BLL.Express;
+using GalvaDex.BLL.UPS;
+using GalvaDex.Model.Express;
+using GalvaDex.Model.UPS.API;
+using xml.Express.Print;
+
+namespace xml.Express
+{
+    public partial class frmPreAlert : DevExpress.XtraEditors.XtraForm
+    {
+        /// <summary>
+        /// Picking a sender refreshes the buyer's destination country.
+        /// </summary>
+        private void Method_SrvSndText(object sender, GlobalControl.ItemSelectedEventArgs e)
+        {
+            SetAndGetSoldToCountry();
+        }
+        
+        private void GetPackageInsurance(object obj)
+        {
+            // Any argument that is not an ffa_express_dto throws InvalidCastException; null passes
+            // to SetData unchanged.
+            SetData((ffa_express_dto)obj);
+        }
+    }
+}

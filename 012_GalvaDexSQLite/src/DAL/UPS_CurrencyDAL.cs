@@ -1,0 +1,35 @@
+using Dapper;
+using GalvaDex.SQLite.DBUtility;
+using System.Collections.Generic;
+using System.Data;
+
+namespace GalvaDex.SQLite.DAL
+{
+    #region UPS_CurrencyDAL
+
+    public class UPS_CurrencyDAL
+    {
+        public DataSet getCurrencyQuery()
+        {
+            try
+            {
+                string strSql = "Select [CurrencyCode],[CurrencyName] From MAIN.[Currency]";
+                DataSet _ds = SQLiteDBHelperFactory.ups_shiperdb.Query(strSql);
+                return _ds;
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        public IEnumerable<string> GetCurrencyCode()
+        {
+            const string sql = "Select [CurrencyCode] From MAIN.[Currency]";
+            var _ds = SQLiteDBHelperFactory.ups_shiperdb.DbConnection.Query<string>(sql);
+            return _ds;
+        }
+    }
+
+    #endregion
+}
