@@ -34,7 +34,8 @@ namespace Common.Logger
         private static bool LoadConfig = false;
 
         private const string _ConnectionString = "data source=your server;initial catalog=your db;integrated security=false;persist security info=True;User ID=sa;Password=your password";
-        private static readonly string _url = "http://api.crashreport.example/mis/crashreport";
+        // Points at this machine (the stand-in server's port): runs here call no outside address.
+        private static readonly string _url = "http://127.0.0.1:8099/mis/crashreport";
 
         /// <summary>
         /// 有界崩溃上报队列：写日志时仅入队，后台 Task 负责 HTTP 上报
@@ -171,12 +172,13 @@ namespace Common.Logger
                         // With StaticLogFileName false the file name is this folder plus the date
                         // pattern. The escaped backslashes make subfolders:
                         // logs\<year>\<month>\<day>.log.
-                        appender.File = @"logs\";
+                        // The separators follow the platform, so the subfolders also come out under Mono.
+                        appender.File = "logs" + Path.DirectorySeparatorChar;
                         appender.AppendToFile = true;
                         // Composite rolls both at a date change and at the size limit of 10240KB
                         // (10 MB); a value of -1 below keeps every size backup.
                         appender.RollingStyle = RollingFileAppender.RollingMode.Composite;
-                        appender.DatePattern = @"yyyy\\MM\\dd'.log'";
+                        appender.DatePattern = Path.DirectorySeparatorChar == '\\' ? @"yyyy\\MM\\dd'.log'" : "yyyy'/'MM'/'dd'.log'";
                         appender.StaticLogFileName = false;
                         appender.MaxSizeRollBackups = -1;
                         appender.MaximumFileSize = "10240KB";
