@@ -3,8 +3,8 @@ namespace xml
     public enum ItemType
     {
         /// <summary>
-        /// Only 0 and 1 here, against 0 to 2 in the Garmerex ItemType.
+        /// 文件 and 包裹 as in the Garmerex ItemType; GIFT is the parcel default of SwendenPackge.itemtype.
         /// </summary>
-        文件 = 0, 包裹 = 1
+        文件 = 0, 包裹 = 1, GIFT = 2
     }
 }

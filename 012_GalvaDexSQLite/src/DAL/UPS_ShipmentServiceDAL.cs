@@ -58,7 +58,7 @@ namespace GalvaDex.SQLite.DAL
 				IList<SQLiteParameter> paras = new List<SQLiteParameter>();
 				setParas(ref paras, "@value", value);
 				setParas(ref paras, "@Description", Description);
-				string strSql = "insert into MAIN.[ShipmentService]([value],[Description]) values (@value,@Description)";
+				string strSql = "insert into MAIN.[ShipmentService]([code],[name]) values (@value,@Description)";
 				return SQLiteDBHelperFactory.ups_shiperdb.ExecuteSql(strSql, paras.ToArray());
 			}
 			catch {return -1; }
@@ -79,7 +79,7 @@ namespace GalvaDex.SQLite.DAL
 				setParas(ref paras, "@id", id);
 				setParas(ref paras, "@value", value);
 				setParas(ref paras, "@Description", Description);
-				string strSql = "update MAIN.[ShipmentService] set [value]=@value, [Description]=@Description where id=@id";
+				string strSql = "update MAIN.[ShipmentService] set [code]=@value, [name]=@Description where id=@id";
 				return SQLiteDBHelperFactory.ups_shiperdb.ExecuteSql(strSql, paras.ToArray());
 			}
 			catch { return -1; }

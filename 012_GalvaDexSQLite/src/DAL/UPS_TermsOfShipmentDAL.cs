@@ -30,7 +30,7 @@ namespace GalvaDex.SQLite.DAL
 		/// <returns></returns>
 		public IEnumerable<Ups_Terms_Shipment> GetTermsOfShipments()
         {
-			string strSql = @"Select '' code,'unknown' name  union select code,name from TermsOfShipment ";
+			string strSql = @"Select '' TermsCode,'unknown' TermsName  union select code,name from TermsOfShipment ";
 			return SQLiteDBHelperFactory.ups_shiperdb.DbConnection.Query<Ups_Terms_Shipment>(strSql);
 		}
 		#endregion  easyui method

@@ -1,5 +1,6 @@
 using GalvaDex.Model.DHL.dataType;
 using GalvaDex.Model.DHL.XMLPI_v5;
+using GalvaDex.Model.Express;
 namespace GalvaDex.Model.DHL
 {
 

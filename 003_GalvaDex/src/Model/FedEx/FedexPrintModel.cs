@@ -1,4 +1,3 @@
-using GalvaDex.Model.Common.DTO;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
+using GalvaDex.Model.Express;
 
 namespace GalvaDex.Model.DHL.dataType
 {

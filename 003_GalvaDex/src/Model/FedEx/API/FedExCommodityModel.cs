@@ -1,4 +1,3 @@
-using GalvaDex.Model.Enums;
 
 
 namespace GalvaDex.Model.FedEx.API

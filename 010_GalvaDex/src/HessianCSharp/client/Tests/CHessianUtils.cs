@@ -58,17 +58,16 @@ namespace HessianCSharp.client.Tests
         public static void SetEntryAssembly(Assembly assembly)
         {
             // Sets private framework fields by reflection. GetField returns null when a field name
-            // is absent, and the following SetValue then throws, so this depends on the .NET
-            // Framework field names.
+            // is absent (Mono names them otherwise), and the SetValue is then skipped.
             AppDomainManager dm = new AppDomainManager();
             var entryAssemblyfield = dm.GetType().GetField("m_entryAssembly", BindingFlags.Instance | BindingFlags.NonPublic);
-            entryAssemblyfield.SetValue(dm, assembly);
+            entryAssemblyfield?.SetValue(dm, assembly);
 
             // Installing the manager on the current domain is what makes Assembly.GetEntryAssembly
             // return the given assembly.
             AppDomain domain = AppDomain.CurrentDomain;
             var domainManagerField = domain.GetType().GetField("_domainManager", BindingFlags.Instance | BindingFlags.NonPublic);
-            domainManagerField.SetValue(domain, dm);
+            domainManagerField?.SetValue(domain, dm);
         }
     }
     /// <summary>
@@ -441,8 +440,9 @@ namespace HessianCSharp.client.Tests
                 Dictionary<string, Type> ret_RouteDictionary = new Dictionary<string, Type>();
 
                 // Every DLL in the entry assembly's folder that is not already loaded and not
-                // excluded is loaded so its types can be scanned. Load failures are ignored.
-                string[] dllList = Directory.GetFiles(Path.GetDirectoryName(Assembly.GetEntryAssembly().Location), "*.dll");
+                // excluded is loaded so its types can be scanned. Load failures are ignored. Where the
+                // entry assembly is unset and cannot be replaced (Mono test host), this assembly's folder is used.
+                string[] dllList = Directory.GetFiles(Path.GetDirectoryName((Assembly.GetEntryAssembly() ?? typeof(CHessianFakeRoutes).Assembly).Location), "*.dll");
                 Assembly[] domainAssemblies = AppDomain.CurrentDomain.GetAssemblies();
 
                 foreach (string dllFile in dllList)

@@ -1,5 +1,4 @@
 using Common.DBUtility;
-using Common.DBUtility.Sql;
 using System;
 using System.Collections.Generic;
 using System.Linq;

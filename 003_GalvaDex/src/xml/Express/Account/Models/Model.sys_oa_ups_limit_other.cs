@@ -1,4 +1,3 @@
-using Jalnorio.Controllers.Common;
 using System;
 
 namespace xml.Express.Account.Models

@@ -16,9 +16,9 @@ namespace GalvaDex.WebService.Utility.Tests.Web
         {
             var httpContext = new HttpContext(new FakeWorkerRequest(new FakeWeb { ServerName = "", RelativeUrl = "" }));
             // Reads the request's non-public "_url" field by reflection so the fake request
-            // reports this Uri; this depends on that private field name existing.
+            // reports this Uri; where that private field is absent (Mono) the request keeps its own.
             _urlField = httpContext.Request.GetType().GetField("_url", BindingFlags.Instance | BindingFlags.NonPublic);
-            _urlField.SetValue(httpContext.Request, Uri);
+            _urlField?.SetValue(httpContext.Request, Uri);
 
             return httpContext;
         }

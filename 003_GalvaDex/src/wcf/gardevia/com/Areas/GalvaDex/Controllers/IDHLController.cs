@@ -7,7 +7,6 @@ using GalvaDex.Model.DHL.Tracking;
 using GalvaDex.Model.Garmerex;
 using System.Collections.Generic;
 using System.Data;
-using System.Web.Http;
 
 namespace wcf.gardevia.com.Areas.GalvaDex.Controllers
 {

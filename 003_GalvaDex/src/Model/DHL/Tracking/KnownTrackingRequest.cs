@@ -1,0 +1,9 @@
+namespace GalvaDex.Model.DHL.Tracking
+{
+    /// <summary>
+    /// A tracking request for known airway bill numbers.
+    /// </summary>
+    public class KnownTrackingRequest
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace GalvaDex.Model.DHL.Tracking
+{
+    /// <summary>
+    /// Reply to a tracking request.
+    /// </summary>
+    public class TrackingResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace GalvaDex.Model.FedEx
+{
+    /// <summary>
+    /// One FedEx scan log row.
+    /// </summary>
+    public class FedExScanLogModel
+    {
+    }
+}

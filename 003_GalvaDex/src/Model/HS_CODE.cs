@@ -1,0 +1,9 @@
+namespace GalvaDex.Model
+{
+    /// <summary>
+    /// An HS code row.
+    /// </summary>
+    public class HS_CODE
+    {
+    }
+}

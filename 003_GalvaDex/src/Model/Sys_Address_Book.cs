@@ -1,0 +1,9 @@
+namespace GalvaDex.Model
+{
+    /// <summary>
+    /// An entry of the system address book.
+    /// </summary>
+    public class Sys_Address_Book
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace GalvaDex.Model.UPS
+{
+    /// <summary>
+    /// A UPS package type.
+    /// </summary>
+    public class UpsPackageTypeModel
+    {
+    }
+}

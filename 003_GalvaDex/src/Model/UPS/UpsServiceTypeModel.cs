@@ -1,0 +1,9 @@
+namespace GalvaDex.Model.UPS
+{
+    /// <summary>
+    /// A UPS service type.
+    /// </summary>
+    public class UpsServiceTypeModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace GalvaDex.Model.UPS
+{
+    /// <summary>
+    /// A user's UPS data authority.
+    /// </summary>
+    public class UpsUserAuthorityModel
+    {
+    }
+}
