@@ -1,7 +1,13 @@
 #!/usr/bin/env bash
 # Builds the whole solution and runs every test project under Xvfb (Mono runs the net48 tests).
-set -euo pipefail
+set -uo pipefail
 cd "$(dirname "$0")"
-export MONO_IOMAP=all
-dotnet build Program.sln -nologo -v:q
-xvfb-run -a dotnet test Program.sln --no-build -nologo
+dotnet build Program.sln -nologo -v:q || exit 1
+log=$(mktemp)
+xvfb-run -a dotnet test Program.sln --no-build -nologo 2>&1 | tee "$log"
+rc=${PIPESTATUS[0]}
+passed=$(grep -oE 'Passed: +[0-9]+' "$log" | awk '{s+=$2} END {print s+0}')
+failed=$(grep -oE 'Failed: +[0-9]+' "$log" | awk '{s+=$2} END {print s+0}')
+rm -f "$log"
+echo "tests: $passed passed, $failed failed"
+exit $rc
