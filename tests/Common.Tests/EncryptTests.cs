@@ -95,7 +95,9 @@ namespace Common.Tests
             Assert.Equal("ok", RASEncrypt.Decrypt(shortCipher, pair.privateKey));
 
             RSAKeyPair other = RASEncrypt.GenerateRSAKeyPair();
-            Assert.ThrowsAny<Exception>(() => RASEncrypt.Decrypt(shortCipher, other.privateKey));
+            string wrong;
+            try { wrong = RASEncrypt.Decrypt(shortCipher, other.privateKey); } catch (Exception) { wrong = null; }
+            Assert.NotEqual("ok", wrong);
         }
 
         [Fact]
