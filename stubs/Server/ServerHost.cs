@@ -1,4 +1,4 @@
-// Stand-in for the company server (not in the tree): HTTP on 127.0.0.1, one Hessian service per interface route.
+// Stand-in for the company server (not in the tree): HTTP on 127.0.0.1, one Hessian route per remote interface.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -12,12 +12,12 @@ namespace Server
 {
     /// <summary>
     /// Listens on http://127.0.0.1:port/ and answers each POST to an interface's route (the route
-    /// rule of the client's proxies) with a new instance of the class implementing that interface.
+    /// rule of the client's proxies) through the classes that serve that interface ([Serves]).
     /// </summary>
     public sealed class ServerHost : IDisposable
     {
         private readonly HttpListener m_listener = new HttpListener();
-        private readonly Dictionary<string, KeyValuePair<Type, Type>> m_routes = new Dictionary<string, KeyValuePair<Type, Type>>();
+        private readonly Dictionary<string, KeyValuePair<Type, List<Type>>> m_routes = new Dictionary<string, KeyValuePair<Type, List<Type>>>();
         private Thread m_thread;
 
         public Uri BaseAddress { get; private set; }
@@ -30,9 +30,11 @@ namespace Server
             host.BaseAddress = new Uri("http://127.0.0.1:" + port + "/");
             foreach (var type in typeof(ServerHost).Assembly.GetTypes().Where(t => t.IsClass && !t.IsAbstract))
             {
-                foreach (var face in type.GetInterfaces().Where(i => i.Assembly != typeof(ServerHost).Assembly && i.Assembly != typeof(object).Assembly))
+                foreach (ServesAttribute serves in type.GetCustomAttributes(typeof(ServesAttribute), false))
                 {
-                    host.m_routes[CHessianProxyFactory.GetRoute(face, "")] = new KeyValuePair<Type, Type>(face, type);
+                    string route = CHessianProxyFactory.GetRoute(serves.Face, "");
+                    if (!host.m_routes.ContainsKey(route)) host.m_routes[route] = new KeyValuePair<Type, List<Type>>(serves.Face, new List<Type>());
+                    host.m_routes[route].Value.Add(type);
                 }
             }
             host.m_listener.Prefixes.Add(host.BaseAddress.ToString());
@@ -59,7 +61,7 @@ namespace Server
             try
             {
                 string path = context.Request.Url.AbsolutePath.ToLowerInvariant();
-                KeyValuePair<Type, Type> route;
+                KeyValuePair<Type, List<Type>> route;
                 if (context.Request.HttpMethod == "GET" && path == "/")
                 {
                     Write(response, 200, "text/plain", System.Text.Encoding.UTF8.GetBytes("ok"));
@@ -67,7 +69,7 @@ namespace Server
                 else if (context.Request.HttpMethod == "POST" && m_routes.TryGetValue(path, out route))
                 {
                     Console.WriteLine(DateTime.Now.ToString("HH:mm:ss") + " POST " + path);
-                    var service = Activator.CreateInstance(route.Value);
+                    var service = MemberDispatch.Create(route.Key, route.Value);
                     var reply = new MemoryStream();
                     new CHessianSkeleton(route.Key, service).invoke(context.Request.InputStream, reply);
                     Write(response, 200, "x-application/hessian", reply.ToArray());

@@ -13,7 +13,8 @@ using wcf.gardevia.com.Areas.GalvaDex.Controllers;
 
 namespace Server.Services
 {
-    public class tb_celltypeBLL : Itb_celltypeBLL
+    [Serves(typeof(Itb_celltypeBLL))]
+    public class tb_celltypeBLL
     {
         /// <summary>Read from the table on every call, so fromCache changes nothing here.</summary>
         public IEnumerable<tb_celltype> GetList(bool fromCache = true)
@@ -24,14 +25,10 @@ namespace Server.Services
             }
         }
 
-        public int Add(tb_celltype model) { throw NotServed.Member(); }
-        public bool Delete(int id) { throw NotServed.Member(); }
-        public bool Update(tb_celltype model) { throw NotServed.Member(); }
-        public bool ExistCellCode(string CellCode) { throw NotServed.Member(); }
-        public tb_celltype GetModelByCellCode(string CellCode) { throw NotServed.Member(); }
     }
 
-    public class sys_placeBLL : Isys_placeBLL
+    [Serves(typeof(Isys_placeBLL))]
+    public class sys_placeBLL
     {
         public IEnumerable<sys_place> GetList()
         {
@@ -41,10 +38,10 @@ namespace Server.Services
             }
         }
 
-        public sys_place GetCountryNameByCountryCode(string CtryCode) { throw NotServed.Member(); }
     }
 
-    public class UPSPre_VWCountryController : IUPSPre_VWCountryController
+    [Serves(typeof(IUPSPre_VWCountryController))]
+    public class UPSPre_VWCountryController
     {
         /// <summary>The countries of the VW_Country view; strWhere is the client's filter, used as given.</summary>
         public IEnumerable<VW_Country> GetVW_CountryList(string strWhere = "")
@@ -57,13 +54,5 @@ namespace Server.Services
             }
         }
 
-        public Ups_Pre_Response AddUps_Pre(Ups_Pre_Request request) { throw NotServed.Member(); }
-        public Ups_Pre_Response DelUps_Pre(int[] ids) { throw NotServed.Member(); }
-        public IEnumerable<VW_Ups_Pre> GetUps_PrePageList(int pageSize, int pageIndex, string strWhere, string filedOrder) { throw NotServed.Member(); }
-        public IEnumerable<VW_Ups_Pre> GetUps_Pres(string strWhere) { throw NotServed.Member(); }
-        public IEnumerable<Ups_Pre_InvoiceDetail> GetUps_Pre_InvoiceDetailList(int Ups_Pre_Invoice_id) { throw NotServed.Member(); }
-        public VW_Country GetVW_Country(string CountryCode) { throw NotServed.Member(); }
-        public PagedList<VW_Country> GetVW_CountryList(int pageSize, int pageIndex, string strWhere, string filedOrder) { throw NotServed.Member(); }
-        public string test() { throw NotServed.Member(); }
     }
 }

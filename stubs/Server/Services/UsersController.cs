@@ -15,7 +15,8 @@ namespace Server.Services
     /// LoginResponse as JSON, RSA-encrypted with the public key the client sent in LoginRequest.Key.
     /// A refusal is a LoginResponse whose ErrorMsg says why.
     /// </summary>
-    public class UsersController : IUsersController
+    [Serves(typeof(IUsersController))]
+    public class UsersController
     {
         public string Login(LoginRequest loginRequest)
         {

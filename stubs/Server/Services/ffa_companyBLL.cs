@@ -10,7 +10,8 @@ using GalvaDex.Model.Manage.Company;
 
 namespace Server.Services
 {
-    public class ffa_companyBLL : Iffa_companyBLL
+    [Serves(typeof(Iffa_companyBLL))]
+    public class ffa_companyBLL
     {
         public List<ffa_company> GetALLCustomer()
         {
@@ -57,20 +58,5 @@ namespace Server.Services
             }
         }
 
-        public int Add(ffa_company_dto model) { throw NotServed.Member(); }
-        public bool Update(ffa_company_dto model) { throw NotServed.Member(); }
-        public bool DeleteList(string idlist) { throw NotServed.Member(); }
-        public bool Exists(int id, string caccount) { throw NotServed.Member(); }
-        public ffa_company_dto GetModel(int id) { throw NotServed.Member(); }
-        public bool ExistsCaccountInGarmerex(string caccount) { throw NotServed.Member(); }
-        public PagedList<ffa_company_dto> GetList(int pageIndex, int pageSize, string strWhere, string filedOrder) { throw NotServed.Member(); }
-        public string UpdateApiKey(int id) { throw NotServed.Member(); }
-        public string GetCaccountByCompanyId(int company_id) { throw NotServed.Member(); }
-        public ffa_company GetCompanyByApiKey(string apikey) { throw NotServed.Member(); }
-        public ffa_company GetCompanyByUserId(int userId) { throw NotServed.Member(); }
-        public bool Recharge(ffa_company_recharge model) { throw NotServed.Member(); }
-        public bool UpdateCreditAmount(int company_id, decimal credit_amount, string update_user) { throw NotServed.Member(); }
-        public bool UpdateDisableInsufBalanceShipping(int company_id, bool disable_insuf_balance_shipping, string update_user) { throw NotServed.Member(); }
-        public PagedList<ffa_company_recharge_dto> GetRechargeList(int pageIndex, int pageSize, string condition, string filedOrder) { throw NotServed.Member(); }
     }
 }

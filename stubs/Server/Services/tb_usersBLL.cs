@@ -9,7 +9,8 @@ using GalvaDex.Model;
 
 namespace Server.Services
 {
-    public class tb_usersBLL : Itb_usersBLL
+    [Serves(typeof(Itb_usersBLL))]
+    public class tb_usersBLL
     {
         /// <summary>A user row with its role name and its company's name (cunitname).</summary>
         internal const string SelectDto = "SELECT u.*, r.role_name AS role_name, c.name AS cunitname FROM tb_users u LEFT JOIN tb_role r ON r.id = u.role_id LEFT JOIN ffa_company c ON c.id = u.company_id";
@@ -47,28 +48,5 @@ namespace Server.Services
             }
         }
 
-        public int Add(tb_users_dto model) { throw NotServed.Member(); }
-        public bool checkEmailExists(string username) { throw NotServed.Member(); }
-        public bool checkUserNameExists(string username) { throw NotServed.Member(); }
-        public bool DeleteList(string idlist) { throw NotServed.Member(); }
-        public bool Exists(int id, string username) { throw NotServed.Member(); }
-        public bool ExistsAdminUsers(int company_id, string idlist) { throw NotServed.Member(); }
-        public List<tb_Function> GetAllFunctionByUserId(int userId) { throw NotServed.Member(); }
-        public List<tb_users_dto> GetAllUsers() { throw NotServed.Member(); }
-        public PagedList<tb_users_dto> GetList(int company_id, int pageIndex, int pageSize, string strWhere, string filedOrder) { throw NotServed.Member(); }
-        public tb_users_dto GetModel(string user_name) { throw NotServed.Member(); }
-        public tb_users_dto GetModel(string user_name, string password) { throw NotServed.Member(); }
-        public tb_users_dto GetModelByApiKey(string strApiKey) { throw NotServed.Member(); }
-        public tb_users_dto GetModelByUserNameEmail(string user_name, string email) { throw NotServed.Member(); }
-        public DataTable GetModules(int uid) { throw NotServed.Member(); }
-        public tb_users_dto GetUserCache(string user_name, string password) { throw NotServed.Member(); }
-        public bool IsHasPermission(int userId, int functionId) { throw NotServed.Member(); }
-        public tb_users_dto LoginByECLOS_New(string user_name, string password) { throw NotServed.Member(); }
-        public tb_users_dto LoginByGarmerex1OrEclos(string user_name, string password) { throw NotServed.Member(); }
-        public bool Update(tb_users_dto model) { throw NotServed.Member(); }
-        public int UpdateApiKey(int id) { throw NotServed.Member(); }
-        public int UpdateField(int id, string strValue) { throw NotServed.Member(); }
-        public bool UpdatePassWord(int uid, string NewPassword) { throw NotServed.Member(); }
-        public int UpdatePassWord(int uid, string user_name, string curPassword, string NewPassword) { throw NotServed.Member(); }
     }
 }
