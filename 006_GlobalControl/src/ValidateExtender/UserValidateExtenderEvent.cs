@@ -25,7 +25,7 @@ namespace GlobalControl.ValidateExtender
 
         private void InitializeComponent()
         {
-            this.enterNextControlExtender1 = new GlobalControl.ValidateExtender.EnterNextControlExtender();
+            this.enterNextControlExtender1 = new GlobalControl.EnterNextControlExtender();
         }
     }
     public class ValidateEventArgs 
