@@ -198,7 +198,7 @@ namespace DevExpress.Utils
         public ImageAlignToText ImageToTextAlignment { get; set; }
         public int ImageToTextIndent { get; set; } = -1;
         public ImageLocation Location { get; set; }
-        public object ImageUri { get; set; }
+        public DevExpress.Utils.DxImageUri ImageUri { get; set; } = new DevExpress.Utils.DxImageUri();
         public bool AllowGlyphSkinning { get; set; }
         public Image GetImage()
         {

@@ -416,6 +416,7 @@ namespace DevExpress.XtraEditors
                 cb.DropDownStyle = Properties.TextEditStyle == TextEditStyles.Standard && !Properties.ReadOnly ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
                 cb.Enabled = Enabled && !(Properties.ReadOnly && cb.DropDownStyle == ComboBoxStyle.DropDownList);
                 cb.MaxDropDownItems = Math.Max(1, Properties.DropDownRows);
+                cb.AutoCompleteMode = Properties.AutoComplete && cb.DropDownStyle == ComboBoxStyle.DropDown ? System.Windows.Forms.AutoCompleteMode.SuggestAppend : System.Windows.Forms.AutoCompleteMode.None;
                 rows = Properties.GetRows();
                 cb.BeginUpdate();
                 cb.Items.Clear();
@@ -491,7 +492,9 @@ namespace DevExpress.XtraEditors
         }
         void SelectByUser(int index)
         {
+            selectedIndex = index;
             OnUserInput(Properties.Items[index].Value);
+            UpdateInnerControl();
         }
         protected override void UpdateInnerControl()
         {
@@ -506,10 +509,12 @@ namespace DevExpress.XtraEditors
             Properties.RaiseSelectedIndexChanged(this);
         }
         protected override void OnResize(EventArgs e) { base.OnResize(e); if (Properties.Columns <= 0 && buttons != null && buttons.Count > 0) OnPropertiesChanged(); }
+        // Items may share one value (e.g. all null): the chosen index is kept while its value stands.
+        int selectedIndex = -1;
         public int SelectedIndex
         {
-            get { return Properties.Items.GetItemIndexByValue(EditValue); }
-            set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null; }
+            get { return selectedIndex >= 0 && selectedIndex < Properties.Items.Count && Equals(Properties.Items[selectedIndex].Value, EditValue) ? selectedIndex : Properties.Items.GetItemIndexByValue(EditValue); }
+            set { selectedIndex = value; EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null; UpdateInnerControl(); }
         }
     }
 

@@ -271,7 +271,7 @@ namespace DevExpress.XtraEditors.Repository
         public virtual string DisplayMember { get { return displayMember; } set { displayMember = value ?? ""; OnDataSourceChanged(); } }
         public bool ThrowExceptionOnInvalidLookUpEditValueType { get; set; }
         public bool AcceptEditorTextAsNewValue { get; set; }
-        public DefaultBoolean AutoComplete { get; set; }
+        public bool AutoComplete { get; set; } = true;
         public bool CaseSensitiveSearch { get; set; }
         public int DropDownRows { get; set; } = 7;
         public event ProcessNewValueEventHandler ProcessNewValue;
@@ -358,7 +358,7 @@ namespace DevExpress.XtraEditors.Repository
     }
 
     /// <summary>Reads rows and fields of a data source (DataTable, DataView, IList, IListSource, array).</summary>
-    public static class ListDataHelper
+    public static partial class ListDataHelper
     {
         public static IList GetList(object dataSource)
         {

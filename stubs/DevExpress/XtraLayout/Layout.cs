@@ -424,7 +424,7 @@ namespace DevExpress.XtraLayout
             int designW = root.Size.Width > 0 ? root.Size.Width : ClientSize.Width;
             int avail = ClientSize.Width;
             double sx = designW > 0 && avail > 0 ? (double)avail / designW : 1.0;
-            var rootRect = new Rectangle(0, 0, avail > 0 ? avail : designW, root.Size.Height > 0 ? root.Size.Height : ClientSize.Height);
+            var rootRect = new Rectangle(0, 0, avail > 0 ? avail : designW, root.Size.Height > 0 ? Math.Max(root.Size.Height, ClientSize.Height) : ClientSize.Height);
             ArrangeGroup(root, rootRect, sx, true);
             Invalidate();
         }
@@ -469,7 +469,8 @@ namespace DevExpress.XtraLayout
                 for (int i = 0; i < t.TabPages.Count; i++)
                 {
                     var p = (LayoutGroup)t.TabPages[i];
-                    var pr = new Rectangle(rect.X + (int)Math.Round(ox * sx), rect.Y + oy, (int)Math.Round(p.Size.Width * sx), p.Size.Height);
+                    int extra = t.Size.Height > 0 ? Math.Max(0, rect.Height - t.Size.Height) : 0;
+                    var pr = new Rectangle(rect.X + (int)Math.Round(ox * sx), rect.Y + oy, (int)Math.Round(p.Size.Width * sx), p.Size.Height + extra);
                     ArrangeGroup(p, pr, sx, shown && i == t.SelectedTabPageIndex);
                 }
                 return;
@@ -477,13 +478,59 @@ namespace DevExpress.XtraLayout
             {
                 int ox, oy, ow;
                 ClientOffset(g, g.Items, out ox, out oy, out ow);
+                var stretch = new VerticalStretch(g, g.Size.Height > 0 ? Math.Max(0, rect.Height - g.Size.Height) : 0);
                 foreach (var item in g.Items)
                 {
-                    var r = new Rectangle(rect.X + (int)Math.Round((ox + item.Location.X) * sx), rect.Y + oy + item.Location.Y,
-                        (int)Math.Round(item.Size.Width * sx), item.Size.Height);
+                    int top = stretch.Map(item.Location.Y);
+                    int height = VerticalStretch.CanGrow(item) ? stretch.Map(item.Location.Y + item.Size.Height) - top : item.Size.Height;
+                    var r = new Rectangle(rect.X + (int)Math.Round((ox + item.Location.X) * sx), rect.Y + oy + top,
+                        (int)Math.Round(item.Size.Width * sx), height);
                     if (item is LayoutGroup sub) ArrangeGroup(sub, r, sx, shown);
                     else ArrangeItem(item, r, shown);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Gives a group's extra height (the control is taller than designed) to its items that can grow (grids, memos,
+        /// groups holding them): design y positions are mapped so the growing bands widen and the rows below move down.
+        /// </summary>
+        sealed class VerticalStretch
+        {
+            readonly List<KeyValuePair<int, int>> bands = new List<KeyValuePair<int, int>>();
+            readonly int extra, total;
+            public VerticalStretch(LayoutGroup g, int extra)
+            {
+                this.extra = extra;
+                if (extra <= 0) return;
+                var spans = new List<KeyValuePair<int, int>>();
+                foreach (var i in g.Items) if (i.Visible && CanGrow(i)) spans.Add(new KeyValuePair<int, int>(i.Location.Y, i.Location.Y + i.Size.Height));
+                spans.Sort((a, b) => a.Key.CompareTo(b.Key));
+                foreach (var sp in spans)
+                {
+                    if (bands.Count > 0 && sp.Key <= bands[bands.Count - 1].Value)
+                        bands[bands.Count - 1] = new KeyValuePair<int, int>(bands[bands.Count - 1].Key, Math.Max(bands[bands.Count - 1].Value, sp.Value));
+                    else bands.Add(sp);
+                }
+                foreach (var b in bands) total += b.Value - b.Key;
+            }
+            public int Map(int y)
+            {
+                if (extra <= 0 || total == 0) return y;
+                int covered = 0;
+                foreach (var b in bands) covered += Math.Max(0, Math.Min(y, b.Value) - b.Key);
+                return y + (int)((long)extra * covered / total);
+            }
+            /// <summary>Items taller than a text row whose control is not a one-line editor, button or label (or groups holding such).</summary>
+            public static bool CanGrow(BaseLayoutItem item)
+            {
+                if (item.SizeConstraintsType == SizeConstraintsType.Custom && item.MaxSize.Height > 0 && item.MaxSize.Height <= item.MinSize.Height) return false;
+                if (item is TabbedControlGroup t) { foreach (var p in t.TabPages) if (CanGrow(p)) return true; return false; }
+                if (item is LayoutGroup g) { foreach (var i in g.Items) if (CanGrow(i)) return true; return false; }
+                var c = (item as LayoutControlItem)?.Control;
+                if (c == null || item.Size.Height <= 40) return false;
+                if (c is MemoEdit) return true;
+                return !(c is BaseEdit || c is SimpleButtonBase || c is LabelControl || c is ButtonBase);
             }
         }
 
