@@ -33,7 +33,6 @@ using GalvaDex.Model;
 using GalvaDex.Model.Config;
 using GalvaDex.Model.Tools;
 using GalvaDex.WebService.Utility;
-using xml.Extension;
 using xml.SystemManage.UserManager;
 using xml.Upgrade;
 using Point = System.Drawing.Point;
@@ -442,7 +441,7 @@ namespace xml
 		}
 
 		/// <summary>
-		/// Messages can arrive off the UI thread. Notify is marshalled with BeginInvoke before
+		/// Messages can arrive off the UI thread. Notice is marshalled with BeginInvoke before
 		/// touching the alert control.
 		/// </summary>
 		void ReceivedMessage(SignalRMessage msg)
@@ -454,7 +453,7 @@ namespace xml
 					Updater.Upgrade();
 					break;
 
-				case Command.Notify:
+				case Command.Notice:
 					BeginInvoke(new Action(() => {
 						alertControl1.Show(this, "通知!", msg.Message);
 					}));
