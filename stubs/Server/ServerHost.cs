@@ -19,6 +19,7 @@ namespace Server
         private readonly HttpListener m_listener = new HttpListener();
         private readonly Dictionary<string, KeyValuePair<Type, List<Type>>> m_routes = new Dictionary<string, KeyValuePair<Type, List<Type>>>();
         private Thread m_thread;
+        private readonly List<IPathHandler> m_handlers = new List<IPathHandler>();
 
         public Uri BaseAddress { get; private set; }
         public int RouteCount { get { return m_routes.Count; } }
@@ -37,10 +38,12 @@ namespace Server
                     host.m_routes[route].Value.Add(type);
                 }
             }
+            host.m_handlers.AddRange(typeof(ServerHost).Assembly.GetTypes().Where(t => t.IsClass && typeof(IPathHandler).IsAssignableFrom(t)).Select(t => (IPathHandler)Activator.CreateInstance(t)));
             host.m_listener.Prefixes.Add(host.BaseAddress.ToString());
             host.m_listener.Start();
             host.m_thread = new Thread(host.Listen) { IsBackground = true, Name = "ServerHost" };
             host.m_thread.Start();
+            host.m_handlers.ForEach(h => h.Started(host));
             return host;
         }
 
@@ -55,7 +58,7 @@ namespace Server
             }
         }
 
-        private void Handle(HttpListenerContext context)
+        internal void Handle(HttpListenerContext context)
         {
             var response = context.Response;
             try
@@ -74,6 +77,7 @@ namespace Server
                     new CHessianSkeleton(route.Key, service).invoke(context.Request.InputStream, reply);
                     Write(response, 200, "x-application/hessian", reply.ToArray());
                 }
+                else if (m_handlers.Any(h => h.Handle(context))) { }
                 else
                 {
                     Console.WriteLine("no service at " + context.Request.HttpMethod + " " + path);
@@ -101,4 +105,7 @@ namespace Server
             try { m_listener.Stop(); m_listener.Close(); } catch (Exception) { }
         }
     }
+
+    /// <summary>Answers paths that are no Hessian route (a host other than the company server); Started runs once the host listens.</summary>
+    public interface IPathHandler { void Started(ServerHost host); bool Handle(HttpListenerContext context); }
 }

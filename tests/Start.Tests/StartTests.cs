@@ -231,45 +231,72 @@ namespace Start.Tests
         }
     }
 
+    [Collection("session")]
     public class UpdaterTests
     {
-        [Fact]
-        public void Updater_finds_the_program_current_unless_the_service_offers_a_newer_version()
+        private readonly ServerFixture m_fixture;
+
+        public UpdaterTests(ServerFixture fixture)
         {
-            int port = ServerFixture.FreePort();
-            string offered = null;
-            var listener = new HttpListener();
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/up/AutoUpdate/");
-            listener.Start();
-            var thread = new Thread(() =>
-            {
-                while (listener.IsListening)
-                {
-                    HttpListenerContext context;
-                    try { context = listener.GetContext(); } catch (Exception) { break; }
-                    var body = Encoding.UTF8.GetBytes(context.Request.Url.AbsolutePath == "/up/AutoUpdate/Version"
-                        ? "{\"Version\":\"" + offered + "\",\"Url\":\"Update/GalvaDexSetup.exe\"}" : "");
-                    context.Response.StatusCode = body.Length == 0 ? 404 : 200;
-                    context.Response.OutputStream.Write(body, 0, body.Length);
-                    context.Response.Close();
-                }
-            }) { IsBackground = true };
-            thread.Start();
+            m_fixture = fixture;
+        }
+
+        [Fact]
+        public void Updater_finds_the_program_current_unless_the_server_offers_a_newer_installer()
+        {
             var saved = UpgradeSettings.Instance.Address;
+            var newer = new Version(Updater.CurrentVersion.Major, Updater.CurrentVersion.Minor, Updater.CurrentVersion.Build + 1, 0);
+            string installer = Path.Combine(Server.Services.Shell.AutoUpdate.Folder, "GalvaDexSetup_" + newer + ".exe");
             try
             {
-                UpgradeSettings.Instance.Address = "http://127.0.0.1:" + port + "/up/AutoUpdate/";
-                offered = Updater.CurrentVersion.ToString();
+                UpgradeSettings.Instance.Address = new Uri(m_fixture.Host.BaseAddress, "up/AutoUpdate/").ToString();
                 Assert.False(Updater.IsNewer(Updater.GetNewest()));
-                offered = new Version(Updater.CurrentVersion.Major, Updater.CurrentVersion.Minor, Updater.CurrentVersion.Build + 1, 0).ToString();
+
+                Directory.CreateDirectory(Path.GetDirectoryName(installer));
+                File.WriteAllBytes(installer, new byte[] { 1, 2, 3 });
                 var info = Updater.GetNewest();
                 Assert.True(Updater.IsNewer(info));
+                Assert.Equal(new byte[] { 1, 2, 3 }, new WebClient().DownloadData(new Uri(new Uri(UpgradeSettings.Instance.Address), info.Url)));
             }
             finally
             {
                 UpgradeSettings.Instance.Address = saved;
-                listener.Stop();
+                File.Delete(installer);
             }
+        }
+    }
+
+    [Collection("session")]
+    public class PasswordTests
+    {
+        private readonly ServerFixture m_fixture;
+
+        public PasswordTests(ServerFixture fixture)
+        {
+            m_fixture = fixture;
+        }
+
+        private static bool Change(string current, string newPassword)
+        {
+            using (var box = new xml.SystemManage.UserManager.PasswordBox())
+            {
+                foreach (var (name, value) in new[] { ("txtCurrent", current), ("txtNew", newPassword), ("txtConfirm", newPassword) })
+                    ((TextEdit)typeof(xml.SystemManage.UserManager.PasswordBox).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box)).EditValue = value;
+                return box.ChangePassword();
+            }
+        }
+
+        [Fact]
+        public void Password_changes_only_with_the_right_current_password()
+        {
+            HttpUtils.BaseAddress = m_fixture.Host.BaseAddress;
+            CurrentSession.uid = 810;
+            CurrentSession.UserName = "user1";
+            Assert.False(Change("wrong", "user456"));
+            Assert.True(Change("user123", "user456"));
+            // the old password no longer counts; the new one changes it back
+            Assert.False(Change("user123", "user789"));
+            Assert.True(Change("user456", "user123"));
         }
     }
 
@@ -300,17 +327,29 @@ namespace Start.Tests
     [Collection("session")]
     public class SignalRTests
     {
+        private readonly ServerFixture m_fixture;
+
+        public SignalRTests(ServerFixture fixture)
+        {
+            m_fixture = fixture;
+        }
+
         private static T Field<T>(object owner, string name) where T : class
         {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
         }
 
+        private static ICollection<GalvaDex.Model.Tools.ClientInfo> MessageHubClients()
+        {
+            return ((System.Collections.Concurrent.ConcurrentDictionary<string, GalvaDex.Model.Tools.ClientInfo>)typeof(Server.Services.Shell.MessageHub)
+                .GetField("Clients", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Values;
+        }
+
         [Fact]
         public void Main_window_announces_itself_to_the_hub_shows_its_notices_and_lists_the_online_users()
         {
-            using (var hub = new HubFake(ServerFixture.FreePort()))
             {
-                HttpUtils.BaseAddress = hub.BaseAddress;
+                HttpUtils.BaseAddress = m_fixture.Host.BaseAddress;
                 CurrentSession.uid = 809;
                 CurrentSession.UserName = "admin";
                 using (var main = new frmMain())
@@ -318,12 +357,14 @@ namespace Start.Tests
                     var alerts = new List<string>();
                     Field<DevExpress.XtraBars.Alerter.AlertControl>(main, "alertControl1").BeforeFormShow += (s, e) => alerts.Add(e.AlertForm.MessageText);
                     // Shown connects on a worker task and subscribes to the messages once connected
+                    int before = MessageHubClients().Count;
                     main.Show();
-                    for (int i = 0; i < 100 && hub.Clients.Count == 0; i++) { Thread.Sleep(50); Application.DoEvents(); }
-                    Assert.Equal("admin", Assert.Single(hub.Clients).UserName);
+                    for (int i = 0; i < 100 && MessageHubClients().Count == before; i++) { Thread.Sleep(50); Application.DoEvents(); }
+                    Assert.Contains(MessageHubClients(), c => c.UserName == "admin");
                     Thread.Sleep(200);
 
-                    hub.Broadcast(new GalvaDex.Model.Tools.SignalRMessage { command = GalvaDex.Model.Tools.Command.Notice, Message = "hello" });
+                    // the server's command that sends a notice to every connected client
+                    new System.Net.WebClient().DownloadString(new Uri(m_fixture.Host.BaseAddress, "hub/send?command=Notice&message=hello"));
                     for (int i = 0; i < 100 && alerts.Count == 0; i++) { Thread.Sleep(50); Application.DoEvents(); }
                     Assert.Equal(new[] { "hello" }, alerts);
 
@@ -331,7 +372,7 @@ namespace Start.Tests
                     using (var form = new xml.Utility.frmRemoteUserManage())
                     {
                         form.LoadClients();
-                        Assert.Equal("在线: 1", Field<LabelControl>(form, "lblCount").Text);
+                        Assert.Equal("在线: " + MessageHubClients().Count, Field<LabelControl>(form, "lblCount").Text);
                     }
                 }
             }
