@@ -13,7 +13,7 @@
 #                      alone, without the screens of 009_xml/parts/*.props)
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
-run=$root/.build/start-run
+run=$root/.build/start-run${BUILD_SLOT:+-$BUILD_SLOT}
 export MONO_IOMAP=all
 
 # Under Xvfb (called by the part below): the program keeps the display until it ends.
