@@ -48,6 +48,9 @@ dotnet build 009_xml/xml.csproj -nologo -v:q -o "$run/app" ${START_BUILD_ARGS:-}
 port=${START_PORT:-8099}
 if [ "$port" != 8099 ]; then
   sed -i "s#Address=\"127.0.0.1:[0-9]*\"#Address=\"127.0.0.1:$port\"#" "$run/app/Config/App.xml"
+  printf '<?xml version="1.0"?>\n<UpgradeSettings><Address>http://127.0.0.1:%s/up/AutoUpdate/</Address></UpgradeSettings>\n' "$port" > "$run/app/Config/UpgradeSettings.xml"
+else
+  rm -f "$run/app/Config/UpgradeSettings.xml"
 fi
 mono "$run/server/Server.exe" --port "$port" --db "$run/server.db" > "$run/server.log" 2>&1 &
 server=$!
