@@ -42,6 +42,7 @@ mkdir -p "$run"
 [ $reset = 1 ] && rm -f "$run/server.db"
 
 cd "$root"
+bash scripts/printer-setup.sh >/dev/null
 dotnet build stubs/Server/Server.csproj -nologo -v:q -o "$run/server"
 dotnet build 009_xml/xml.csproj -nologo -v:q -o "$run/app" ${START_BUILD_ARGS:-}
 

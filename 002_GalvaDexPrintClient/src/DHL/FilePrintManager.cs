@@ -182,7 +182,7 @@ namespace GalvaDex.PrintClient.DHL
                         // Each queued stream is printed as one page, stretched to the printable
                         // area in hundredths of an inch.
                         var stream = FileStreams[pageIndex];
-                        var printArea = ev.PageSettings.PrintableArea;
+                        var printArea = Common.Printer.PrintArea.Of(ev);
                         Rectangle rect = new Rectangle(0, 0, (int)printArea.Width, (int)printArea.Height);
 
                         using (Image imgToPrint = Image.FromStream(stream))
@@ -193,7 +193,6 @@ namespace GalvaDex.PrintClient.DHL
                         pageIndex++;
                         // Printing goes on until every queued stream has had a page.
                         ev.HasMorePages = pageIndex < FileStreams.Count;
-                        ev.Graphics.Dispose();
                         GC.WaitForPendingFinalizers();
 
                     };
@@ -241,7 +240,7 @@ namespace GalvaDex.PrintClient.DHL
                             imgToPrint = new Metafile(stream);
 
 
-                            var printArea = ev.PageSettings.PrintableArea;
+                            var printArea = Common.Printer.PrintArea.Of(ev);
                             Rectangle rect = new Rectangle(0, 0, (int)printArea.Width, (int)printArea.Height);
                             ev.Graphics.DrawImage(imgToPrint, rect);
 
@@ -371,7 +370,7 @@ namespace GalvaDex.PrintClient.DHL
                             var dpiY = ev.Graphics.DpiY;
                             var size = pdfDocument.PageSizes[pageIndex];
 
-                            var printArea = ev.PageSettings.PrintableArea;
+                            var printArea = Common.Printer.PrintArea.Of(ev);
                             // The printable area is in hundredths of an inch and is turned into
                             // device pixels; for example, 400 at 203 dpi gives 812.
                             Rectangle rect = new Rectangle(0, 0, (int)(dpiX / 100d * printArea.Width), (int)(dpiY / 100d * printArea.Height));

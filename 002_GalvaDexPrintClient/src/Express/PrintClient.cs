@@ -239,7 +239,7 @@ namespace GalvaDex.PrintClient.Express
                                 float dpix = ev.Graphics.DpiX;
                                 float dpiy = ev.Graphics.DpiX;
                                 var size = pdfDocument.PageSizes[nIndex];
-                                var rect = ev.PageSettings.PrintableArea;
+                                var rect = Common.Printer.PrintArea.Of(ev);
                                 // PrintableArea is in hundredths of an inch, so dpi/100 turns it
                                 // into device pixels. For example, 400 units at 600 dpi gives 2400
                                 // pixels. The vertical dpi is taken from DpiX.
@@ -284,7 +284,7 @@ namespace GalvaDex.PrintClient.Express
                 {
                     using (var stream = new MemoryStream(file.Content))
                     {
-                        var rect = ev.PageSettings.PrintableArea;
+                        var rect = Common.Printer.PrintArea.Of(ev);
                         var ptLower = new System.Drawing.Rectangle(0, 0, (int)rect.Width, (int)rect.Height);
                         // The image is scaled to fill the whole printable area, so its aspect
                         // ratio is not kept.
@@ -308,7 +308,7 @@ namespace GalvaDex.PrintClient.Express
                     {
                         using (var metaFile = new Metafile(stream))
                         {
-                            var rect = ev.PageSettings.PrintableArea;
+                            var rect = Common.Printer.PrintArea.Of(ev);
                             var ptLower = new System.Drawing.Rectangle(0, 0, (int)rect.Width, (int)rect.Height);
                             ev.Graphics.DrawImage(metaFile, ptLower);
                             GC.WaitForPendingFinalizers();
@@ -693,7 +693,21 @@ namespace GalvaDex.PrintClient.Express
                 _document = document;
                 _printEventArgs = e;
             }
+            else if (MonoGraphicsContext != null)
+            {
+                // Mono keeps the open job's graphics in the PrintEventArgs (internal GraphicsContext), not in the
+                // controller as .NET does: later Print() calls get the first call's, so their pages join its job.
+                // Each call wraps the job's one native graphics anew; the wrapper it replaces must not free it.
+                object context = MonoGraphicsContext.GetValue(_printEventArgs);
+                MonoGraphicsContext.SetValue(e, context);
+                object previous = context?.GetType().GetProperty("Graphics", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic)?.GetValue(context);
+                if (previous != null)
+                    GC.SuppressFinalize(previous);
+            }
         }
+
+        private static readonly System.Reflection.PropertyInfo MonoGraphicsContext =
+            typeof(PrintEventArgs).GetProperty("GraphicsContext", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
         public override void OnEndPrint(PrintDocument document, PrintEventArgs e)
         {
         }

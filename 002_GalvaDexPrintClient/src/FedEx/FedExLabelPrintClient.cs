@@ -160,7 +160,9 @@ namespace GalvaDex.PrintClient.FedEx
                     }
                     if (File.Exists(FileFullName))
                     {
-                        Image image = new Bitmap(FileFullName);
+                        // Read through File, as File.Exists found it: GDI+ opens a path natively, without Mono's
+                        // mapping of the backslash folders (MONO_IOMAP).
+                        Image image = new Bitmap(new MemoryStream(File.ReadAllBytes(FileFullName)));
                         // Landscape images are turned a quarter turn so they fill the portrait 4x6
                         // page.
                         if (image.Width > image.Height)
@@ -185,7 +187,7 @@ namespace GalvaDex.PrintClient.FedEx
                 {
                     // Each page takes the next image from the queue; HasMorePages stays true while
                     // images remain, so one label prints per page.
-                    e.Graphics.DrawImage(QImageLabels.Dequeue(), e.Graphics.VisibleClipBounds);
+                    e.Graphics.DrawImage(QImageLabels.Dequeue(), Common.Printer.PrintArea.Visible(e));
                     if (QImageLabels.Count > 0)
                     {
                         e.HasMorePages = true;
@@ -222,7 +224,7 @@ namespace GalvaDex.PrintClient.FedEx
                     return "COPY文件不存在";
                 }
 
-                Image image = new Bitmap(FileFullName);
+                Image image = new Bitmap(new MemoryStream(File.ReadAllBytes(FileFullName)));
                 if (image.Width > image.Height)
                 {
                     image.RotateFlip(RotateFlipType.Rotate90FlipNone);
@@ -238,7 +240,7 @@ namespace GalvaDex.PrintClient.FedEx
                 pd.PrinterSettings = InitPrinterSettings;
                 pd.PrintPage += delegate (object sender, PrintPageEventArgs e)
                 {
-                    e.Graphics.DrawImage(image, e.Graphics.VisibleClipBounds);
+                    e.Graphics.DrawImage(image, Common.Printer.PrintArea.Visible(e));
                     // Pre-decrement: with copies = 3 pages print on calls 1 and 2 with more pages
                     // requested, and the third call stops, giving three pages; a value of 0 or
                     // less still prints one page.

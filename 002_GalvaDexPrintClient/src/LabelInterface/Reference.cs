@@ -184,6 +184,9 @@ namespace GalvaDex.PrintClient.LabelInterface {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
     public delegate void GetParcelLabelCompletedEventHandler(object sender, GetParcelLabelCompletedEventArgs e);
     
+    // The event args below repeat those of InterfaceClientProxy.cs, which match its methods' string results; these
+    // (typed results of an older WSDL) stay out of the build.
+#if LABELINTERFACE_TYPED_RESULTS
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -206,10 +209,13 @@ namespace GalvaDex.PrintClient.LabelInterface {
         }
     }
     
+#endif
+
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
     public delegate void GetLabelTypeCompletedEventHandler(object sender, GetLabelTypeCompletedEventArgs e);
     
+#if LABELINTERFACE_TYPED_RESULTS
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -231,6 +237,7 @@ namespace GalvaDex.PrintClient.LabelInterface {
             }
         }
     }
+#endif
 }
 
 #pragma warning restore 1591

@@ -86,7 +86,7 @@ namespace GalvaDex.PrintClient.PrintOpration
                     MemoryStream ms = new System.IO.MemoryStream();
                     // Aspose numbers pages from 1, so 1 is added to the zero-based counter.
                     pngDevice.Process(pdfDocument.Pages[m_BarCodePageIndex + 1], ms);
-                    var drawingPageSize = e.PageSettings.PrintableArea;
+                    var drawingPageSize = Common.Printer.PrintArea.Of(e);
                     var page = new System.Drawing.RectangleF(0f, 0f, drawingPageSize.Width, drawingPageSize.Height);
                     ms.Position = 0;
                     e.Graphics.DrawImage(System.Drawing.Image.FromStream(ms), page);

@@ -71,7 +71,7 @@ namespace GalvaDex.PrintClient.UPS
                                 var dpiX = ev.Graphics.DpiX;
                                 var dpiY = ev.Graphics.DpiX;
                                 var size = pdfDocument.PageSizes[page];
-                                 RectangleF pagebounds= ev.PageSettings.PrintableArea;
+                                 RectangleF pagebounds= Common.Printer.PrintArea.Of(ev);
                                 // PrintableArea is in hundredths of an inch, and scaling by
                                 // dpi/100 turns it into device pixels. For example, a width of 400
                                 // at 203 dpi gives 812.
@@ -118,7 +118,7 @@ namespace GalvaDex.PrintClient.UPS
                 {
                     using(MemoryStream ms = new MemoryStream(imageRaw))
                     {
-                        var drawingPageSize = ev.PageSettings.PrintableArea;
+                        var drawingPageSize = Common.Printer.PrintArea.Of(ev);
                         // The image is stretched to fill the printable area, whatever its own
                         // aspect ratio.
                         var page = new Rectangle(0,0,(int)drawingPageSize.Width,(int)drawingPageSize.Height);
@@ -151,7 +151,7 @@ namespace GalvaDex.PrintClient.UPS
                           // area without resampling.
                           using (var image = new Metafile(ms))
                           {
-                              var drawingPageSize = ev.PageSettings.PrintableArea;
+                              var drawingPageSize = Common.Printer.PrintArea.Of(ev);
                               var page = new Rectangle(0, 0, (int)drawingPageSize.Width, (int)drawingPageSize.Height);
                               ev.Graphics.DrawImage(image, page);
                               GC.WaitForPendingFinalizers();

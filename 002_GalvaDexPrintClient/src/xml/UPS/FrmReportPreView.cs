@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using GalvaDex.Model.UPS;
 using Microsoft.Reporting.WinForms;
+using UpsDBReport = GalvaDex.Model.UPS.UpsDBReport;
 
 namespace xml.UPS
 {
