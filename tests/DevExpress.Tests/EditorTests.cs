@@ -214,6 +214,13 @@ namespace DevExpress.Tests
             button.Controls.OfType<Button>().Single().PerformClick();
             Assert.Equal(1, clicks);
             Assert.Equal(DialogResult.OK, form.DialogResult);
+
+            // Enter in an editor clicks the form's AcceptButton (Login: Enter in the password box signs in)
+            var password = Add(new TextEdit { Top = 40 });
+            form.AcceptButton = button;
+            password.Focus();
+            typeof(Control).GetMethod("ProcessDialogKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(password.MaskBox, new object[] { Keys.Enter });
+            Assert.Equal(2, clicks);
         }
 
         [Fact]

@@ -240,6 +240,26 @@ namespace DevExpress.Tests
             Assert.Equal("DK", look.EditValue);
             Assert.Equal("Denmark", look.Text);
             Assert.Equal("Denmark", ((DataRowView)look.GetSelectedDataRow())["name"]);
+
+            // text no row has: Enter (or leaving the box) closes the drop-down and hands the text to ProcessNewValue
+            look.ProcessNewValue += (s, e) => { table.Rows.Add(e.DisplayValue, e.DisplayValue); e.Handled = true; };
+            box.Text = "Norway";
+            Application.DoEvents();
+            Assert.True(look.IsPopupOpen);
+            Assert.Equal(0, look.Properties.View.RowCount);
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
+            Assert.False(look.IsPopupOpen);
+            Assert.Equal("Norway", look.EditValue);
+            box.Text = "Peru";
+            Application.DoEvents();
+            Assert.True(look.IsPopupOpen);
+            var other = new TextBox { Top = 300 };
+            form.Controls.Add(other);
+            other.Focus();
+            Application.DoEvents();
+            Assert.False(look.IsPopupOpen);
+            Assert.Equal("Peru", look.EditValue);
+            Assert.Equal(5, table.Rows.Count);
         }
 
         [Fact]
@@ -260,6 +280,24 @@ namespace DevExpress.Tests
             look.Properties.View.CustomRowFilter += (s, e) => { e.Visible = true; e.Handled = true; };
             popup.FindText = "zz";
             Assert.Equal(2, look.Properties.View.RowCount);
+            look.ClosePopup();
+
+            // a footer added to the layout in the Popup event shows whole: the drop-down grows by its height
+            var footer = new Panel { Name = "footer" };
+            look.Popup += (s, e) =>
+            {
+                var lc = popup.Controls.OfType<DevExpress.XtraLayout.LayoutControl>().Single();
+                if (lc.Controls.Contains(footer)) return;
+                lc.Controls.Add(footer);
+                var item = lc.Root.AddItem("", footer);
+                item.TextVisible = false;
+                item.MinSize = new Size(200, 68);
+            };
+            look.ShowPopup();
+            Application.DoEvents();
+            Assert.InRange(footer.Height, 60, 68);
+            Assert.True(footer.Bottom <= popup.ClientSize.Height);
+            Assert.True(look.PopupForm.Height > 200);
             look.ClosePopup();
         }
 

@@ -307,6 +307,13 @@ namespace DevExpress.XtraEditors
             => new MouseEventArgs(e.Button, e.Clicks, e.X + c.Left, e.Y + c.Top, e.Delta);
 
         protected override void OnKeyDown(KeyEventArgs e) { base.OnKeyDown(e); properties.RaiseKeyDown(this, e); }
+        /// <summary>Enter in the editor clicks the form's AcceptButton; a SimpleButton is clicked here, as Mono's form clicks
+        /// only a button that then holds the focus (a SimpleButton hands it to its inner button).</summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (keyData == Keys.Enter && FindForm()?.AcceptButton is SimpleButtonBase b && b.Enabled) { b.PerformClick(); return true; }
+            return base.ProcessDialogKey(keyData);
+        }
         protected override void OnKeyUp(KeyEventArgs e) { base.OnKeyUp(e); properties.RaiseKeyUp(this, e); }
         protected override void OnKeyPress(KeyPressEventArgs e) { base.OnKeyPress(e); properties.RaiseKeyPress(this, e); }
         protected override void OnClick(EventArgs e) { base.OnClick(e); properties.RaiseClick(this, e); }

@@ -145,6 +145,7 @@ namespace DevExpress.XtraEditors
                 if (e.Button != MouseButtons.Left || Properties.TextEditStyle == TextEditStyles.Standard || Properties.ReadOnly || !Enabled) return;
                 if (IsPopupOpen) ClosePopup(PopupCloseMode.Normal); else ShowPopup();
             };
+            c.PreviewKeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && IsPopupOpen) e.IsInputKey = true; }; // the drop-down takes Enter, not the form's AcceptButton
         }
 
         /// <summary>Typing with the text editor on opens the drop-down (ImmediatePopup) and filters its rows.</summary>
@@ -170,9 +171,17 @@ namespace DevExpress.XtraEditors
                 var view = Properties.View;
                 if (e.KeyCode == Keys.Down) { view.FocusedRowHandle = Math.Min(view.RowCount - 1, Math.Max(0, view.FocusedRowHandle + 1)); e.Handled = true; return; }
                 if (e.KeyCode == Keys.Up) { view.FocusedRowHandle = Math.Max(0, view.FocusedRowHandle - 1); e.Handled = true; return; }
-                if (e.KeyCode == Keys.Enter && !IsMultiSelectPopup) { PickFocusedRow(); e.Handled = true; return; }
+                if (e.KeyCode == Keys.Enter && !IsMultiSelectPopup && view.IsValidRowHandle(view.FocusedRowHandle)) { PickFocusedRow(); e.Handled = true; return; }
+                if (e.KeyCode == Keys.Enter && !IsMultiSelectPopup) CancelPopup(); // no row matches the typed text: it goes to ProcessNewValue below
             }
             base.OnKeyDown(e);
+        }
+
+        /// <summary>Leaving the box (not into the drop-down) closes the drop-down opened by typing, so the typed text is taken.</summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            if (Properties.TextEditStyle == TextEditStyles.Standard && IsPopupOpen && !PopupForm.ContainsFocus) ClosePopup(PopupCloseMode.Immediate);
+            base.OnLeave(e);
         }
 
         /// <summary>The data-source row of the current EditValue (a DataRowView for tables).</summary>
@@ -199,6 +208,16 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemSearchLookUpEdit Properties => (RepositoryItemSearchLookUpEdit)base.Properties;
         public override string EditorTypeName => "SearchLookUpEdit";
         protected override Control CreatePopupContent(GridControl grid) => new SearchEditLookUpPopup(this, grid);
+
+        /// <summary>Items added to the drop-down in the Popup event (a footer) are laid out, and the drop-down grows by their height.</summary>
+        public override void ShowPopup()
+        {
+            base.ShowPopup();
+            var content = PopupForm?.Controls.OfType<SearchEditLookUpPopup>().FirstOrDefault();
+            if (content == null || !IsPopupOpen) return;
+            if (Properties.PopupFormSize.Height <= 0) PopupForm.Height += content.FooterHeight;
+            content.LayoutHost.PerformLayout();
+        }
     }
 }
 
@@ -409,5 +428,10 @@ namespace DevExpress.XtraGrid.Editors
             }
             if (iGrid != null) { iGrid.Location = new Point(0, row); iGrid.Size = new Size(w, Math.Max(20, bottom - row)); }
         }
+
+        /// <summary>The height of the items below the grid (a footer the owner added).</summary>
+        internal int FooterHeight => ((LayoutControl)LayoutHost).Root.Items
+            .Where(i => i.Visible && !(i is LayoutControlItem li && (li.Control == _find || li.Control == Grid || li.Control?.Name == "btFind" || li.Control?.Name == "btClear")))
+            .Sum(i => i.MinSize.Height > 0 ? i.MinSize.Height : 30);
     }
 }

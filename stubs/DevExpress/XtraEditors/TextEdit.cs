@@ -122,7 +122,7 @@ namespace DevExpress.XtraEditors
         {
             if (buttonControls == null) return; // called from the base constructor
             SuspendLayout();
-            foreach (var b in buttonControls) { Controls.Remove(b); b.Dispose(); }
+            foreach (var b in buttonControls) { Controls.Remove(b); if (IsHandleCreated) BeginInvoke(new Action(b.Dispose)); else b.Dispose(); } // disposed after the click that may have rebuilt them
             buttonControls.Clear();
             var list = new List<EditorButton>();
             foreach (EditorButton eb in Properties.Buttons) if (IsButtonShown(eb)) list.Add(eb);
@@ -276,7 +276,7 @@ namespace DevExpress.XtraEditors
             var cl = new ClosedEventArgs(mode);
             Closed?.Invoke(this, cl);
             Properties.RaiseClosed(this, cl);
-            if (InnerControl != null && InnerControl.CanFocus) InnerControl.Focus();
+            if (mode != PopupCloseMode.Immediate && InnerControl != null && InnerControl.CanFocus) InnerControl.Focus(); // Immediate: the focus went elsewhere
         }
         protected override void OnLeave(EventArgs e)
         {

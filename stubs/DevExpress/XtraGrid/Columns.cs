@@ -144,7 +144,7 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowAutoFilter { get; set; } = true;
         public bool ImmediateUpdateAutoFilter { get; set; } = true;
         public bool ShowEmptyDateFilter { get; set; } = true;
-        public bool ShowBlanksFilterItems { get; set; } = true;
+        public DefaultBoolean ShowBlanksFilterItems { get; set; } = DefaultBoolean.Default;
     }
 
     /// <summary>The columns of a view; <c>Columns["Field"]</c> finds a column by field name (then by name).</summary>

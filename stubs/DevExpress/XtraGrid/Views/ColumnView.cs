@@ -232,7 +232,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public int GetVisibleIndex(int rowHandle) => IsValidRowHandle(rowHandle) ? rowHandle : -1;
         public int GetVisibleRowHandle(int visibleIndex) => IsValidRowHandle(visibleIndex) ? visibleIndex : GridControl.InvalidRowHandle;
 
-        public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? _list[_rows[rowHandle]] : null;
+        public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) && _rows[rowHandle] < _list.Count ? _list[_rows[rowHandle]] : null;
         public DataRow GetDataRow(int rowHandle) => AsDataRow(GetRow(rowHandle));
         public object GetFocusedRow() => GetRow(_focused);
         public DataRow GetFocusedDataRow() => GetDataRow(_focused);

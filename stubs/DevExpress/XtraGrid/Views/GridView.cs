@@ -312,7 +312,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DefaultBoolean AllowAddRows { get; set; } = DefaultBoolean.Default;
         public DefaultBoolean AllowDeleteRows { get; set; } = DefaultBoolean.Default;
         public bool FocusLeaveOnTab { get; set; }
-        public EditorShowMode EditorShowMode { get; set; }
+        public DevExpress.Utils.EditorShowMode EditorShowMode { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
         public bool ImmediateUpdateRowPosition { get; set; } = true;
         public bool AutoSelectAllInEditor { get; set; } = true;
