@@ -1,10 +1,11 @@
 #!/usr/bin/env bash
-# Builds the whole solution and runs every test project under Xvfb (Mono runs the net48 tests).
+# Builds the whole solution and runs every test project under Xvfb (Mono runs the net48 tests), one project at a
+# time: several print to the one PDF printer and read back what it wrote.
 set -uo pipefail
 cd "$(dirname "$0")"
 dotnet build Program.sln -nologo -v:q || exit 1
 log=$(mktemp)
-xvfb-run -a dotnet test Program.sln --no-build -nologo 2>&1 | tee "$log"
+timeout 3000 xvfb-run -a dotnet test Program.sln --no-build -nologo -m:1 --blame-hang-timeout 5m 2>&1 | tee "$log"
 rc=${PIPESTATUS[0]}
 passed=$(grep -oE 'Passed: +[0-9]+' "$log" | awk '{s+=$2} END {print s+0}')
 failed=$(grep -oE 'Failed: +[0-9]+' "$log" | awk '{s+=$2} END {print s+0}')

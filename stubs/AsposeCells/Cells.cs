@@ -196,7 +196,7 @@ namespace Aspose.Cells
         }
     }
 
-    public class Cells
+    public partial class Cells
     {
         private readonly Dictionary<long, Cell> _cells = new Dictionary<long, Cell>();
 

@@ -249,7 +249,6 @@ namespace GalvaDex.PrintClient.DHL
                         pageIndex++;
                         ev.HasMorePages = pageIndex < FileStreams.Count;
 
-                        ev.Graphics.Dispose();
                         GC.WaitForPendingFinalizers();
                     };
 

@@ -3,7 +3,7 @@ namespace GalvaDex.Model
     /// <summary>
     /// An entry of the system address book.
     /// </summary>
-    public class Sys_Address_Book
+    public partial class Sys_Address_Book
     {
     }
 }

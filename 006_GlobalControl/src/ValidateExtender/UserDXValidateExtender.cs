@@ -272,7 +272,8 @@ namespace GlobalControl.ValidateExtender
 				// Any show method other than ErrorProderMethod and ToolTip displays nothing.
 				if (showMethod != ValidateShowMethod.ErrorProderMethod)
 				{
-					if (showMethod == ValidateShowMethod.ToolTip)
+					// A control not shown yet has no window for the balloon (Mono's ToolTip.Show throws on it).
+					if (showMethod == ValidateShowMethod.ToolTip && control.IsHandleCreated)
 					{
 						if (tip != null)
 						{

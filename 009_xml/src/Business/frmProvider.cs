@@ -8,7 +8,6 @@ using Common;
 using Common.DBUtility;
 using GalvaDex.Model.Business;
 using System.Collections.Concurrent;
-using GalvaDex.Model.Business.PostMessage;
 using System.ComponentModel;
 using GalvaDex.WebService.Utility;
 using GalvaDex.BLL.Business;

@@ -5,7 +5,6 @@ namespace xml.Business
     using GalvaDex.BLL.Garmerex;
     using GalvaDex.Model.Business;
     using GalvaDex.Model.Garmerex;
-    using GalvaDex.Util;
     using GalvaDex.WebService.Utility;
     using System;
     using System.Collections;
@@ -51,7 +50,7 @@ namespace xml.Business
             InitializeComponent();
             // The display text joins sp_name and channel_name with "●". The stored value is the
             // channel_code.
-            rigchannel_name.DataSource = _ffa_sp_channelBLL.GetList().Select(p => new q<string,string>(p.channel_code,p.sp_name + "●" + p.channel_name)).ToList();
+            rigchannel_name.DataSource = _ffa_sp_channelBLL.GetList().Select(p => new { channel_code = p.channel_code, channel_name = p.sp_name + "●" + p.channel_name }).ToList();
             rigchannel_name.DisplayMember = "channel_name";
             rigchannel_name.ValueMember = "channel_code";
             // Every grid starts with an empty BindingList of its row type. The BindingList casts

@@ -71,30 +71,30 @@ namespace xml.DHL
                 excelCells[excelCellStartIndex, 0].SetStyle(style);
                 // Source columns start at copyStartIndex and land from column 1, which shifts
                 // everything right by one to make room for the reasons.
-                Range copyRange = sheet.CreateRange(0, copyStartIndex, 1, sheet.MaxColumn);
-                excelCells.CreateRange(excelCellStartIndex, rowCount, 1, sheet.MaxColumn).Copy(copyRange);
+                Range copyRange = sheet.CreateRange(0, copyStartIndex, 1, sheet.MaxColumn + 1 - copyStartIndex);
+                excelCells.CreateRange(excelCellStartIndex, rowCount, 1, sheet.MaxColumn + 1 - copyStartIndex).Copy(copyRange);
 
 
                 // Failed rows are packed one after another under the header, whatever their
                 // original row positions.
-                foreach (DHLSender sender in _importData.DHLSenders)
+                foreach (DHLSender dhlSender in _importData.DHLSenders)
                 {
-                    if (sender.Errors.Count > 0)
+                    if (dhlSender.Errors.Count > 0)
                     {
                         excelCellStartIndex++;
 
                         // Each reason cell takes the style of column A of its source row, with
                         // wrapping on so long reasons stay readable.
-                        style = sheet.GetCellStyle(sender.ExcelRowIndex, 0);
+                        style = sheet.GetCellStyle(dhlSender.ExcelRowIndex, 0);
                         style.IsTextWrapped = true;
                         style.Font.Color = Color.DarkRed;
                         Cell leftCell = excelCells[excelCellStartIndex, 0];
-                        leftCell.PutValue(sender.cemo);
+                        leftCell.PutValue(dhlSender.cemo);
                         leftCell.SetStyle(style);
 
                         //复制原行的值和样式
-                        copyRange = sheet.CreateRange(sender.ExcelRowIndex, copyStartIndex, 1, sheet.MaxColumn);
-                        Range createRange = excelCells.CreateRange(excelCellStartIndex, rowCount, 1, sheet.MaxColumn);
+                        copyRange = sheet.CreateRange(dhlSender.ExcelRowIndex, copyStartIndex, 1, sheet.MaxColumn + 1 - copyStartIndex);
+                        Range createRange = excelCells.CreateRange(excelCellStartIndex, rowCount, 1, sheet.MaxColumn + 1 - copyStartIndex);
                         createRange.Copy(copyRange);
                         createRange.CopyStyle(copyRange);
                     }

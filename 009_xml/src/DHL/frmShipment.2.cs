@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ServiceModel;
-using CaptureImageTool;
 using Common;
 using Common.Excel;
 using Common.LocalSettings;
@@ -18,14 +17,11 @@ using GalvaDex.LocalSettings;
 using GalvaDex.Model;
 using GalvaDex.Report;
 using tyme;
-using xml.DHL.BookNewOrderInfo;
-using xml.DHL.UpdateOrderInfo;
 using Common.Net.Http;
 using Newtonsoft.Json;
 using Microsoft.AspNet.SignalR.Client;
 using System.Drawing.Imaging;
 using System.Security.Cryptography;
-using static GalvaDex.Report.A4Print;
 using static GlobalControl.ucMultiControl;
 
 namespace xml.DHL

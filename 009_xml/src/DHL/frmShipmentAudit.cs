@@ -26,7 +26,6 @@ using GalvaDex.BLL.DHL;
 using GalvaDex.BLL.Garmerex;
 using GalvaDex.Model.DHL.AuditImport;
 using GalvaDex.WebService.Utility;
-using GalvaDex.Model.Enums.DHL;
 using GlobalControl.Common;
 using GalvaDex.PrintClient.DHL;
 using GalvaDex.LocalSettings;

@@ -13,7 +13,6 @@ using GalvaDex.WebService;
 using GalvaDex.WebService.Utility;
 using System.IO;
 using wcf.gardevia.com.Areas.GalvaDex.Controllers;
-using xml.Helper;
 
 namespace xml.DHL
 {
@@ -120,9 +119,8 @@ namespace xml.DHL
                 else if (aclass == "分单选择")
                 {
                     var userid = CurrentSession.uid.ToString();
-                    // This sends the first reference object's ToString(), not its ReferenceID.
-                    // GetShipper reads ReferenceID.
-                    var refno = sr.Reference.FirstOrDefault()?.ToString();
+                    // The first reference's ReferenceID, as GetShipper reads it.
+                    var refno = sr.Reference.FirstOrDefault()?.ReferenceID;
                     var fdInfo = _dhlService.GetAccontFenDanClass(userid, refno, "DHL");
 
                     account = fdInfo.AccountNumber;
@@ -154,7 +152,7 @@ namespace xml.DHL
                     Weight = sr.ShipmentDetails.Pieces.piece.Sum(p => Common.Utils.ObjToDouble(p.Weight, 0d)),
                     classid = aclassid.ToString(),
                     cargoType = sr.TorravioAdditional.cargotype.ToString(),
-                    Ref = sr.Reference.FirstOrDefault()?.ToString()
+                    Ref = sr.Reference.FirstOrDefault()?.ReferenceID
                 };
                 var dc = _dhlService.GetDHLAccountInfo(model);
                 sr.Request.ServiceHeader.SiteID = dc.SiteID;

@@ -6,24 +6,17 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils.Extensions;
 using Common.LocalSettings;
 using Common.Sync;
-using GalvaDex.DataService;
 using GalvaDex.LocalSettings;
 using GalvaDex.LocalSettings.Models;
 using GalvaDex.Model.Base;
 using GalvaDex.Model.Business;
-using GalvaDex.Model.Enum;
 using GalvaDex.Model.Express;
-using GalvaDex.Model.S5;
-using TinyMapper;
-using xml.Express.Enum;
-using xml.Express.ViewModel;
 using DevExpress.XtraEditors;
 using GlobalControl.ValidateExtender;
 using DevExpress.XtraEditors.ButtonPanel;
 using GlobalControl;
 using Common;
 using GalvaDex.BLL;
-using static GalvaDex.LocalSettings.ExpressSetting;
 using IBaseButton = DevExpress.XtraEditors.ButtonPanel.IBaseButton;
 
 namespace xml.Express

@@ -1,8 +1,8 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
+using GlobalControl;
 using GlobalControl.ValidateExtender;
 using GalvaDex.BLL.Express;
-using GalvaDex.DAL.Express;
 using GalvaDex.Model.Express;
 using System;
 using System.Collections.Generic;
@@ -12,8 +12,6 @@ using System.Linq;
 using System.Windows.Forms;
 using xml.Controls;
 using xml.Express.Controls;
-using xml.Modules.Analyze.Formula;
-using xml.WebApi;
 
 namespace xml.Express
 {

@@ -8,33 +8,15 @@ using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraEditors;
 using GlobalControl;
 using GalvaDex.BLL.Express;
-using GalvaDex.BLL.Express.API;
-using GalvaDex.BLL.Express.NEW;
-using GalvaDex.BLL.Finance;
 using GalvaDex.BLL.Manage;
-using GalvaDex.BLL.My;
-using GalvaDex.BLL.Report;
-using GalvaDex.DAL.UPS.API;
 using GalvaDex.Model.Base;
 using GalvaDex.Model.Business;
 using GalvaDex.Model.DHL;
 using GalvaDex.Model.Express;
 using GalvaDex.Model.Manage;
 using GalvaDex.Model.UPS.API;
-using GalvaDex.PrintClient.Models;
-using GalvaDex.Report.Customs;
 using GalvaDex.WebService;
 using GalvaDex.WebService.Service;
-using GalvaDex.WebService.Service.BQ;
-using GalvaDex.WebService.Service.CD;
-using GalvaDex.WebService.Service.DHL;
-using GalvaDex.WebService.Service.DHLExpress3;
-using GalvaDex.WebService.Service.DHLInvoice;
-using GalvaDex.WebService.Service.Fedex;
-using GalvaDex.WebService.Service.Lexsing;
-using GalvaDex.WebService.Service.SF2018NEW;
-using GalvaDex.WebService.Service.Speed;
-using GalvaDex.WebService.Service.UPSInvoice.Common;
 using Model.Garmerex;
 using System;
 using System.Collections.Generic;
@@ -44,13 +26,8 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Windows.Forms;
-using xml.BLL;
 using xml.Controls.PictureViewer;
 using xml.Express.Utility;
-using xml.Helpers;
-using xml.Model.Express;
-using xml.Property;
-using xml.Reports;
 using WorkResult = GlobalControl.WorkResult;
 
 namespace xml.Express
@@ -150,7 +127,7 @@ namespace xml.Express
                 dto.api_service_name = this.txtapi_service_code.Text.Trim();
             }
             // sp_rate_id is null when no channel row is selected.
-            dto.sp_rate_id = ((dto.channel_object != null) ? new long?(dto.channel_object.sp_rate_id) : ((long?)null));
+            dto.sp_rate_id = ((dto.channel_object != null) ? dto.channel_object.sp_rate_id : null);
             dto.special_exception = this.chkspecial_exception.Checked;
             dto.is_saturday_delivery = chk_saturday_delivery.Checked;
             dto.delivery_confirm = (string)this.rdgdelivery_confirm.EditValue;
@@ -269,7 +246,7 @@ namespace xml.Express
                             // URL succeeds. One bad URL aborts the whole step, so no partial
                             // invoice set is kept.
                             List<DocImage> list = new List<DocImage>();
-                            string[] invocieUrls = this.pictureViewer.InvocieUrls;
+                            string[] invocieUrls = this.pictureViewer.InvocieUrls.ToArray();
                             for (int i = 0; i < invocieUrls.Length; i++)
                             {
                                 string str = invocieUrls[i];

@@ -8,7 +8,6 @@ using System.Text;
 using System.Web;
 using System.Windows.Forms;
 using Common.Text;
-using Common.Windows.ExtensionMethod;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraEditors.Controls;
@@ -18,19 +17,14 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
-using GalvaDex.AutoDeclare.Helper;
 using GalvaDex.LocalSettings;
 using GalvaDex.Model.Express;
-using GalvaDex.Model.Products.V2;
-using GalvaDex.Service.Utils;
 using GalvaDex.WebService;
 using Newtonsoft.Json;
 using ZXing;
 using ZXing.Common;
 using ZXing.Rendering;
 using Common;
-using Common.Windows;
-using Common.XtraUi;
 using GlobalControl.Converter;
 
 namespace xml.Express
@@ -48,7 +42,7 @@ namespace xml.Express
             string text = txtcontents.EditValue?.ToString()?.Trim() ?? string.Empty;
             // Matching is a case-insensitive substring test, so "Freighter" or "Shipping Fee" also
             // count as matches.
-            bool flag = list.Any(x => text.Contains(x, System.StringComparison.OrdinalIgnoreCase));
+            bool flag = list.Any(x => text.IndexOf(x, System.StringComparison.OrdinalIgnoreCase) >= 0);
             var list2 = dgvCustomsItems.DataSource as BindingList<ffa_express_customsitem_dto>;
             // Blank or freight-like contents are replaced with the first non-blank customs item
             // description; with no items, or only blank descriptions, the contents stay as they

@@ -10,13 +10,10 @@ using DevExpress.XtraEditors;
 using GlobalControl;
 using GalvaDex.Model;
 using GalvaDex.PrintClient;
-using GalvaDex.PrintClient.LableTemplate;
 using GalvaDex.WebService;
 using Newtonsoft.Json;
 using xml.Express;
 using xml.Express.Controls;
-using xml.Express.Print;
-using xml.ExpressEorder;
 using DevExpress.XtraReports.UI;
 using System.Web.Services;
 using System.Security.Cryptography;
@@ -26,16 +23,8 @@ using DevExpress.XtraEditors.Controls;
 using System.Diagnostics.Eventing.Reader;
 using GalvaDex.Report;
 using Aspose.Cells;
-using xml.Admin.BSeting;
-using xml.Common.Speech;
-using GalvaDex.WebService.DataContracts.AuPost;
-using GalvaDex.WebService.DataContracts.ConsignorCarrier;
-using GalvaDex.WebService.DataContracts.AuPost.Local;
 using System.Web;
 using Microsoft.AspNet.SignalR.Client;
-using CaptureImageTool;
-using GalvaDex.WebService.DataContracts.Zebra;
-using GalvaDex.WebService.DataContracts.ExpressAdmin;
 
 namespace xml.Express
 {

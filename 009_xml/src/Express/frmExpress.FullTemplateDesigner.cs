@@ -1,32 +1,20 @@
 using DevExpress.Utils;
-using DevExpress.Utils.Design;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Helpers;
 using DevExpress.XtraPrinting.Export;
 using GalvaDex.Model;
 using GalvaDex.Report;
-using GalvaDexCom;
-using GalvaDexCom.Code;
-using GalvaDexCom.Code.Print;
-using GalvaDexCom.Entity;
-using GalvaDexCom.Event;
-using GalvaDexCom.Service;
-using GalvaDexCom.xml.Library;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using xml.Class;
 using xml.Controls;
-using xml.Express.Extension;
-using xml.Library.Service;
 
 namespace xml.Express;
 
@@ -641,8 +629,8 @@ public partial class frmExpress : XtraForm
 		((Control)(object)pictureViewer).TabIndex = 0;
 		((Control)(object)pictureViewer).TabStop = false;
 		pictureViewer.WxPictrue = null;
-		pictureViewer.ShippingByPictureChanged += new PictureViewer.ShippingByPictureHandler(pictureViewer_DownTicket);
-		pictureViewer.IsShippingByPictureChanged += new PictureViewer.IsShippingByPictureHandler(pictureViewer_CheckEdit);
+		pictureViewer.ShippingByPictureChanged += new xml.Controls.PictureViewer.ShippingByPictureHandler(pictureViewer_DownTicket);
+		pictureViewer.IsShippingByPictureChanged += new xml.Controls.PictureViewer.IsShippingByPictureHandler(pictureViewer_CheckEdit);
 		dockManager1.AutoHideContainers.AddRange(new DevExpress.XtraBars.Docking.AutoHideContainer[1] { hideContainerRight });
 		dockManager1.DockingOptions.ShowCloseButton = false;
 		dockManager1.Form = this;

@@ -14,8 +14,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Common;
-using GalvaDex.BLL.Manage.Basedata.ModularModulars.IModulars;
-using GalvaDex.Model.Manage.Basedata.Configration;
 using GalvaDex.BLL.Manage.Shipping.Shipper;
 using GalvaDex.BLL.Express;
 using xml.Express.Controls;

@@ -1,11 +1,9 @@
 using Common;
-using Common.Localize;
 using Common.LocalSettings;
 using DevExpress.XtraGrid.Views.Grid;
 using xml.Express.Utility;
 using GlobalControl.Utilities;
 using GalvaDex.Model.Express;
-using GalvaDex.PAD;
 using GalvaDex.PrintClient;
 using Newtonsoft.Json;
 using System;

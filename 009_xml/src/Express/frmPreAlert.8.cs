@@ -2,16 +2,13 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraEditors.ButtonPanel;
-using CaptureImageTool;
 using Common;
 using Common.Sync;
 using GlobalControl;
-using GalvaDex.Base.ComLib;
 using GalvaDex.BLL.Express;
 using GalvaDex.BLL.UPS;
 using GalvaDex.Model.Express;
 using GalvaDex.Model.UPS.API;
-using xml.Express.Print;
 
 namespace xml.Express
 {

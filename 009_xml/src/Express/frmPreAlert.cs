@@ -24,16 +24,14 @@ namespace xml.Express
         private readonly Itb_celltypeBLL _tb_celltypeBLL;
         private readonly Iems_kindBLL _ems_kindBLL;
         private readonly IUPSController _upsService = null;
-        private readonly ISysShipperBLL _sysShipperBLL = new SysShipperBLL();
-        private readonly IUpsLandedCostBLL _upsLandedCostBLL = new UpsLandedCostBLL();
+        private readonly ISysShipperBLL _sysShipperBLL = GalvaDex.WebService.Utility.Hessian.Create<ISysShipperBLL>();
+        private readonly IUpsLandedCostBLL _upsLandedCostBLL = GalvaDex.WebService.Utility.Hessian.Create<IUpsLandedCostBLL>();
 
-        ffa_express_dto _update = null;
         UserDXValidateExtender _valSelectChannel;
         private ffa_express_customsinfo_dto _soldToInfo = null;
         DevExpress.XtraEditors.ButtonPanel.BaseButton chkuse_sys_sender;
         private LandedCostResult _landedCostResult;
 
-        private System.ComponentModel.IContainer components;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
         private DevExpress.XtraTab.XtraTabControl tbcInfo;

@@ -12,14 +12,11 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.Utils.Drawing;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Native.Lines;
-using DevExpress.Utils.Controls;
 using xml.Model;
 using System.Net.Sockets;
 

@@ -12,8 +12,6 @@ using GlobalControl;
 using GlobalControl.ValidateExtender;
 using GalvaDex.Model.Express;
 using GalvaDex.PrintClient;
-using Sys_Express;
-using SystemCommon;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -22,7 +20,6 @@ using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using GalvaDex.PrintClient.Request;
 
 namespace xml.Express
 {
@@ -378,7 +375,7 @@ namespace xml.Express
                 }
             }
 
-            _data.channel_code = txtchannel_code.EditValue.ToString().Trim();
+            _data.channel_code = txtchannel_code.EditValue?.ToString().Trim();
             _data.special_exception = chkspecial_exception.Checked;
             _data.delivery_confirm = (string)rdgdelivery_confirm.EditValue;
 

@@ -12,10 +12,7 @@ using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraTab.Buttons;
-using DevExpress.XtraTab.ViewInfo;
 
 public partial class frmPreAlertAdvanced : DevExpress.XtraEditors.XtraForm{
 private void InitializeComponentPart5()

@@ -9,38 +9,24 @@ using System.Runtime.Remoting;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
-using DevExpress.Utils.MVVM;
-using DevExpress.Utils.Svg;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Docking2010.Customization;
 using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.ButtonPanel;
-using DevExpress.XtraEditors.Container;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.DynamicLogic;
-using DevExpress.XtraEditors.DynamicLogic.Condition;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Blending;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Design;
-using DevExpress.XtraGrid.Localization;
-using DevExpress.XtraGrid.Repository;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
 using DevExpress.XtraTab;
 using DevExpress.XtraTreeList;
 using GlobalControl;
-using GalvaDex.Common.Helper;
 using GalvaDex.LocalSettings;
 using GalvaDex.Model;
 using GalvaDex.Model.Express;
-using GalvaDex.Services;
-using GalvaDex.Services.Express;
-using GalvaDex.Services.Express.ServiceDto;
 
 namespace xml.Express
 {
@@ -400,18 +386,6 @@ namespace xml.Express
 
         #region Designer
 
-        /// <summary> 
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
         #endregion
     }
 }

@@ -3,12 +3,8 @@ using DevExpress.XtraEditors;
 using GlobalControl;
 using GalvaDex.Model.Business;
 using GalvaDex.Model.Express;
-using GalvaDex.Model.Product;
-using GalvaDex.Model.System;
 using GalvaDex.SQLite;
 using DevExpress.XtraEditors.Controls;
-using GalvaDex.Model.Finance;
-using GalvaDex.Model.Common;
 #endregion
 
 namespace  xml.Express

@@ -1,22 +1,18 @@
 using GlobalControl;
 using GlobalControl.ValidateExtender;
 using GalvaDex.BLL;
-using GalvaDex.BLL.Common;
 using GalvaDex.BLL.Garmerex;
 using GalvaDex.BLL.Express;
 using GalvaDex.BLL.Manage.Shipping.Shipper;
 using GalvaDex.Model;
 using GalvaDex.Model.Business;
-using GalvaDex.Model.Common.APIDTO;
 using GalvaDex.Model.Express;
-using GalvaDex.Model.Manage.Api;
 using GalvaDex.Model.Manage.Shipping.Shipper;
 using GalvaDex.SQLite.BLL;
 using System.Data;
 using System.Web.Caching;
 using System.Windows.Forms;
 using wcf.gardevia.com.Areas.GalvaDex.Controllers;
-using xml.Businesses.Express;
 using xml.Controls.OCR;
 using xml.Express.Controls;
 
@@ -52,7 +48,6 @@ public partial class frmPreAlertAdvanced : DevExpress.XtraEditors.XtraForm
 	private ffa_express_customsinfo_dto _soldToInfo;
 
 	private DevExpress.XtraEditors.ButtonPanel.BaseButton chkuse_sys_sender;
-	private System.ComponentModel.IContainer components;
 	private DevExpress.XtraLayout.LayoutControl layoutControl1;
 	private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
 	private DevExpress.XtraTab.XtraTabControl tbcInfo;

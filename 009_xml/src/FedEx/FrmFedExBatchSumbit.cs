@@ -86,10 +86,9 @@ namespace xml.FedEx
 
             foreach(var index in mlst_ErrIndex )
             {
-                // Row 0 of m_cells is copied as the header, so a 1-based index from SubmitRequest
-                // lands one row further down; e.g. failed request 3 (loop position 2) copies
-                // source row 4.
-                cells.CopyRow(m_cells, index+1, ++start);
+                // Row 0 of m_cells is the header, so the 1-based index from SubmitRequest is the
+                // failed request's own sheet row; e.g. failed request 3 copies source row 3.
+                cells.CopyRow(m_cells, index, ++start);
             }
             string filePath = "";
             using (SaveFileDialog dlg = new SaveFileDialog())
@@ -180,8 +179,8 @@ namespace xml.FedEx
         private void SubmitRequest(FedExRequestModel request, ParallelLoopState state, long i)
         {
             // The parallel loop passes a 0-based position; the log and mlst_ErrIndex use this
-            // 1-based number, which btn_exportExcel_Click relies on when it adds one more to skip
-            // the header.
+            // 1-based number, which btn_exportExcel_Click uses as the sheet row (the header is
+            // row 0).
             long index = i + 1;
             try
             {

@@ -364,8 +364,8 @@ namespace xml.FedEx
             this.pictureViewer.Size = new System.Drawing.Size(656, 746);
             this.pictureViewer.TabIndex = 0;
             this.pictureViewer.WxPictrue = null;
-            this.pictureViewer.ShippingByPictureChanged += new PictureViewer.ShippingByPictureHandler(this.pictureViewer_DHL1_DownTicket);
-            this.pictureViewer.IsShippingByPictureChanged += new PictureViewer.IsShippingByPictureHandler(this.pictureViewer_DHL1_CheckEdit);
+            this.pictureViewer.ShippingByPictureChanged += new Controls.PictureViewer.ShippingByPictureHandler(this.pictureViewer_DHL1_DownTicket);
+            this.pictureViewer.IsShippingByPictureChanged += new Controls.PictureViewer.IsShippingByPictureHandler(this.pictureViewer_DHL1_CheckEdit);
             // 
             // restart_UpsShipment
             // 

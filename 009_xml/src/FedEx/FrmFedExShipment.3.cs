@@ -1,14 +1,7 @@
 #region
 
-using CaptureImageTool;
 using Common;
-using Common.Collections;
-using Common.Http;
-using Common.Model;
 using Common.Text;
-using Common.UDP;
-using Common.Utils;
-using Common.Xml;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -16,12 +9,8 @@ using DevExpress.XtraReports.UI;
 using DiffPlex;
 using DiffPlex.DiffBuilder;
 using DiffPlex.DiffBuilder.Model;
-using DXApplication.My;
-using DXApplication.GalvaDex_Report;
-using DXApplication.Singles;
 using GalvaDex.Model.FedEx;
 using GalvaDex.Model.FedEx.API;
-using GalvaDex.Model.System;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -5,7 +5,6 @@ namespace xml.FedEx
     using DevExpress.Printing;
     using DevExpress.Printing.ExportHelpers;
     using DevExpress.Utils;
-    using DevExpress.Utils.Paint;
     using DevExpress.XtraBars.Commands;
     using DevExpress.XtraBars.Customization;
     using DevExpress.XtraBars.Docking2010;
@@ -17,23 +16,17 @@ namespace xml.FedEx
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.ButtonPanel;
     using DevExpress.XtraEditors.Controls;
-    using DevExpress.XtraEditors.Drawing;
     using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraEditors.Popup;
-    using DevExpress.XtraEditors.Registrator;
     using DevExpress.XtraEditors.Repository;
-    using DevExpress.XtraEditors.ViewInfo;
     using DevExpress.XtraExport.Implementation;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraLayout;
     using DevExpress.XtraLayout.Utils;
     using DevExpress.XtraTab;
-    using DevExpress.XtraTab.ViewInfo;
-    using Entity;
     using GlobalControl.DynamicGridControl;
     using GlobalControl.ValidateExtender;
-    using GalvaDex.ValueObject;
     
     
     public partial class FrmFedExShipment : DevExpress.XtraEditors.XtraForm

@@ -248,7 +248,7 @@ namespace xml.FedEx
             {
                 // GetData runs inside the waiting box callback, so it reads the form as it is when
                 // the call starts.
-                DevExpress.XtraEditors.XtraMessageBox.Show(_fedexService.GetRateWebService(GetData()));
+                DevExpress.XtraEditors.XtraMessageBox.Show(_fedexService.GetRateWebService(GetData())?.ToString());
             });
             uw.ShowDialog();
         }
@@ -261,7 +261,7 @@ namespace xml.FedEx
             }
             var uw = new GlobalControl.UserWaitingBox((object s, EventArgs arg) =>
             {
-                DevExpress.XtraEditors.XtraMessageBox.Show(_fedexService.GetAddressValidationWebService(GetData()));
+                DevExpress.XtraEditors.XtraMessageBox.Show(_fedexService.GetAddressValidationWebService(GetData())?.ToString());
             });
             uw.ShowDialog();
         }

@@ -106,7 +106,6 @@ namespace xml.FedEx
         public int Fedex_id = 0;
         #endregion
 
-        private System.ComponentModel.IContainer components;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
         private DevExpress.XtraEditors.SimpleButton btn_submit;

@@ -1,6 +1,7 @@
 namespace xml.InvoiceService
 {
     using System.ServiceModel;
+    using wcf.gardevia.com.UPS;
     using System.CodeDom.Compiler;
 
 

@@ -86,7 +86,7 @@ namespace DevExpress.XtraBars.Docking
             {
                 visibility = value;
                 if (value == DockVisibility.Hidden) Visible = false;
-                else if (value == DockVisibility.Visible) Visible = true;
+                else if (value == DockVisibility.Visible) { if (Parent is AutoHideContainer strip && strip.Parent != null) strip.Toggle(this); else Visible = true; }
                 else if (Parent is AutoHideContainer) Visible = false;
             }
         }

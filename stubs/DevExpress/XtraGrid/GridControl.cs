@@ -894,7 +894,7 @@ namespace DevExpress.XtraGrid
                 foreach (var box in _filterBoxes)
                 {
                     int i = DisplayIndexOf((GridColumn)box.Tag);
-                    var r = i < 0 ? Rectangle.Empty : Grid.GetColumnDisplayRectangle(i, false);
+                    var r = i < 0 || i >= Grid.Columns.Count ? Rectangle.Empty : Grid.GetColumnDisplayRectangle(i, false);
                     if (r.Width <= 0) { box.Visible = false; continue; }
                     box.SetBounds(r.Left, 1, r.Width, 22);
                     box.Visible = true;

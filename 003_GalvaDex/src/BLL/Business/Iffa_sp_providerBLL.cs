@@ -18,5 +18,11 @@ namespace GalvaDex.BLL.Business
         /// </summary>
         /// <param name="idlist">逗号分隔的 id，如 "3,7"</param>
         bool DeleteList(string idlist);
+
+        /// <summary>添加服务商，返回新 id</summary>
+        int Add(ffa_sp_provider model);
+
+        /// <summary>修改服务商</summary>
+        bool Update(ffa_sp_provider model);
     }
 }

@@ -16,11 +16,11 @@ namespace GalvaDex.Model.WxPictrue
     {
         /// <summary>
         /// One shared client for all instances; relative paths below resolve against this base
-        /// address.
+        /// address: the server the settings give (the placeholder only before one is set).
         /// </summary>
         static readonly HttpClient _httpClient = new HttpClient()
         {
-            BaseAddress = new Uri("http://wxapi.example/")
+            BaseAddress = GalvaDex.WebService.Utility.HttpUtils.BaseAddress ?? new Uri("http://wxapi.example/")
         };
 
         public async Task<WxPictruePreReportModel> GetShipmentImage(string channelType, string userName, int id)

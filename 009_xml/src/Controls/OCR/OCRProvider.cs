@@ -1,6 +1,5 @@
 using Common.Logger;
 using CSharpWin_JD.CaptureImage;
-using DevCapture;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using GlobalControl;

@@ -247,7 +247,8 @@ namespace xml.Controls.PictureViewer
             InvocieUrls = null;
             _pageIndex = 1;
             _pageAngle = 0;
-            _parentPanel.Text = "";
+            // The panel is known once the viewer has loaded (it never loads while its dock panel stays hidden).
+            if (_parentPanel != null) _parentPanel.Text = "";
             lbPage.Caption = "0";
             WxPictrue = new WxPictruePreReportModel();
         }

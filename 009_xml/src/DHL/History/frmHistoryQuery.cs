@@ -336,7 +336,7 @@ GalvaDex.WebService.Utility.Hessian.Create<IDHLController>();
 			{
 				// Reads the "type" field of the selected row. The row is looked up by ValueMember,
 				// which is cmemo.
-				result = (this.cmbelectrInfo.GetSelectedDataRow() as System.Data.DataRowView)["type"].ToString();
+				result = (this.cmbelectrInfo.GetSelectedDataRow() as GalvaDex.Model.tb_celltype).type;
 			}
 			return result;
 		}

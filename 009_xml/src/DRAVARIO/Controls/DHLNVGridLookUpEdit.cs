@@ -2,8 +2,10 @@ using DevExpress.XtraEditors.Controls;
 using System;
 using System.Data;
 using System.Linq;
+using xml.DRAVARIO.Controls;
 
-namespace xml.DRAVARIO.Controls
+// The designers name it xml.DHL.Controls.DHLNVGridLookUpEdit.
+namespace xml.DHL.Controls
 {
     /// <summary>
     /// DHLNVGridLookUpEdit

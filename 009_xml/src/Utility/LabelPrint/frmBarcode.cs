@@ -264,7 +264,7 @@ namespace xml.Utility.LabelPrint
                 printDocument.PrintPage +=
                     delegate (object obj, System.Drawing.Printing.PrintPageEventArgs ev)
                     {
-                        var printableArea = ev.PageSettings.PrintableArea;
+                        var printableArea = PageInPoints(ev);
                         var pageSize = new Rectangle(0, 0, (int)printableArea.Width, (int)printableArea.Height);
                         var barcode = printData.Barcodes.Rows[BarCodePageIndex]["cserviceno"].ToString().ToLower();
                         var displayText = barcode.Replace(" ", "");
@@ -295,7 +295,7 @@ namespace xml.Utility.LabelPrint
                 printDocument.PrintController = pc;
                 printDocument.PrintPage += delegate (object obj, System.Drawing.Printing.PrintPageEventArgs ev)
                 {
-                    var printableArea = ev.PageSettings.PrintableArea;
+                    var printableArea = PageInPoints(ev);
                     var pageSize = new Rectangle(0, 0, (int)printableArea.Width, (int)printableArea.Height);
 
                     var barcode = txtBarcode + "-" + (invoicePageIndex + 1);
@@ -314,7 +314,7 @@ namespace xml.Utility.LabelPrint
                 printDocument.PrintController = pc;
                 printDocument.PrintPage += delegate (object obj, System.Drawing.Printing.PrintPageEventArgs ev)
                 {
-                    var printableArea = ev.PageSettings.PrintableArea;
+                    var printableArea = PageInPoints(ev);
                     var pageSize = new Rectangle(0, 0, (int)printableArea.Width, (int)printableArea.Height);
                     var barcode = printData.inv;
                     var displayText = txtBarcode + "\n" + barcode;
@@ -322,6 +322,18 @@ namespace xml.Utility.LabelPrint
                 };
                 DoPrint(printDocument, printSetting);
             }
+        }
+
+        /// <summary>
+        /// The page's printable area in points, with the page graphics drawing in points: Windows
+        /// takes the printer graphics' default unit as 1/100 inch, Mono's printing as points, and
+        /// points are the same on both. Mono leaves PrintableArea empty (Common.Printer.PrintArea).
+        /// </summary>
+        private static System.Drawing.RectangleF PageInPoints(System.Drawing.Printing.PrintPageEventArgs ev)
+        {
+            ev.Graphics.PageUnit = System.Drawing.GraphicsUnit.Point;
+            var area = Common.Printer.PrintArea.Of(ev);
+            return new System.Drawing.RectangleF(area.X * 0.72f, area.Y * 0.72f, area.Width * 0.72f, area.Height * 0.72f);
         }
 
         private void DrawMataImage(System.Drawing.Graphics graphics, System.Drawing.Rectangle pageSize, string barcode, string displayText, bool zoomBarcode)

@@ -1,9 +1,6 @@
-using GalvaDex.Business.Common.Base;
-using GalvaDex.Business.GarmerexBO;
 using GalvaDex.LocalSettings;
 using GalvaDex.Model;
 using GalvaDex.Model.Garmerex;
-using GalvaDex.Model.EmsPro;
 using GalvaDex.Model.Manage.Business.Restrict;
 using GalvaDex.WebService.Utility;
 using System;

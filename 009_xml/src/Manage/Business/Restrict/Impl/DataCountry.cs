@@ -2,7 +2,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using GalvaDex.BLL.Garmerex;
-using GalvaDex.Library.Meta;
 using GalvaDex.Model.Garmerex;
 using GalvaDex.Model.Manage.Business.Restrict;
 using GalvaDex.WebService.Utility;

@@ -6,7 +6,6 @@ using GalvaDex.Model;
 using GalvaDex.Model.Manage.Business.Restrict;
 using GalvaDex.BLL;
 using GalvaDex.WebService.Utility;
-using GalvaDex.Model.Basic;
 
 namespace xml.Manage.Business.Restrict.Impl
 {

@@ -19,7 +19,7 @@ namespace xml.Manage.Business.Restrict.Impl
             v.Include = domainModel.Include;
             if (domainModel.ProductCodes != null)
             {
-                var products = domainModel.ProductCodes.Select(x => new Model.Garmerex.ems_kind() { cemskind = x }).ToList();
+                var products = domainModel.ProductCodes.Select(x => new global::Model.Garmerex.ems_kind() { cemskind = x }).ToList();
                 v.Products = products;
             }
             return v;
@@ -44,6 +44,6 @@ namespace xml.Manage.Business.Restrict.Impl
     {
         public bool Include { get; set; }
 
-        public List<Model.Garmerex.ems_kind> Products { get; set; }
+        public List<global::Model.Garmerex.ems_kind> Products { get; set; }
     }
 }

@@ -3,7 +3,6 @@ using GalvaDex.Model.Manage.Business.Restrict;
 using Model.Garmerex;
 using System.Linq;
 using System.Text;
-using Xipton.Razor;
 
 namespace xml.Manage.Business.Restrict.Impl
 {

@@ -6,7 +6,6 @@ using System.Text;
 
 using GalvaDex.Model.Business;
 using GalvaDex.Model.Manage.Business.Restrict;
-using GalvaDex.Util;
 
 namespace xml.Manage.Business.Restrict.Impl
 {

@@ -10,7 +10,6 @@ using Common.Caching;
 using GlobalControl;
 using GalvaDex.BLL.Garmerex;
 using GalvaDex.Model.Garmerex;
-using GalvaDex.Util;
 using GalvaDex.WebService.Utility;
 using System;
 using System.Collections.Generic;
@@ -18,7 +17,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using xml.Manage.Business.Transfer;
 
 namespace xml.Manage.Business.Restrict.Impl
 {

@@ -1,0 +1,313 @@
+using System;
+using System.ComponentModel;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
+using Common.LocalSettings;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Docking2010.Views.Tabbed;
+using DevExpress.XtraEditors;
+using GalvaDex.LocalSettings;
+using GalvaDex.LocalSettings.Models;
+using GalvaDex.Model.Config;
+using GalvaDex.Model.Express;
+using GalvaDex.WebService.Utility;
+using GlobalControl;
+using xml;
+using xml.Express;
+using xml.Express.Controls;
+using Xunit;
+using ServerHost = Server.ServerHost;
+
+namespace Express.Tests
+{
+    /// <summary>The stand-in server on a free loopback port over a fresh database; admin logged in; 快件 > 快件录入 opened from the menu.</summary>
+    public sealed class ExpressFixture : IDisposable
+    {
+        public readonly ServerHost Host;
+        public readonly string Db = Path.Combine(Path.GetTempPath(), "express-tests-" + Guid.NewGuid().ToString("N") + ".db");
+        public readonly frmMain Main;
+        public readonly frmExpress Form;
+
+        public ExpressFixture()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            Host = ServerHost.Start(port, Db);
+            var server = new GalvaDex.Model.Config.Server { Key = "express-test", Address = Host.BaseAddress.Authority };
+            App.Instance.Servers.Add(server);
+            App.Instance.Current = server;
+            // the printers the save asks for are set, so no settings window opens
+            LocalSettings<LocalPrinterSetting>.SetObject(LocalPrinterSetting.Express, new ExpressPrint { LabelPrinter = "PDF", ReportPrinter = "PDF", InvoicePrinter = "PDF" });
+            using (var login = new Login())
+            {
+                ExpressTests.Field<TextEdit>(login, "txtUserName").EditValue = "admin";
+                ExpressTests.Field<TextEdit>(login, "txtPassword").EditValue = "admin123";
+                Assert.True((bool)typeof(Login).GetMethod("SignIn", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(login, null));
+            }
+            Main = new frmMain();
+            Main.Show();
+            Application.DoEvents();
+            var bar = ExpressTests.Field<Bar>(Main, "barMainMenu");
+            var menu = (BarButtonItem)bar.ItemLinks.Cast<BarItemLink>().Single(l => l.Item.Caption == "快件").Item;
+            ((PopupMenu)menu.DropDownControl).ItemLinks.Cast<BarItemLink>().Single(l => l.Item.Caption == "快件录入").Item.PerformClick();
+            Form = (frmExpress)ExpressTests.Field<TabbedView>(Main, "tabbedView1").Documents.Single(d => d.Form is frmExpress).Form;
+            Application.DoEvents();
+        }
+
+        public object Scalar(string sql)
+        {
+            using (var c = new SQLiteConnection("Data Source=" + Db))
+            {
+                c.Open();
+                using (var cmd = new SQLiteCommand(sql, c)) return cmd.ExecuteScalar();
+            }
+        }
+
+        public void Dispose()
+        {
+            Main.Dispose(); // Close would ask to confirm the exit
+            Host.Dispose();
+            try { File.Delete(Db); } catch (Exception) { }
+        }
+    }
+
+    [CollectionDefinition("express")]
+    public class ExpressCollection : ICollectionFixture<ExpressFixture> { }
+
+    [Collection("express")]
+    public class ExpressTests
+    {
+        private readonly ExpressFixture m_fixture;
+        private readonly frmExpress m_form;
+
+        public ExpressTests(ExpressFixture fixture)
+        {
+            m_fixture = fixture;
+            m_form = fixture.Form;
+            HttpUtils.BaseAddress = fixture.Host.BaseAddress;
+            Call("Reset");
+        }
+
+        internal static T Field<T>(object owner, string name) where T : class
+        {
+            var type = owner.GetType();
+            FieldInfo field = null;
+            while (field == null && type != null) { field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public); type = type.BaseType; }
+            return (T)field.GetValue(owner);
+        }
+
+        private T F<T>(string name) where T : class => Field<T>(m_form, name);
+
+        /// <summary>Runs an event handler of the form as its control would.</summary>
+        private void Run(string handler) => Call(handler, null, EventArgs.Empty);
+
+        private object Call(string method, params object[] args)
+        {
+            var result = m_form.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .First(m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(m_form, args);
+            Application.DoEvents();
+            return result;
+        }
+
+        /// <summary>When a dialog of type T shows, runs the action on it (a modal dialog keeps the message loop running).</summary>
+        private static void OnDialog<T>(Action<T> action) where T : Form
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                timer.Stop();
+                timer.Dispose();
+                action(form);
+            };
+            timer.Start();
+        }
+
+        private static void Ok(Form dialog) => Field<SimpleButton>(dialog, "BtnOk").PerformClick();
+
+        /// <summary>A sender in Hong Kong, a US receiver, 2 parcels of 3.5 kg worth 120 USD, product DHL特惠价 on channel DHL-HK-WPX.</summary>
+        private void Fill(string refno, string product = "DHL特惠价", string channel = "DHL-HK-WPX")
+        {
+            F<TextEdit>("txtsender").Text = "LI LEI";
+            F<TextEdit>("txtsender_company").Text = "SHENZHEN GADGET CO LTD";
+            F<MemoEdit>("txtsender_address").Text = "12 NATHAN ROAD";
+            F<CustomGridLookUpEdit>("txtsender_country").EditValue = "HONG KONG";
+            F<CustomGridLookUpEdit>("txtsender_countrycode").EditValue = "HK";
+            F<CustomGridLookUpEdit>("txtsender_city").ProcessText = "HONG KONG";
+            F<TextEdit>("txtsender_phone").Text = "85223456789";
+            F<TextEdit>("txtreceiver").Text = "JOHN SMITH";
+            F<TextEdit>("txtreceiver_company").Text = "ACME TRADING INC";
+            F<MemoEdit>("txtreceiver_address").Text = "350 FIFTH AVENUE";
+            F<CustomGridLookUpEdit>("txtreceiver_country").EditValue = "UNITED STATES OF AMERICA";
+            F<CustomGridLookUpEdit>("txtreceiver_countrycode").EditValue = "US";
+            F<CustomGridLookUpEdit>("txtreceiver_city").ProcessText = "NEW YORK";
+            F<TextEdit>("txtreceiver_zipcode").Text = "10001";
+            F<TextEdit>("txtreceiver_province").Text = "NY";
+            F<TextEdit>("txtreceiver_phone").Text = "2125550100";
+            F<TextEdit>("txtrefno").Text = refno;
+            F<UserSpinEdit>("txtquantity").EditValue = 2;
+            F<UserSpinEdit>("txtweight").EditValue = 3.5m;
+            F<UserSpinEdit>("txtdeclared_value").EditValue = 120m;
+            F<MemoEdit>("txtcontents").Text = "COTTON T-SHIRT";
+            F<CustomGridLookUpEdit>("txtproduct_code").EditValue = product;
+            F<RadioGroup>("txtcommercial_mode").EditValue = "B2C";
+            Run("txtchannel_code_Enter");
+            F<CustomGridLookUpEdit>("txtchannel_code").EditValue = channel;
+            Application.DoEvents();
+        }
+
+        private ucTaskList.TaskRow WaitTask(string refno)
+        {
+            var list = F<ucTaskList>("ucTaskList1");
+            var until = DateTime.Now.AddSeconds(30);
+            while (DateTime.Now < until)
+            {
+                Application.DoEvents();
+                var row = list.Rows.FirstOrDefault(r => r.refno == refno);
+                if (row != null && (row.status == "成功" || row.status == "失败")) return row;
+                System.Threading.Thread.Sleep(50);
+            }
+            throw new TimeoutException("task of " + refno + " not done");
+        }
+
+        [Fact]
+        public void Save_SubmitsTheShipmentAndFetchesItsDocuments()
+        {
+            Fill("T-SAVE-1");
+            F<CheckEdit>("chkisPrintLabel").Checked = true;
+            Run("btnSave_Click");
+            var row = WaitTask("T-SAVE-1");
+
+            Assert.Equal("成功", row.status);
+            Assert.Equal(row.trackingno, m_fixture.Scalar("SELECT trackingno FROM ffa_express WHERE refno = 'T-SAVE-1'"));
+            Assert.Equal("DHL-HK-WPX", m_fixture.Scalar("SELECT channel_code FROM ffa_express WHERE refno = 'T-SAVE-1'"));
+            Assert.Equal(500m, Convert.ToDecimal(m_fixture.Scalar("SELECT amount FROM ffa_express WHERE refno = 'T-SAVE-1'")));
+            var url = (string)m_fixture.Scalar("SELECT f.file_url FROM ffa_express_document_file f JOIN ffa_express_document d ON d.id = f.document_id JOIN ffa_express e ON e.id = d.express_id WHERE e.refno = 'T-SAVE-1' AND d.type = 'ADDRESS'");
+            var pdf = new WebClient().DownloadData(url);
+            Assert.Equal("%PDF", System.Text.Encoding.ASCII.GetString(pdf, 0, 4));
+            Assert.Equal("", F<TextEdit>("txtrefno").Text); // the form is cleared for the next entry
+        }
+
+        [Fact]
+        public void Save_WithoutCommercialModeIsRefused()
+        {
+            Fill("T-SAVE-2");
+            F<RadioGroup>("txtcommercial_mode").EditValue = null;
+            Run("btnSave_Click");
+
+            Assert.Equal("T-SAVE-2", F<TextEdit>("txtrefno").Text);
+            Assert.Equal(0L, m_fixture.Scalar("SELECT COUNT(*) FROM ffa_express WHERE refno = 'T-SAVE-2'"));
+        }
+
+        [Fact]
+        public void Fees_TrialQuoteChoosesTheChannel()
+        {
+            Fill("T-FEES-1");
+            OnDialog<frmFees>(d =>
+            {
+                var grid = (DataGridView)Field<Panel>(d, "Body").Controls.OfType<DataGridView>().Single();
+                Assert.Equal(500m, grid.Rows.Cast<DataGridViewRow>().Select(r => (decimal)r.Cells["amount"].Value).Single());
+                Ok(d);
+            });
+            Run("btnFees_Click");
+
+            Assert.Equal("DHL-HK-WPX", F<CustomGridLookUpEdit>("txtchannel_code").EditValue);
+            Assert.Equal("P", F<CustomGridLookUpEdit>("txtapi_service_code").EditValue);
+        }
+
+        [Fact]
+        public void Fees_InquiryQuoteSetsChannelAndResidential()
+        {
+            Fill("T-FEES-2", "FEDEX IP", "FEDEX-IP-Q");
+            OnDialog<frmSpFees>(d => { Field<CheckEdit>(d, "chkResidential").Checked = true; Ok(d); });
+            Run("btnFees_Click");
+
+            Assert.Equal("FEDEX-IP-Q", F<CustomGridLookUpEdit>("txtchannel_code").EditValue);
+            Assert.True((bool?)Field<object>(m_form, "_is_residential") == true);
+        }
+
+        [Fact]
+        public void LandedCost_EstimatesDutyOfTheInvoiceLines()
+        {
+            Fill("T-DUTY-1");
+            var items = (BindingList<ffa_express_customsitem_dto>)F<DevExpress.XtraGrid.GridControl>("dgvCustomsItems").DataSource;
+            items.Add(new ffa_express_customsitem_dto { description = "COTTON T-SHIRT", quantity = 2, value = 60, currency = "USD", weight = 3.5m, hscode = "610910", import_hscode = "6109100000", origin_countrycode = "CN", purpose = "WEAR" });
+            string shown = null;
+            OnDialog<xml.Base.frmLandedCostResult>(d => { shown = Field<Label>(d, "lbTotal").Text; Ok(d); });
+            Run("btnTariff_Click");
+
+            Assert.Contains("关税：14.40", shown);
+            Assert.Equal("14.4", F<TextEdit>("txttariff").Text);
+        }
+
+        [Fact]
+        public void Barcode_SplitPrefillsTheReceiver()
+        {
+            // txtcnum_Leave clears the picture viewer first (xml.Controls.PictureViewer, not loaded in a hidden dock panel), then splits
+            F<TextEdit>("txtcnum").Text = "SZ10001";
+            Call("DivisionCargo");
+
+            Assert.Equal("JOHN SMITH", F<TextEdit>("txtreceiver").Text);
+            Assert.Equal("ACME TRADING INC", F<TextEdit>("txtreceiver_company").Text);
+            Assert.Equal(2m, F<UserSpinEdit>("txtquantity").Value);
+        }
+
+        [Fact]
+        public void InvoiceLine_TranslatesAndTakesTheImportHsCode()
+        {
+            F<CustomGridLookUpEdit>("txtreceiver_countrycode").EditValue = "US";
+            var view = F<DevExpress.XtraGrid.Views.Grid.GridView>("gridView6");
+            var items = (BindingList<ffa_express_customsitem_dto>)F<DevExpress.XtraGrid.GridControl>("dgvCustomsItems").DataSource;
+            items.Add(new ffa_express_customsitem_dto { quantity = 1, currency = "USD" });
+            view.SetRowCellValue(0, "description", "COTTON T-SHIRT");
+            view.SetRowCellValue(0, "hscode", "6109.10");
+            Application.DoEvents();
+
+            Assert.Equal("棉T恤", items[0].cn_description);
+            Assert.Equal("6109100000", items[0].import_hscode);
+            Assert.Equal(1L, m_fixture.Scalar("SELECT COUNT(*) FROM ffa_translation_record WHERE source_text = 'COTTON T-SHIRT'"));
+        }
+
+        [Fact]
+        public void ReceiverZip_ComesFromTheLocalPostcodeList()
+        {
+            F<CustomGridLookUpEdit>("txtreceiver_countrycode").EditValue = "US";
+            OnDialog<frmZipcode>(d =>
+            {
+                Field<TextEdit>(d, "txtKey").Text = "NEW YORK";
+                Ok(d);
+            });
+            Run("btnReceiverZip_Click");
+
+            Assert.Equal("NEW YORK", F<CustomGridLookUpEdit>("txtreceiver_city").Text);
+            Assert.Equal("10001", F<TextEdit>("txtreceiver_zipcode").Text);
+        }
+
+        [Fact]
+        public void Volume_KeepsThePackagesEntered()
+        {
+            F<UserSpinEdit>("txtquantity").EditValue = 2;
+            F<UserSpinEdit>("txtweight").EditValue = 3m;
+            OnDialog<frmVolume>(d =>
+            {
+                var grid = d.Controls.OfType<Panel>().Single(p => p.Dock == DockStyle.Fill).Controls.OfType<DataGridView>().Single();
+                var list = (BindingList<ffa_express_package>)grid.DataSource;
+                foreach (var p in list) { p.length = 30; p.width = 20; p.height = 10; }
+                Ok(d);
+            });
+            Run("btnvolume_Click");
+
+            var packages = Field<System.Collections.Generic.List<ffa_express_package>>(m_form, "_packages");
+            Assert.Equal(2, packages.Count);
+            Assert.All(packages, p => Assert.Equal(1.5m, p.actual_weight));
+        }
+    }
+}
