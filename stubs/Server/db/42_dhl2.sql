@@ -7,13 +7,6 @@ INSERT OR IGNORE INTO DHLAccount (account, ShortCode, SiteID, Password) VALUES
  ('950000001', 'EXP', 'site01', 'pw950000001'),
  ('950000002', 'ECO', 'site01', 'pw950000002');
 
--- The first-commit screens (scan re-ship, audit, transfer) bill ShippingV10 to the DHL account number itself
--- (Billing.ShipperAccountNumber = the account), while ShippingV10 looks the billing key up as a service-class id:
--- each account is also a class of its own (uid 0: in no user's service list), so both keys find the account.
-INSERT OR IGNORE INTO dhl_accountclass (id, uid, classname, account, siteid) VALUES
- (950000001, 0, 'DHL特快-普货', '950000001', 'site01'),
- (950000002, 0, 'DHL经济-大货', '950000002', 'site01');
-
 -- Internal records for the DHL audit desk (frmShipmentAudit): one waiting, one already shipped.
 INSERT OR IGNORE INTO client_rec (irid, icid, cemskind, cunitname, caddr, ccity, cpostcode, cprovince, ccountry, ccode, creceiver, cphone, cremail, cnum, crno, ctno, cgoods, cgoodsa, iitem, fweight, idvalue, cmoney, nitemtype, cby1, cby2, csunitname, csender, csaddr, cscity, cspostcode, cscountry, csphone, cawb, dsysdate, nstate) VALUES
  (4201, 1, 'DHL特快-普货', 'UMBRELLA CORP', '1200 MARKET STREET SUITE 400 NEAR THE CITY HALL PLAZA', 'SAN FRANCISCO', '94102', 'CA', 'UNITED STATES', 'US', 'ALICE WONG', '415-555-0142', 'alice@example.com', 'DHL42010001', 'PO-4201', 'DHL42010001-1', '手机壳', 'PHONE CASES', 2, 3.5, 150, 'USD', 1, '收件人', '', 'SAMPLE TRADING CO LTD', 'ZHANG SAN', 'NO 1 SAMPLE ROAD PUDONG', 'SHANGHAI', '200120', 'CN', '021-55550101', NULL, '2026-12-14 12:00:00', 0),

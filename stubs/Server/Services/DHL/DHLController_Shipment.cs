@@ -183,11 +183,14 @@ namespace Server.Services.DHL
             using (var db = Db.Open())
             using (var tx = db.BeginTransaction())
             {
+                // frmShipment bills a service-class id; the re-ship, audit, transfer and batch screens the DHL account
+                // number itself (then the sender's own class of that account is taken).
                 string classId = request.Billing?.ShipperAccountNumber;
-                var account = db.Query("SELECT account, classname, siteid FROM dhl_accountclass WHERE CAST(id AS TEXT) = @classId", new { classId }, tx).FirstOrDefault();
+                var account = db.Query(@"SELECT account, classname, siteid FROM dhl_accountclass WHERE CAST(id AS TEXT) = @classId OR account = @classId
+                                         ORDER BY CAST(id AS TEXT) = @classId DESC, uid = @uid DESC, id", new { classId, uid = request.TorravioAdditional?.uid }, tx).FirstOrDefault();
                 if (account == null)
                 {
-                    return new ShippingResponse { ActionNote = ActionNoteType.Error, cemo = "Unknown service class " + classId };
+                    return new ShippingResponse { ActionNote = ActionNoteType.Error, cemo = "Unknown service class or account " + classId };
                 }
                 var s = request.Shipper ?? new _Shipper();
                 var refs = request.Reference ?? new List<_Reference>();
