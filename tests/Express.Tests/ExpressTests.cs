@@ -309,5 +309,152 @@ namespace Express.Tests
             Assert.Equal(2, packages.Count);
             Assert.All(packages, p => Assert.Equal(1.5m, p.actual_weight));
         }
+    
+
+        [Fact]
+        public void RateQuery_ShowsTheChannelPriceList()
+        {
+            Fill("T-RATE-1");
+            string shown = null;
+            OnDialog<frmServiceResult>(d => { shown = Field<Panel>(d, "Body").Controls.OfType<TextBox>().Single().Text; Ok(d); });
+            Run("tool_RateService_Click");
+
+            Assert.Contains("DHL-HK-WPX", shown);
+            Assert.Contains("本票 3.5 KG → US", shown);
+        }
+
+        [Fact]
+        public void Barcode_FetchesTheReceiverOfTheStoredShipment()
+        {
+            m_fixture.Scalar("INSERT INTO ffa_express (refno, receiver, receiver_company, receiver_address, receiver_countrycode, receiver_zipcode, receiver_phone, contents) VALUES ('SZ-RCV-1', 'MARY LEE', 'LEE IMPORTS LLC', '1 MARKET ST', 'US', '94105', '4155550100', 'MUGS')");
+            F<TextEdit>("txtcnum").Text = "SZ-RCV-1";
+            F<TextEdit>("txtrefno").Text = "SZ-RCV-1"; // the barcode's split puts its reference here
+            Call("GetRecipientInfo");
+
+            Assert.Equal("MARY LEE", F<TextEdit>("txtreceiver").Text);
+            Assert.Equal("LEE IMPORTS LLC", F<TextEdit>("txtreceiver_company").Text);
+            Assert.Equal("94105", F<TextEdit>("txtreceiver_zipcode").Text);
+        }
+    
+
+        [Fact]
+        public void ScanQuery_FetchesTheNextBarcodeOfTheSavedAccount()
+        {
+            OnDialog<frmSetScanQuery>(d => { Field<TextEdit>(d, "txtaccount").Text = "630001"; Ok(d); });
+            F<CheckEdit>("chk_RefoSetting").Checked = true;
+            Application.DoEvents();
+            F<CheckEdit>("chk_RefoSetting").Checked = false;
+
+            Assert.Equal("JOHN SMITH", F<TextEdit>("txtreceiver").Text); // SZ10001, the first parcel of account 630001
+            Assert.Equal("630001", new HandelXmlFile().OpenFiles<scanNoCnumQuery>().account);
+        }
+    
+
+        [Fact]
+        public void InvoiceLine_ImportHsCodeTypedInTheDialog()
+        {
+            var items = (BindingList<ffa_express_customsitem_dto>)F<DevExpress.XtraGrid.GridControl>("dgvCustomsItems").DataSource;
+            items.Add(new ffa_express_customsitem_dto { description = "CERAMIC MUG", quantity = 1, currency = "USD" });
+            F<DevExpress.XtraGrid.Views.Grid.GridView>("gridView6").FocusedRowHandle = 0;
+            OnDialog<frmHSCode>(d => { Field<TextEdit>(d, "txtHSCode").Text = "6912.00.48"; Ok(d); });
+            Call("rpiImportHSCode_ButtonClick", null, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "find")));
+
+            Assert.Equal("69120048", items[0].import_hscode);
+        }
+
+        [Fact]
+        public void OptimizeInvoice_MergesLinesOfTheSameGoods()
+        {
+            Fill("T-OPT-1");
+            F<TextEdit>("txtcnum").Text = "T-OPT-1";
+            var items = (BindingList<ffa_express_customsitem_dto>)F<DevExpress.XtraGrid.GridControl>("dgvCustomsItems").DataSource;
+            items.Add(new ffa_express_customsitem_dto { description = "cotton  t-shirt", quantity = 1, value = 10, weight = 1, currency = "USD", hscode = "610910", origin_countrycode = "CN" });
+            items.Add(new ffa_express_customsitem_dto { description = "COTTON T-SHIRT", quantity = 2, value = 25, weight = 2.5m, currency = "USD", hscode = "610910", origin_countrycode = "CN" });
+            OnDialog<GalvaDex.AutoDeclare.frmOptimizeInvoice>(Ok);
+            Run("btnOptimizeInvoice_Click");
+
+            var merged = ((BindingList<ffa_express_customsitem_dto>)F<DevExpress.XtraGrid.GridControl>("dgvCustomsItems").DataSource).Single();
+            Assert.Equal("COTTON T-SHIRT", merged.description);
+            Assert.Equal(3, merged.quantity);
+            Assert.Equal(20m, merged.value);
+        }
+    
+
+        [Fact]
+        public void ThirdPartyDutyAccount_EditedInTheDialogGoesWithTheShipment()
+        {
+            Fill("T-TP-1");
+            F<LookUpEdit>("txtbill_duty_paymenttype").EditValue = "T";
+            Call("RefreshBillDutyAccountSource", new object[] { null });
+            F<CustomGridLookUpEdit>("txtbill_duty_account").EditValue = "Y9X8W7";
+            OnDialog<frmThirdPartyAccount>(d => { Field<TextEdit>(d, "txtcompanyname").Text = "NEW DUTY PAYER LTD"; Ok(d); });
+            Call("ShowBillDutyAccountEditor");
+
+            var express = m_form.GetData(false);
+            Assert.Equal("Y9X8W7", express.bill_duty_account);
+            Assert.Equal("NEW DUTY PAYER LTD", express.bill_duty_account_companyname);
+            Assert.Equal("GB", express.bill_duty_account_countrycode);
+        }
+
+        [Fact]
+        public void SoldTo_ImporterEnteredGoesIntoTheCustomsInfo()
+        {
+            Fill("T-SOLD-1");
+            ((BindingList<ffa_express_customsitem_dto>)F<DevExpress.XtraGrid.GridControl>("dgvCustomsItems").DataSource).Add(new ffa_express_customsitem_dto { description = "COTTON T-SHIRT", quantity = 2, value = 60, currency = "USD" });
+            OnDialog<frmSoldTo>(d =>
+            {
+                Field<TextEdit>(d, "txtcompany").Text = "IMPORTER CORP";
+                Field<MemoEdit>(d, "txtaddress").Text = "5 HARBOR WAY";
+                Field<TextEdit>(d, "txtcountrycode").Text = "US";
+                Ok(d);
+            });
+            F<CheckEdit>("chksold_to_is_receiver").Checked = false;
+
+            var info = m_form.GetData(false).customsInfo;
+            Assert.Equal("IMPORTER CORP", info.sold_to_company);
+            Assert.Equal("5 HARBOR WAY", info.sold_to_address);
+            Call("chksold_to_is_receiverChecked", true); // back to the receiver as importer, without the confirmation prompt
+        }
+
+        [Fact]
+        public void AutomatedExpress_FillsTheFormAndReportsItsCompletion()
+        {
+            var history = new GalvaDex.Model.Business.ffa_automated_express_history { refno = "T-AUTO-1",
+                json = "{\"refno\":\"T-AUTO-1\",\"receiver\":\"PETER PAN\",\"receiver_company\":\"NEVERLAND LTD\",\"receiver_countrycode\":\"GB\",\"quantity\":1,\"weight\":2.0}" };
+            GalvaDex.Model.Business.ffa_automated_express_history reported = null;
+            m_form.ExpressCompleted += h => reported = h;
+            m_form.IsAutomatedExpress = true;
+            m_form.SetDataFromAutomatedExpress(history);
+            Application.DoEvents();
+
+            Assert.Equal("T-AUTO-1", F<TextEdit>("txtrefno").Text);
+            Assert.Equal("PETER PAN", F<TextEdit>("txtreceiver").Text);
+            m_form.UcTaskList1_ExpressCompleted(new ffa_express_dto { id = 42, refno = "T-AUTO-1" });
+            Assert.Same(history, reported);
+            Assert.Equal(42, reported.express_id);
+            Assert.Equal(1, reported.status);
+        }
+    
+
+        [Fact]
+        public void InvoiceFile_AttachedPictureGoesWithTheShipment()
+        {
+            Fill("T-INV-1");
+            var file = Path.Combine(Path.GetTempPath(), "express-invoice-" + Guid.NewGuid().ToString("N") + ".jpg");
+            using (var bmp = new System.Drawing.Bitmap(40, 20)) bmp.Save(file, System.Drawing.Imaging.ImageFormat.Jpeg);
+            try
+            {
+                F<ButtonEdit>("btnInvoiceFile").Text = file;
+                var image = m_form.GetData(true).doc_images.Single(x => x.Type == "INVOICE");
+
+                Assert.Equal("JPEG", image.ImageFormat);
+                Assert.NotEmpty(image.Image);
+            }
+            finally
+            {
+                F<ButtonEdit>("btnInvoiceFile").Text = "";
+                File.Delete(file);
+            }
+        }
     }
 }
