@@ -104,8 +104,10 @@ namespace DevExpress.XtraEditors
                 var font = Appearance.Options.UseFont ? Appearance.Font : button.Font;
                 var color = !Enabled ? SystemColors.GrayText : Appearance.Options.UseForeColor ? Appearance.ForeColor : button.ForeColor;
                 TextRenderer.DrawText(e.Graphics, caption, font, r, color, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding | TextFormatFlags.HidePrefix);
+                OnPaint(e); // the button's own Paint handlers draw over the face (the inner button covers the control)
             };
         }
+        protected override void OnInvalidated(InvalidateEventArgs e) { base.OnInvalidated(e); button.Invalidate(); }
         string caption = "";
         protected Button InnerButton => button;
         public override string Text { get { return caption; } set { caption = value ?? ""; base.Text = caption; button.Invalidate(); } }

@@ -282,8 +282,6 @@ namespace DevExpress.XtraEditors
             {
                 if (updatingInner) return;
                 OnUserInput(cb.SelectedIndex >= 0 ? cb.SelectedItem : (object)cb.Text);
-                SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
-                SelectedValueChanged?.Invoke(this, EventArgs.Empty);
             };
             cb.DropDown += (s, e) => { RaisePopupOpened(); };
             cb.DropDownClosed += (s, e) => { RaisePopupClosed(); };
@@ -347,11 +345,14 @@ namespace DevExpress.XtraEditors
         public override string Text { get { return ShowsNullText ? "" : Combo?.Text ?? DisplayText; } set { EditValue = value; } }
         public event EventHandler SelectedIndexChanged;
         public event EventHandler SelectedValueChanged;
+        /// <summary>Whether the user picked or the code set it, a new value raises SelectedIndexChanged.</summary>
         protected override void OnEditValueChanged()
         {
             base.OnEditValueChanged();
             if (updatingInner) return;
             Properties.RaiseSelectedIndexChanged(this);
+            SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+            SelectedValueChanged?.Invoke(this, EventArgs.Empty);
         }
     }
 

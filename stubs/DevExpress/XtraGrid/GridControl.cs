@@ -266,6 +266,7 @@ namespace DevExpress.XtraGrid
                 Grid.CellValuePushed += OnCellValuePushed;
                 Grid.CellFormatting += OnCellFormatting;
                 Grid.CellPainting += OnCellPainting;
+                Grid.CellPainting += OnCellButtonsPainting;
                 Grid.CellBeginEdit += OnCellBeginEdit;
                 Grid.CellValidating += OnCellValidating;
                 Grid.CellEndEdit += OnCellEndEdit;
@@ -694,6 +695,35 @@ namespace DevExpress.XtraGrid
                 }
             }
 
+            /// <summary>The editor buttons of a button-edit column (not its drop-down arrows), right-aligned in the cell.</summary>
+            IEnumerable<(DevExpress.XtraEditors.Controls.EditorButton button, Rectangle bounds)> CellButtons(GridColumn c, Rectangle cell)
+            {
+                if (!(c?.ColumnEdit is RepositoryItemButtonEdit be)) yield break;
+                int right = cell.Right - 1;
+                foreach (DevExpress.XtraEditors.Controls.EditorButton b in be.Buttons)
+                {
+                    if (!b.Visible || b.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Combo || b.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.DropDown || b.Kind.ToString().StartsWith("Spin")) continue;
+                    int w = b.Width > 0 ? b.Width : Math.Max(18, TextRenderer.MeasureText(b.Caption, Grid.Font).Width + 6);
+                    right -= w;
+                    yield return (b, new Rectangle(right, cell.Top + 1, w, cell.Height - 3));
+                }
+            }
+
+            /// <summary>Draws the cell's editor buttons over the cell (after any custom draw).</summary>
+            void OnCellButtonsPainting(object sender, DataGridViewCellPaintingEventArgs e)
+            {
+                if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+                var buttons = CellButtons(ColumnAt(e.ColumnIndex), e.CellBounds).ToList();
+                if (buttons.Count == 0) return;
+                if (!e.Handled) e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
+                foreach (var (b, r) in buttons)
+                {
+                    ControlPaint.DrawButton(e.Graphics, r, b.Enabled ? ButtonState.Normal : ButtonState.Inactive);
+                    TextRenderer.DrawText(e.Graphics, b.Caption.Length > 0 ? b.Caption : "…", Grid.Font, r, SystemColors.ControlText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding);
+                }
+                e.Handled = true;
+            }
+
             void OnRowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
             {
                 if (!Grid.RowHeadersVisible) return;
@@ -780,6 +810,10 @@ namespace DevExpress.XtraGrid
                 View.RaiseRowClick(new RowClickEventArgs(me, h, hi));
                 var c = ColumnAt(e.ColumnIndex);
                 if (c != null) View.RaiseRowCellClick(new RowCellClickEventArgs(me, h, c, hi));
+                // a click on a cell's editor button raises the repository item's ButtonClick
+                var hit = CellButtons(c, cellRect).FirstOrDefault(t => t.bounds.Contains(cellRect.Left + e.X, cellRect.Top + e.Y));
+                if (hit.button != null && hit.button.Enabled && e.Button == MouseButtons.Left)
+                    ((RepositoryItemButtonEdit)c.ColumnEdit).RaiseButtonClick(View.ActiveEditor ?? (object)View, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(hit.button));
             }
 
             void OnColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
