@@ -317,7 +317,9 @@ namespace Express.Tests
             Fill("T-RATE-1");
             string shown = null;
             OnDialog<frmServiceResult>(d => { shown = Field<Panel>(d, "Body").Controls.OfType<TextBox>().Single().Text; Ok(d); });
-            Run("tool_RateService_Click");
+            var menu = m_form.Controls.OfType<MenuStrip>().Single().Items.Cast<ToolStripMenuItem>().Single(i => i.Text == "附加功能");
+            menu.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "运费查询").PerformClick();
+            Application.DoEvents();
 
             Assert.Contains("DHL-HK-WPX", shown);
             Assert.Contains("本票 3.5 KG → US", shown);
@@ -385,7 +387,7 @@ namespace Express.Tests
         {
             Fill("T-TP-1");
             F<LookUpEdit>("txtbill_duty_paymenttype").EditValue = "T";
-            Call("RefreshBillDutyAccountSource", new object[] { null });
+            Run("txtbill_duty_account_Enter");
             F<CustomGridLookUpEdit>("txtbill_duty_account").EditValue = "Y9X8W7";
             OnDialog<frmThirdPartyAccount>(d => { Field<TextEdit>(d, "txtcompanyname").Text = "NEW DUTY PAYER LTD"; Ok(d); });
             Call("ShowBillDutyAccountEditor");
@@ -437,23 +439,59 @@ namespace Express.Tests
     
 
         [Fact]
-        public void InvoiceFile_AttachedPictureGoesWithTheShipment()
+        public void InvoiceFile_AttachedPictureOrPdfGoesWithTheShipment()
         {
             Fill("T-INV-1");
             var file = Path.Combine(Path.GetTempPath(), "express-invoice-" + Guid.NewGuid().ToString("N") + ".jpg");
+            var pdf = Path.ChangeExtension(file, ".pdf");
             using (var bmp = new System.Drawing.Bitmap(40, 20)) bmp.Save(file, System.Drawing.Imaging.ImageFormat.Jpeg);
+            File.WriteAllText(pdf, "%PDF-1.4\n%%EOF\n");
             try
             {
                 F<ButtonEdit>("btnInvoiceFile").Text = file;
-                var image = m_form.GetData(true).doc_images.Single(x => x.Type == "INVOICE");
+                // after the invoice pages of the picture shown, if any
+                var image = m_form.GetData(true).doc_images.Last(x => x.Type == "INVOICE");
 
                 Assert.Equal("JPEG", image.ImageFormat);
                 Assert.NotEmpty(image.Image);
+
+                // a PDF goes as it is
+                F<ButtonEdit>("btnInvoiceFile").Text = pdf;
+                image = m_form.GetData(true).doc_images.Last(x => x.Type == "INVOICE");
+                Assert.Equal("PDF", image.ImageFormat);
+                Assert.Equal(File.ReadAllBytes(pdf), image.Image);
             }
             finally
             {
                 F<ButtonEdit>("btnInvoiceFile").Text = "";
                 File.Delete(file);
+                File.Delete(pdf);
+            }
+        }
+
+        [Fact]
+        public void Picture_ShippingTakesTheBarcodeOfTheNextPictureAndItsSplit()
+        {
+            // each waiting DHL picture's barcode has a split for this user and an earlier shipment to its receiver
+            m_fixture.Scalar("INSERT INTO FenDanInfo (source, userId, ReferenceID, New_reference, AccountNumber, classname, ccode, iitem, fweight, iprice, cmoney, cgoodsa) " +
+                "SELECT 'EXPRESS', '809', BarCode, BarCode, '630001', 'EXPRESS', 'US', '1', '2.5', '80', 'USD', cmark FROM WxPicturePreReport WHERE ChannelType = 'DHL'");
+            m_fixture.Scalar("INSERT INTO ffa_express (refno, receiver, receiver_countrycode) SELECT BarCode, cmname, 'US' FROM WxPicturePreReport WHERE ChannelType = 'DHL'");
+            var viewer = F<xml.Controls.PictureViewer.PictureViewer>("pictureViewer");
+            viewer.btnShippingByPicture.Checked = true;
+            try
+            {
+                viewer.GetImage(null, true);
+                Application.DoEvents();
+                string barcode = viewer.WxPictrue.BarCode;
+
+                Assert.Equal(barcode, F<TextEdit>("txtcnum").Text);
+                Assert.False(F<TextEdit>("txtcnum").Enabled);
+                Assert.Equal(m_fixture.Scalar("SELECT cmname FROM WxPicturePreReport WHERE BarCode = '" + barcode + "'"), F<TextEdit>("txtreceiver").Text);
+                Assert.Equal(2.5m, Convert.ToDecimal(F<UserSpinEdit>("txtweight").EditValue));
+            }
+            finally
+            {
+                viewer.btnShippingByPicture.Checked = false;
             }
         }
     }

@@ -293,15 +293,17 @@ namespace xml.Express
                     if (isJpg)
                     {
                         item.ImageFormat = "JPEG";
+                        // Disposing the image releases the file once its bytes are taken.
+                        using (Image fileImage = Image.FromFile(this.btnInvoiceFile.Text))
+                        {
+                            item.Image = ImageHelper.BitmapToByte(fileImage);
+                        }
                     }
                     else
                     {
                         item.ImageFormat = "PDF";
-                    }
-                    // Disposing the image releases the file once its bytes are taken.
-                    using (Image fileImage = Image.FromFile(this.btnInvoiceFile.Text))
-                    {
-                        item.Image = ImageHelper.BitmapToByte(fileImage);
+                        // A PDF is no picture: its bytes go as they are.
+                        item.Image = File.ReadAllBytes(this.btnInvoiceFile.Text);
                     }
                     images.Add(item);
                 }

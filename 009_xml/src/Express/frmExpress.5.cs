@@ -643,6 +643,8 @@ namespace xml.Express
 
 		private void txtbill_account_Enter(object sender, EventArgs e)
 		{
+			// The product's third-party accounts are listed when the field is entered.
+			this.RefreshBillAccountSource(this.Getbill_accountSelectedRow());
 		}
 
 		private void RefreshBillAccountSource(ffa_third_party_account selectedRow)
@@ -693,6 +695,8 @@ namespace xml.Express
 
 		private void txtbill_duty_account_Enter(object sender, EventArgs e)
 		{
+			// The product's third-party accounts are listed when the field is entered.
+			this.RefreshBillDutyAccountSource(this.Getbill_duty_accountSelectedRow());
 		}
 	}
 }

@@ -647,6 +647,10 @@ public partial class frmExpress : XtraForm
 		base.ClientSize = new Size(1184, 746);
 		base.Controls.Add(layoutControl1);
 		base.Controls.Add(hideContainerRight);
+		// 附加功能 (运费查询) stands on the form's menu strip.
+		MenuStrip menuStrip1 = new MenuStrip();
+		menuStrip1.Items.Add(toolStripMenuItem1);
+		base.Controls.Add(menuStrip1);
 		Font = new Font("Tahoma", 9f);
 		base.IconOptions.ShowIcon = false;
 		base.KeyPreview = true;

@@ -44,3 +44,8 @@ INSERT INTO FenDanInfo (source, userId, ReferenceID, AccountNumber, classname, F
  ('EXPRESS', '809', 'SZ10001', '630001', 'EXPRESS', '', 'US', '10001', '2', '3.5', 2, '120', 'USD', 1, '无电池', 'NEW YORK', 'NY', 'T-SHIRT', 'COTTON T-SHIRT', 'JOHN SMITH', 'ACME TRADING INC', '2125550100', '350 FIFTH AVENUE', '发件人', '', 0, '0', 'UPS红单'),
  ('EXPRESS', '809', 'SZ10002', '630001', 'EXPRESS', '', 'GB', 'SW1A1AA', '1', '1.2', 3, '60', 'GBP', 1, '无电池', 'LONDON', '', 'MUG', 'CERAMIC MUG', 'JANE DOE', 'TEA HOUSE LTD', '2079460000', '10 DOWNING ST', '第三方', 'Y9X8W7', 0, '0', 'UPS红单'),
  ('EXPRESS', '810', 'SZ10003', '630001', 'EXPRESS', '', 'GB', 'SW1A1AA', '1', '1.2', 3, '60', 'GBP', 1, '无电池', 'LONDON', '', 'MUG', 'CERAMIC MUG', 'JANE DOE', 'TEA HOUSE LTD', '2079460000', '10 DOWNING ST', '第三方', 'Y9X8W7', 0, '0', 'UPS红单');
+
+-- 138 is the permission frmExpress checks for its picture dock (图片制单, the DHL pictures); the admin's role has it.
+INSERT OR IGNORE INTO tb_Function (ID, PID, Name, ControlID, Module, Description, sort_id, IsDisplay) VALUES
+ (138, 10, '快件图片制单', 'ExpressPicture', NULL, NULL, 99, 0);
+INSERT OR IGNORE INTO tb_role_function (role_id, function_id) VALUES (1, 138);
