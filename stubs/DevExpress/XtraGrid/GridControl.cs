@@ -497,7 +497,9 @@ namespace DevExpress.XtraGrid
                     int i = DisplayIndexOf(c);
                     if (i < 0) continue;
                     var col = Grid.Columns[i];
-                    int w = col.GetPreferredWidth(DataGridViewAutoSizeColumnMode.AllCells, true);
+                    // the caption counts too (Mono's AllCells leaves the header out)
+                    int w = Math.Max(col.GetPreferredWidth(DataGridViewAutoSizeColumnMode.AllCells, true),
+                        TextRenderer.MeasureText(c.Caption ?? "", Grid.ColumnHeadersDefaultCellStyle.Font ?? Grid.Font).Width + 16);
                     c.Width = Math.Max(c.MinWidth, w);
                     if (col.AutoSizeMode == DataGridViewAutoSizeColumnMode.Fill) col.FillWeight = c.Width; else col.Width = c.Width;
                 }
