@@ -351,6 +351,17 @@ namespace DevExpress.XtraEditors
         public bool InactiveGlowColor { get; set; }
         public DefaultBoolean HtmlText { get; set; }
         public string TextMdiTab { get; set; }
+
+        /// <summary>
+        /// Mono raises Load while it still creates the window, before the form knows its thread: a worker started in Load
+        /// then finds InvokeRequired false and runs its Invoke calls itself, beside the form's thread. The thread is set first.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            typeof(Control).GetField("creator_thread", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                ?.SetValue(this, System.Threading.Thread.CurrentThread);
+            base.OnLoad(e);
+        }
     }
     public enum FormBorderEffect { Default, None, Shadow, Glow }
 
