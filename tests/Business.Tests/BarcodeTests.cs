@@ -40,9 +40,11 @@ namespace Business.Tests
             var info = Process.Start(new ProcessStartInfo("pdfinfo", "\"" + file + "\"") { RedirectStandardOutput = true, UseShellExecute = false });
             var text = info.StandardOutput.ReadToEnd();
             info.WaitForExit();
-            var pages = text.Split('\n').First(l => l.StartsWith("Pages:")).Split(':')[1].Trim();
-            var size = text.Split('\n').First(l => l.StartsWith("Page size:")).Split(':')[1].Trim();
-            return pages + " x " + size;
+            var pages = text.Split('\n').FirstOrDefault(l => l.StartsWith("Pages:"));
+            var size = text.Split('\n').FirstOrDefault(l => l.StartsWith("Page size:"));
+            // A PDF the printer is still writing has neither yet.
+            if (pages == null || size == null) { return ""; }
+            return pages.Split(':')[1].Trim() + " x " + size.Split(':')[1].Trim();
         }
 
         [SkippableFact]
