@@ -39,6 +39,14 @@ namespace DevExpress.XtraEditors
             }
         }
         public bool UseOptimizedRendering { get; set; }
+
+        /// <summary>Mono's TextBox lays its whole text out again when Text is set: a text that only grows (a log) has its new end appended.</summary>
+        protected override void UpdateInnerControl()
+        {
+            string text = DisplayText, shown = MaskBox?.Text;
+            if (!string.IsNullOrEmpty(shown) && text.Length > shown.Length && text.StartsWith(shown, StringComparison.Ordinal)) MaskBox.AppendText(text.Substring(shown.Length));
+            else base.UpdateInnerControl();
+        }
         public string[] Lines { get { return MaskBox.Lines; } set { EditValue = string.Join(Environment.NewLine, value ?? new string[0]); } }
     }
 
