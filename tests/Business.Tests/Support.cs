@@ -19,7 +19,7 @@ namespace Business.Tests
     /// <summary>The stand-in server on a free loopback port over a fresh database; the session of the seeded admin.</summary>
     public sealed class ServerFixture : IDisposable
     {
-        public readonly ServerHost Host;
+        public readonly ServerProcess Host;
         private readonly string m_db = Path.Combine(Path.GetTempPath(), "business-tests-" + Guid.NewGuid().ToString("N") + ".db");
 
         public ServerFixture()
@@ -28,7 +28,7 @@ namespace Business.Tests
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            Host = ServerHost.Start(port, m_db);
+            Host = new ServerProcess(port, m_db);
             HttpUtils.BaseAddress = Host.BaseAddress;
             CurrentSession.uid = 809;
             CurrentSession.UserName = "admin";

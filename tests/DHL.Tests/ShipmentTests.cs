@@ -23,14 +23,14 @@ using xml.Controls.OCR;
 using xml.DHL;
 using xml.DHL.Controls;
 using Xunit;
-using ServerHost = Server.ServerHost;
+using ServerProcess = Server.ServerProcess;
 
 namespace DHL.Tests
 {
     /// <summary>The stand-in server on a free loopback port over a fresh database; admin logged in; frmShipment opened from the menu.</summary>
     public sealed class ShipmentFixture : IDisposable
     {
-        public readonly ServerHost Host;
+        public readonly ServerProcess Host;
         public readonly string Db = Path.Combine(Path.GetTempPath(), "dhl-tests-" + Guid.NewGuid().ToString("N") + ".db");
         public readonly frmMain Main;
         public readonly frmShipment Form;
@@ -41,7 +41,7 @@ namespace DHL.Tests
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            Host = ServerHost.Start(port, Db);
+            Host = new ServerProcess(port, Db);
             var server = new GalvaDex.Model.Config.Server { Key = "dhl-test", Address = Host.BaseAddress.Authority };
             App.Instance.Servers.Add(server);
             App.Instance.Current = server;

@@ -23,14 +23,14 @@ using xml.DHL;
 using xml.DHL.Controls;
 using xml.DHL.History;
 using Xunit;
-using ServerHost = Server.ServerHost;
+using ServerProcess = Server.ServerProcess;
 
 namespace DHL2.Tests
 {
     /// <summary>The stand-in server on a free loopback port over a fresh database, and admin signed in through Login.</summary>
     public sealed class SessionFixture : IDisposable
     {
-        public readonly ServerHost Host;
+        public readonly ServerProcess Host;
         public readonly string DbFile = Path.Combine(Path.GetTempPath(), "dhl2-tests-" + Guid.NewGuid().ToString("N") + ".db");
 
         public SessionFixture()
@@ -39,7 +39,7 @@ namespace DHL2.Tests
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            Host = ServerHost.Start(port, DbFile);
+            Host = new ServerProcess(port, DbFile);
             var server = new GalvaDex.Model.Config.Server { Key = "dhl2-test", Address = Host.BaseAddress.Authority };
             App.Instance.Servers.Add(server);
             App.Instance.Current = server;

@@ -21,14 +21,14 @@ using xml;
 using xml.Express;
 using xml.Express.Controls;
 using Xunit;
-using ServerHost = Server.ServerHost;
+using ServerProcess = Server.ServerProcess;
 
 namespace Express.Tests
 {
     /// <summary>The stand-in server on a free loopback port over a fresh database; admin logged in; 快件 > 快件录入 opened from the menu.</summary>
     public sealed class ExpressFixture : IDisposable
     {
-        public readonly ServerHost Host;
+        public readonly ServerProcess Host;
         public readonly string Db = Path.Combine(Path.GetTempPath(), "express-tests-" + Guid.NewGuid().ToString("N") + ".db");
         public readonly frmMain Main;
         public readonly frmExpress Form;
@@ -39,7 +39,7 @@ namespace Express.Tests
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            Host = ServerHost.Start(port, Db);
+            Host = new ServerProcess(port, Db);
             var server = new GalvaDex.Model.Config.Server { Key = "express-test", Address = Host.BaseAddress.Authority };
             App.Instance.Servers.Add(server);
             App.Instance.Current = server;

@@ -17,7 +17,7 @@ namespace FedEx.Tests
     /// <summary>The stand-in server on a free loopback port over a fresh database; the session of the seeded admin.</summary>
     public sealed class ServerFixture : IDisposable
     {
-        public readonly ServerHost Host;
+        public readonly ServerProcess Host;
         private readonly string m_db = Path.Combine(Path.GetTempPath(), "fedex-tests-" + Guid.NewGuid().ToString("N") + ".db");
 
         public ServerFixture()
@@ -26,7 +26,7 @@ namespace FedEx.Tests
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            Host = ServerHost.Start(port, m_db);
+            Host = new ServerProcess(port, m_db);
             HttpUtils.BaseAddress = Host.BaseAddress;
             CurrentSession.uid = 809;
             CurrentSession.UserName = "admin";

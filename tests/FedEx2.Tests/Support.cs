@@ -18,7 +18,7 @@ namespace FedEx2.Tests
     /// <summary>The stand-in server on a free loopback port over a fresh database; the session of the seeded admin.</summary>
     public sealed class ServerFixture : IDisposable
     {
-        public readonly ServerHost Host;
+        public readonly ServerProcess Host;
         private readonly string m_db = Path.Combine(Path.GetTempPath(), "fedex2-tests-" + Guid.NewGuid().ToString("N") + ".db");
 
         public ServerFixture()
@@ -27,7 +27,7 @@ namespace FedEx2.Tests
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            Host = ServerHost.Start(port, m_db);
+            Host = new ServerProcess(port, m_db);
             // The screens append file names to the base directory as the program's own (ending in a separator);
             // the test host's has none.
             string baseDirectory = AppDomain.CurrentDomain.BaseDirectory;

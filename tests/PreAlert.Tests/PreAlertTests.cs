@@ -25,14 +25,14 @@ using xml.Express;
 using xml.Express.Controls;
 using xml.Express.Controls.Audit;
 using Xunit;
-using ServerHost = Server.ServerHost;
+using ServerProcess = Server.ServerProcess;
 
 namespace PreAlert.Tests
 {
     /// <summary>The stand-in server on a free loopback port over a fresh database; admin logged in; the main window shown.</summary>
     public sealed class PreAlertFixture : IDisposable
     {
-        public readonly ServerHost Host;
+        public readonly ServerProcess Host;
         public readonly string Db = Path.Combine(Path.GetTempPath(), "prealert-tests-" + Guid.NewGuid().ToString("N") + ".db");
         public readonly frmMain Main;
 
@@ -42,7 +42,7 @@ namespace PreAlert.Tests
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            Host = ServerHost.Start(port, Db);
+            Host = new ServerProcess(port, Db);
             var server = new GalvaDex.Model.Config.Server { Key = "prealert-test", Address = Host.BaseAddress.Authority };
             App.Instance.Servers.Add(server);
             App.Instance.Current = server;
