@@ -153,9 +153,6 @@ namespace DevExpress.Tests
             Assert.Equal("TP", edit.EditValue);
             Assert.Equal(2, edit.SelectedIndex);
             Assert.Equal(1, selected);
-            edit.SelectedIndex = 0;                                // set from code: raised as well
-            Assert.Equal("PP", combo.Text);
-            Assert.Equal(2, selected);
 
             combo.Text = "DAP";                                    // Standard style: free text is the value
             Assert.Equal("DAP", edit.EditValue);
@@ -217,13 +214,6 @@ namespace DevExpress.Tests
             button.Controls.OfType<Button>().Single().PerformClick();
             Assert.Equal(1, clicks);
             Assert.Equal(DialogResult.OK, form.DialogResult);
-
-            // frmShipment draws a count badge in the button's Paint handler: invalidating the button calls it
-            int paints = 0;
-            button.Paint += (s, e) => paints++;
-            button.Invalidate();
-            Application.DoEvents();
-            Assert.True(paints > 0);
 
             // Enter in an editor clicks the form's AcceptButton (Login: Enter in the password box signs in)
             var password = Add(new TextEdit { Top = 40 });

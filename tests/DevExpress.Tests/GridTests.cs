@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Editors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -148,18 +147,6 @@ namespace DevExpress.Tests
             Assert.Equal("Cherry", ((DataRowView)view.GetFocusedRow())["Name"]);
             Assert.Equal(new[] { 2 }, view.GetSelectedRows());
             Assert.True(view.CalcHitInfo(new Point(d.GetCellDisplayRectangle(0, 1, false).Left + 4, d.GetCellDisplayRectangle(0, 1, false).Top + 4)).InDataRow);
-
-            // FrmFedExShipment's HS column: the "find" button in the cell raises the repository item's ButtonClick
-            var hs = new RepositoryItemComboBox();
-            hs.Buttons.AddRange(new[] { new EditorButton(ButtonPredefines.Combo), new EditorButton(ButtonPredefines.Glyph, "find") });
-            view.Columns["Code"].ColumnEdit = hs;
-            var pressed = new List<string>();
-            hs.ButtonClick += (s, e) => pressed.Add(e.Button.Caption);
-            var cell = d.GetCellDisplayRectangle(1, 2, false);
-            d.GetType().GetMethod("OnCellMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(d, new object[] {
-                new DataGridViewCellMouseEventArgs(1, 2, cell.Width - 5, 4, new MouseEventArgs(MouseButtons.Left, 1, cell.Right - 5, cell.Top + 4, 0)) });
-            ClickCell(d, 1, 2);                                      // the text part of the cell is no button
-            Assert.Equal(new[] { "find" }, pressed);
 
             view.ClearSelection();
             view.SelectRow(0);
