@@ -3,11 +3,16 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
+using System.Threading.Tasks;
+using GalvaDex.Model.Tools;
 using GalvaDex.BLL;
 using GalvaDex.BLL.Company;
 using GalvaDex.Model.User;
 using GalvaDex.WebService.Service;
 using GalvaDex.WebService.Utility;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using Server;
 using Xunit;
 
@@ -76,6 +81,49 @@ namespace Server.Tests
             var refused = new UsersService().Login(new LoginRequest { UserName = "admin", PassWord = "wrong" });
             Assert.False(refused.ack);
             Assert.Null(refused.User);
+        }
+
+        /// <summary>The SignalR 2 long-polling requests the client library makes to the hub.</summary>
+        private static string Hub(string path, object call = null)
+        {
+            using (var web = new WebClient { Encoding = System.Text.Encoding.UTF8 })
+            {
+                var uri = new Uri(HttpUtils.BaseAddress, "signalr/" + path);
+                if (call == null) return web.DownloadString(uri);
+                web.Headers[HttpRequestHeader.ContentType] = "application/x-www-form-urlencoded";
+                return web.UploadString(uri, "data=" + Uri.EscapeDataString(JsonConvert.SerializeObject(call)));
+            }
+        }
+
+        private static string Connect(string userName, out double disconnectTimeout)
+        {
+            var negotiation = JObject.Parse(Hub("negotiate?clientProtocol=1.5"));
+            string token = (string)negotiation["ConnectionToken"];
+            disconnectTimeout = (double)negotiation["DisconnectTimeout"];
+            Hub("connect?transport=longPolling&connectionToken=" + token);
+            Hub("send?transport=longPolling&connectionToken=" + token, new { H = "MessageHub", M = "Login", A = new[] { new ClientInfo { UserName = userName, LoginTime = DateTime.Now } }, I = "0" });
+            return token;
+        }
+
+        [Fact]
+        public void Message_hub_forgets_a_client_whose_polls_stopped_once_the_negotiated_disconnect_timeout_has_passed()
+        {
+            string gone = Connect("gone", out _);
+            string alive = Connect("alive", out double timeout);
+            string[] Online() => JObject.Parse(Hub("send?transport=longPolling&connectionToken=" + alive, new { H = "MessageHub", M = "GetUser", A = new object[0], I = "1" }))["R"]
+                .Select(c => (string)c["UserName"]).ToArray();
+            Assert.Contains("gone", Online());
+
+            // "alive" keeps polling as a running client does; "gone" never polls again (its process ended without abort)
+            var stop = new CancellationTokenSource();
+            var polling = Task.Run(() => { while (!stop.IsCancellationRequested) Hub("poll?transport=longPolling&connectionToken=" + alive); });
+            Thread.Sleep(TimeSpan.FromSeconds(timeout / 2));
+            Assert.Contains("gone", Online());
+            Thread.Sleep(TimeSpan.FromSeconds(timeout / 2 + 3));
+            Assert.DoesNotContain("gone", Online());
+            Assert.Contains("alive", Online());
+            stop.Cancel();
+            polling.Wait();
         }
     }
 }

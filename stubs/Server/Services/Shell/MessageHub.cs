@@ -17,11 +17,15 @@ namespace Server.Services.Shell
     /// <summary>
     /// /signalr/*: each client connection gets its own message queue; Login(ClientInfo) records the client, GetUser()
     /// lists the recorded ones. GET /hub/send?command=Notice|UpdateClient&amp;message=… sends a message to every connection.
+    /// A connection is dropped on abort, or, as a SignalR server does, once its transport (the client's polls) has been
+    /// gone for the DisconnectTimeout negotiated.
     /// </summary>
     public class MessageHub : IPathHandler
     {
         private static readonly ConcurrentDictionary<string, BlockingCollection<string>> Connections = new ConcurrentDictionary<string, BlockingCollection<string>>();
         private static readonly ConcurrentDictionary<string, ClientInfo> Clients = new ConcurrentDictionary<string, ClientInfo>();
+        private static readonly ConcurrentDictionary<string, DateTime> LastPolled = new ConcurrentDictionary<string, DateTime>();
+        private static readonly TimeSpan DisconnectTimeout = TimeSpan.FromSeconds(30);
         private static int s_messageId;
 
         public void Started(ServerHost host) { }
@@ -29,9 +33,23 @@ namespace Server.Services.Shell
         /// <summary>Sends the message to every connected client (client method Received); the count of connections.</summary>
         public static int Broadcast(SignalRMessage message)
         {
+            ForgetGone();
             string json = JsonConvert.SerializeObject(new { H = "MessageHub", M = "Received", A = new object[] { message } });
             foreach (var queue in Connections.Values) queue.Add(json);
             return Connections.Count;
+        }
+
+        private static void ForgetGone()
+        {
+            foreach (var gone in LastPolled.Where(p => DateTime.Now - p.Value > DisconnectTimeout).Select(p => p.Key).ToList())
+                Forget(gone);
+        }
+
+        private static void Forget(string token)
+        {
+            Connections.TryRemove(token, out _);
+            Clients.TryRemove(token, out _);
+            LastPolled.TryRemove(token, out _);
         }
 
         public bool Handle(HttpListenerContext context)
@@ -56,13 +74,14 @@ namespace Server.Services.Shell
                         answer = JsonConvert.SerializeObject(new
                         {
                             Url = "/signalr", ConnectionToken = id, ConnectionId = id, KeepAliveTimeout = (double?)null,
-                            DisconnectTimeout = 30.0, ConnectionTimeout = 110.0, TryWebSockets = false, ProtocolVersion = "1.5",
+                            DisconnectTimeout = DisconnectTimeout.TotalSeconds, ConnectionTimeout = 110.0, TryWebSockets = false, ProtocolVersion = "1.5",
                             TransportConnectTimeout = 5.0, LongPollDelay = 0.0,
                         });
                         break;
                     case "connect":
                         if (request.QueryString["transport"] != "longPolling") { status = 404; answer = ""; break; }
                         Connections.TryAdd(token, new BlockingCollection<string>());
+                        LastPolled[token] = DateTime.Now;
                         answer = "{\"C\":\"s-0," + s_messageId + "\",\"S\":1,\"M\":[]}";
                         break;
                     case "start":
@@ -77,6 +96,7 @@ namespace Server.Services.Shell
                             messages.Add(first);
                             while (queue.TryTake(out var more)) messages.Add(more);
                         }
+                        LastPolled[token] = DateTime.Now;
                         answer = "{\"C\":\"s-0," + Interlocked.Add(ref s_messageId, messages.Count) + "\",\"M\":[" + string.Join(",", messages) + "]}";
                         break;
                     case "send":
@@ -91,13 +111,13 @@ namespace Server.Services.Shell
                         }
                         else if ((string)call["M"] == "GetUser")
                         {
+                            ForgetGone();
                             result = Clients.Values.OrderBy(c => c.LoginTime).ToList();
                         }
                         answer = JsonConvert.SerializeObject(new { I = (string)call["I"], R = result });
                         break;
                     case "abort":
-                        Connections.TryRemove(token, out _);
-                        Clients.TryRemove(token, out _);
+                        Forget(token);
                         answer = "";
                         break;
                     default:
