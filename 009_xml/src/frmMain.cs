@@ -314,6 +314,7 @@ namespace xml
 			// OK exits the message loop and returns true. Cancel returns false, and FormClosing
 			// then cancels the close.
 			if (XtraMessageBox.Show("确定退出本系统！", this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK) {
+				_signalRClient.Dispose();
 				Application.ExitThread();
 				return true;
 			}

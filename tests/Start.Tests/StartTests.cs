@@ -377,5 +377,46 @@ namespace Start.Tests
                 }
             }
         }
+
+        [Fact]
+        public void A_main_window_exited_by_its_user_is_gone_from_the_online_users()
+        {
+            HttpUtils.BaseAddress = m_fixture.Host.BaseAddress;
+            CurrentSession.uid = 810;
+            CurrentSession.UserName = "user1";
+            // user1's main window on a UI thread of its own, run as AppStart runs it; its message boxes are answered OK
+            frmMain main = null;
+            var ui = new Thread(() =>
+            {
+                main = new frmMain { WindowState = FormWindowState.Maximized };
+                var answer = new System.Windows.Forms.Timer { Interval = 50 };
+                answer.Tick += (s, e) =>
+                {
+                    foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        box.DialogResult = DialogResult.OK;
+                        box.Close();
+                    }
+                };
+                answer.Start();
+                Application.Run(main);
+                answer.Dispose();
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            using (var form = new xml.Utility.frmRemoteUserManage())
+            {
+                var grid = Field<DevExpress.XtraGrid.GridControl>(form, "gridControl1");
+                for (int i = 0; i < 200 && !MessageHubClients().Any(c => c.UserName == "user1"); i++) Thread.Sleep(50);
+                form.LoadClients();
+                Assert.Contains((List<GalvaDex.Model.Tools.ClientInfo>)grid.DataSource, c => c.UserName == "user1");
+
+                // 退出, 确定退出本系统！ answered OK: the window stops its hub connection, and a refresh no longer lists it
+                main.BeginInvoke(new Action(() => Field<BarButtonItem>(main, "bbiExit").PerformClick()));
+                Assert.True(ui.Join(TimeSpan.FromSeconds(60)));
+                form.LoadClients();
+                Assert.DoesNotContain((List<GalvaDex.Model.Tools.ClientInfo>)grid.DataSource, c => c.UserName == "user1");
+            }
+        }
     }
 }
