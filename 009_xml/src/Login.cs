@@ -82,12 +82,14 @@ namespace xml
             // lblMessage
             this.lblMessage.Appearance.ForeColor = Color.Red;
             this.lblMessage.Appearance.Options.UseForeColor = true;
+            this.lblMessage.Appearance.Options.UseTextOptions = true;
+            this.lblMessage.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             this.lblMessage.AutoSizeMode = LabelAutoSizeMode.None;
             this.lblMessage.Location = new Point(30, 130);
             this.lblMessage.Name = "lblMessage";
-            this.lblMessage.Size = new Size(290, 20);
+            this.lblMessage.Size = new Size(290, 48);
             // btnLogin
-            this.btnLogin.Location = new Point(100, 160);
+            this.btnLogin.Location = new Point(100, 186);
             this.btnLogin.Name = "btnLogin";
             this.btnLogin.Size = new Size(90, 28);
             this.btnLogin.TabIndex = 3;
@@ -95,7 +97,7 @@ namespace xml
             this.btnLogin.Click += new EventHandler(this.btnLogin_Click);
             // btnCancel
             this.btnCancel.DialogResult = DialogResult.Cancel;
-            this.btnCancel.Location = new Point(230, 160);
+            this.btnCancel.Location = new Point(230, 186);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new Size(90, 28);
             this.btnCancel.TabIndex = 4;
@@ -103,7 +105,7 @@ namespace xml
             // Login
             this.AcceptButton = this.btnLogin;
             this.CancelButton = this.btnCancel;
-            this.ClientSize = new Size(360, 210);
+            this.ClientSize = new Size(360, 236);
             this.Controls.Add(this.lblServer);
             this.Controls.Add(this.cmbServer);
             this.Controls.Add(this.lblUserName);

@@ -100,7 +100,7 @@ namespace Start.Tests
         }
 
         [Fact]
-        public void Login_stays_open_with_the_reason_on_a_missing_entry_a_wrong_password_or_no_server()
+        public void Login_stays_open_with_the_reason_on_a_missing_entry_or_a_wrong_password()
         {
             using (var login = LoginAs("admin", ""))
             {
@@ -112,6 +112,11 @@ namespace Start.Tests
                 Assert.False(login.SignIn());
                 Assert.Equal("用户名或密码错误", Field<LabelControl>(login, "lblMessage").Text);
             }
+        }
+
+        [Fact]
+        public void Login_with_no_server_shows_the_whole_reason_above_the_buttons()
+        {
             var nowhere = new GalvaDex.Model.Config.Server { Key = "nowhere", Address = "127.0.0.1:" + ServerFixture.FreePort() };
             App.Instance.Servers.Add(nowhere);
             try
@@ -120,7 +125,12 @@ namespace Start.Tests
                 using (var login = LoginAs("admin", "admin123"))
                 {
                     Assert.False(login.SignIn());
-                    Assert.StartsWith("无法连接服务器 " + nowhere.Address, Field<LabelControl>(login, "lblMessage").Text);
+                    var message = Field<LabelControl>(login, "lblMessage");
+                    Assert.StartsWith("无法连接服务器 " + nowhere.Address, message.Text);
+                    // the proxy's reason and the socket's go on lines of their own: all of them fit in the label
+                    var needed = TextRenderer.MeasureText(message.Text, message.Font, new System.Drawing.Size(message.Width, int.MaxValue), TextFormatFlags.WordBreak);
+                    Assert.InRange(needed.Height, 1, message.Height);
+                    Assert.True(message.Bottom <= Field<SimpleButton>(login, "btnLogin").Top);
                 }
             }
             finally
