@@ -248,7 +248,7 @@ namespace xml.FedEx
             FedEx_Pre.PackagingType = this.cmb_PackagingType.Text.Trim();
             FedEx_Pre.AccountNumber = this.cmb_AccountNumber.Text.Trim();
             FedEx_Pre.PackageCount = Common.Utils.ObjToInt(this.num_PackageCount.EditValue, 1);
-            FedEx_Pre.tWeight = Common.Utils.ObjToInt(this.num_Weight.EditValue, 0);
+            FedEx_Pre.tWeight = Common.Utils.ObjToDecimal(this.num_Weight.EditValue, 0);
             FedEx_Pre.tCustomsValue = Common.Utils.ObjToDecimal(this.num_Customs.EditValue, 0);
             FedEx_Pre.Currency = this.cmb_Currency.EditValue.ToString();
             FedEx_Pre.dg_content_id = this.txtdg_content_id.Text.Trim();
