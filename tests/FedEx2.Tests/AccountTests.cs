@@ -62,7 +62,7 @@ namespace FedEx2.Tests
             Assert.Equal(new object[] { "US", "IL", "CHICAGO", "60601", "fxlogin", false, true, "PRO_FORMA_INVOICE" },
                 new object[] { saved.CountryCode, saved.StateOrProvinceCode, saved.City, saved.PostalCode, saved.LoginName, saved.is_restful, saved.IsETD, saved.InvoiceType });
 
-            // Edited (the constructor the account list would call): the REST interface needs its client id and secret.
+            // Edited (the constructor the account tab's 修改 calls): the REST interface needs its client id and secret.
             using (var form = new FrmFedExAccountAdd(saved))
             {
                 form.Show();
@@ -121,6 +121,90 @@ namespace FedEx2.Tests
             {
                 var updated = db.Query<FedEx_AccountGroup>("SELECT * FROM FedEx_AccountGroup WHERE FedEx_AccountGroup_id = @id", new { id = group.FedEx_AccountGroup_id }).Single();
                 Assert.Equal(new object[] { "GROUP-B", "华南客户账号组", true }, new object[] { updated.FedExGroupCode, updated.FedExDescription, updated.IsStop });
+            }
+        }
+
+        private static void Click(Form tab, string button) { ((SimpleButton)tab.Controls.Find(button, true).Single()).PerformClick(); }
+
+        private static string[] Column(Form tab, string field)
+        {
+            var grid = Ui.Field<GridView>(tab, "gridView1");
+            return Enumerable.Range(0, grid.RowCount).Select(i => Convert.ToString(grid.GetRowCellValue(i, field))).ToArray();
+        }
+
+        private static void Focus(Form tab, string field, string value) { Ui.Field<GridView>(tab, "gridView1").FocusedRowHandle = Array.IndexOf(Column(tab, field), value); }
+
+        [Fact]
+        public void Account_tab_adds_edits_and_deletes_through_the_account_form_and_lists_what_is_stored()
+        {
+            using (var tab = Ui.Open("xml.SystemManage.FedExAccountManager.FrmFedExAccountList"))
+            {
+                Assert.Contains("510087021", Column(tab, "AccountNumber"));
+                Ui.Answering(() => Click(tab, "btn_Add"), f =>
+                {
+                    Type(f, "txt_LoginName", "tablogin"); Type(f, "txt_LoginPassword", "tabpass");
+                    Type(f, "txt_AccountNumber", "510099777"); Type(f, "txt_MeterNumber", "119777");
+                    Type(f, "txt_UserKey", "KEY7"); Type(f, "txt_UserPassworld", "PWD7");
+                    Type(f, "txt_CompanyName", "TAB FREIGHT LLC"); Type(f, "txt_PersonName", "TOM TAB");
+                    Type(f, "txt_PhoneNumber", "2065550177"); Type(f, "txt_StreetLine1", "400 PINE ST"); Type(f, "txt_City", "SEATTLE");
+                    Ui.Field<GridLookUpEdit>(f, "cmb_CountryCode").EditValue = "US";
+                    Ui.Call(f, "btn_save_Click", null, EventArgs.Empty);
+                    return true;
+                });
+                Assert.Contains("510099777", Column(tab, "AccountNumber"));
+
+                Focus(tab, "AccountNumber", "510099777");
+                Ui.Answering(() => Click(tab, "btn_Edit"), f =>
+                {
+                    Type(f, "txt_PersonName", "TINA TAB");
+                    Ui.Call(f, "btn_save_Click", null, EventArgs.Empty);
+                    return true;
+                });
+                Assert.Contains("TINA TAB", Column(tab, "PersonName"));
+                int id;
+                using (var db = Ui.Db())
+                {
+                    var edited = db.Query<FedExAccountModel>("SELECT * FROM fedExAccount WHERE AccountNumber = '510099777'").Single();
+                    Assert.Equal(new object[] { "TINA TAB", "US", "SEATTLE" }, new object[] { edited.PersonName, edited.CountryCode, edited.City });
+                    id = edited.Id;
+                }
+
+                Focus(tab, "AccountNumber", "510099777");
+                Ui.Answering(() => Click(tab, "btn_Delete"), DialogResult.Yes);
+                Assert.DoesNotContain("510099777", Column(tab, "AccountNumber"));
+                using (var db = Ui.Db()) { Assert.Equal(0, db.ExecuteScalar<long>("SELECT COUNT(*) FROM fedExAccount WHERE Id = @id", new { id })); }
+            }
+        }
+
+        [Fact]
+        public void Account_group_tab_adds_edits_and_deletes_through_the_group_form_and_lists_what_is_stored()
+        {
+            using (var tab = Ui.Open("xml.SystemManage.FedExAccountManager.FrmFedExAccountGroupList"))
+            {
+                Assert.Contains("GROUP-A", Column(tab, "FedExGroupCode"));
+                Ui.Answering(() => Click(tab, "btn_Add"), f =>
+                {
+                    Type(f, "txt_FedExGroupCode", "GROUP-T");
+                    Ui.Field<MemoEdit>(f, "memo_Description").Text = "西南客户账号组";
+                    Ui.Call(f, "btn_Save_Click", null, EventArgs.Empty);
+                    return true;
+                });
+                Assert.Contains("GROUP-T", Column(tab, "FedExGroupCode"));
+
+                Focus(tab, "FedExGroupCode", "GROUP-T");
+                Ui.Answering(() => Click(tab, "btn_Edit"), f =>
+                {
+                    Assert.Equal("修改账号组", f.Text);
+                    Ui.Field<CheckEdit>(f, "chk_IsStop").Checked = true;
+                    Ui.Call(f, "btn_Save_Click", null, EventArgs.Empty);
+                    return true;
+                });
+                Assert.Equal("True", Column(tab, "IsStop")[Array.IndexOf(Column(tab, "FedExGroupCode"), "GROUP-T")]);
+
+                Focus(tab, "FedExGroupCode", "GROUP-T");
+                Ui.Answering(() => Click(tab, "btn_Delete"), DialogResult.Yes);
+                Assert.DoesNotContain("GROUP-T", Column(tab, "FedExGroupCode"));
+                using (var db = Ui.Db()) { Assert.Equal(0, db.ExecuteScalar<long>("SELECT COUNT(*) FROM FedEx_AccountGroup WHERE FedExGroupCode = 'GROUP-T'")); }
             }
         }
 

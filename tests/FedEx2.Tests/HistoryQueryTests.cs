@@ -4,6 +4,9 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using GalvaDex.Model.UPS;
+using GlobalControl.PageSize;
 using GalvaDex.Model;
 using GlobalControl;
 using xml;
@@ -51,6 +54,35 @@ namespace FedEx2.Tests
                 }
             }
             finally { CurrentSession.Functions = functions; }
+        }
+
+        [Fact]
+        public void History_tab_pages_the_shipments_the_criteria_find_in_the_order_of_the_typed_references()
+        {
+            using (var tab = Ui.Open("xml.UPS.frmUPSHistory"))
+            {
+                var pager = Ui.Field<Pager>(tab, "pager1");
+                Func<string[]> references = () => ((IEnumerable<VW_UPS_History>)Ui.Field<GridControl>(tab, "gridControl1").DataSource).Select(r => r.ReferenceNumber01).ToArray();
+                Func<string, Func<Form, bool>> criteria = typed => f =>
+                {
+                    Ui.Field<DateEdit>(f, "date_Start").DateTime = new DateTime(2026, 3, 1);
+                    Ui.Field<DateEdit>(f, "date_End").DateTime = new DateTime(2026, 4, 30);
+                    Ui.Field<MemoEdit>(f, "txt_References").Text = typed;
+                    Ui.Call(f, "btn_OK_Click", null, EventArgs.Empty);
+                    return true;
+                };
+                Assert.Equal(0, pager.NMax);
+
+                // The admin's own shipments of March and April, less the deleted and the test one: 20 and 5.
+                Ui.Answering(() => ((SimpleButton)tab.Controls.Find("btn_Query", true).Single()).PerformClick(), criteria(""));
+                Assert.Equal(new[] { 25, 2, 20 }, new[] { pager.NMax, pager.PageCount, references().Length });
+                Ui.Field<Button>(pager, "btnNext").PerformClick();
+                Assert.Equal(new[] { "APR-04", "APR-03", "APR-02", "APR-01", "REF-1" }, references());
+
+                Ui.Answering(() => ((SimpleButton)tab.Controls.Find("btn_Query", true).Single()).PerformClick(),
+                    criteria("APR-07" + Environment.NewLine + "REF-1" + Environment.NewLine + "APR-02"));
+                Assert.Equal(new[] { "APR-07", "REF-1", "APR-02" }, references());
+            }
         }
 
         [Fact]

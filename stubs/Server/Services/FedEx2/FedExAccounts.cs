@@ -1,12 +1,17 @@
 // Stand-in for the company server (not in the tree): the FedEx account screens' members of IFedExCountryBLL,
-// IFedExAccountBLL and IFedEx_AccountGroupBLL, the batch screen's IFedExController.GetFedExCountry, and the UPS history
-// criteria's IUPS_ReceiptBLL.GetHistoryIdentificationNumber, on the tables of 51_fedex.sql / 52_fedex2.sql.
+// IFedExAccountBLL and IFedEx_AccountGroupBLL, the batch screen's IFedExController.GetFedExCountry, and the UPS history's
+// IUPS_ReceiptBLL.GetHistoryIdentificationNumber and GetVW_UPS_HistoryPageList, on the tables of 51_fedex.sql / 52_fedex2.sql.
+using System;
 using System.Collections.Generic;
+using System.Data.SQLite;
 using System.Linq;
+using System.Text.RegularExpressions;
+using Common.DBUtility;
 using Dapper;
 using GalvaDex.BLL.Fedex;
 using GalvaDex.BLL.UPS;
 using GalvaDex.Model.FedEx;
+using GalvaDex.Model.UPS;
 using wcf.gardevia.com.Areas.GalvaDex.Controllers;
 
 namespace Server.Services.FedEx2
@@ -32,6 +37,25 @@ namespace Server.Services.FedEx2
         private const string AccountColumns = @"AccountNumber, MeterNumber, UserKey, UserPassworld, CompanyName, PersonName, PhoneNumber,
             StreetLine1, StreetLine2, CountryCode, StateOrProvinceCode, City, PostalCode, Discount, AddDays, IsStop, IsDefault, IsTest, IsETD,
             InvoiceTypeCn, Pid, HidePaymentAccount, is_restful, client_id, client_secret, LoginName, LoginPassword, InvoiceType";
+
+        /// <summary>Every shipping account (the account list).</summary>
+        public IEnumerable<FedExAccountModel> GetAccountList()
+        {
+            using (var db = Db.Open())
+            {
+                return db.Query<FedExAccountModel>("SELECT * FROM fedExAccount ORDER BY Id").ToList();
+            }
+        }
+
+        /// <summary>Deletes the accounts and the grants of them (type 5) and under them (third-party types 3 and 4).</summary>
+        public int DelAccount(IList<int> ids)
+        {
+            using (var db = Db.Open())
+            {
+                db.Execute("DELETE FROM FedExAccountAuthority WHERE (AccountType = 5 AND AccountId IN @ids) OR (AccountType IN (3, 4) AND ParentId IN @ids)", new { ids });
+                return db.Execute("DELETE FROM fedExAccount WHERE Id IN @ids", new { ids });
+            }
+        }
 
         /// <summary>Whether another account (not the one of this id) already has the number.</summary>
         public bool ExistsAccount(int id, string accountNumber)
@@ -138,6 +162,24 @@ namespace Server.Services.FedEx2
             }
         }
 
+        /// <summary>The groups; strWhere is the client's filter, used as given (empty: all).</summary>
+        public IEnumerable<FedEx_AccountGroup> GetFedEx_AccountGroupList(string strWhere)
+        {
+            using (var db = Db.Open())
+            {
+                return db.Query<FedEx_AccountGroup>("SELECT * FROM FedEx_AccountGroup" + (string.IsNullOrWhiteSpace(strWhere) ? "" : " WHERE " + strWhere)
+                    + " ORDER BY FedEx_AccountGroup_id").ToList();
+            }
+        }
+
+        public bool DeleteFedEx_AccountGroup(int FedEx_AccountGroup_id)
+        {
+            using (var db = Db.Open())
+            {
+                return db.Execute("DELETE FROM FedEx_AccountGroup WHERE FedEx_AccountGroup_id = @FedEx_AccountGroup_id", new { FedEx_AccountGroup_id }) > 0;
+            }
+        }
+
         public bool ExistsFedEx_AccountGroup(string FedExGroupCode)
         {
             using (var db = Db.Open())
@@ -157,6 +199,25 @@ namespace Server.Services.FedEx2
             {
                 return db.ExecuteScalar<string>("SELECT IdentificationNumber FROM UpsLabel WHERE TrackingNumber = @strIdentificationNumber ORDER BY id LIMIT 1",
                     new { strIdentificationNumber }) ?? "";
+            }
+        }
+
+        /// <summary>
+        /// One page (pageIndex from 1) of the UPS shipment history. strWhere and filedOrder are the criteria dialog's
+        /// SQL Server text, used as given: SQLite gets its CHARINDEX as a function and reads its string "+" as "||".
+        /// </summary>
+        public PagedList<VW_UPS_History> GetVW_UPS_HistoryPageList(int pageSize, int pageIndex, string strWhere, string filedOrder)
+        {
+            var where = string.IsNullOrWhiteSpace(strWhere) ? "" : " WHERE " + strWhere;
+            var order = string.IsNullOrWhiteSpace(filedOrder) ? "id DESC" : Regex.Replace(filedOrder, @"\s\+\s", " || ");
+            using (var db = (SQLiteConnection)Db.Open())
+            {
+                db.BindFunction(new SQLiteFunctionAttribute("CHARINDEX", 2, FunctionType.Scalar), (SQLiteInvokeDelegate)((name, args) =>
+                    args[0] is DBNull || args[1] is DBNull ? (object)DBNull.Value : Convert.ToString(args[1]).IndexOf(Convert.ToString(args[0]), StringComparison.Ordinal) + 1), null);
+                var total = db.ExecuteScalar<int>("SELECT COUNT(*) FROM VW_UPS_History" + where);
+                var rows = db.Query<VW_UPS_History>("SELECT * FROM VW_UPS_History" + where + " ORDER BY " + order + " LIMIT @size OFFSET @skip",
+                    new { size = pageSize, skip = Math.Max(0, pageIndex - 1) * pageSize });
+                return new PagedList<VW_UPS_History>(rows, total);
             }
         }
     }
