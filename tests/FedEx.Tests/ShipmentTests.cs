@@ -5,11 +5,14 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Dapper;
+using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
 using GalvaDex.Model.FedEx;
 using GalvaDex.Model.FedEx.API;
 using GalvaDex.Model.FedExPre;
 using xml.FedEx;
+using xml.Manage;
 using Xunit;
 
 namespace FedEx.Tests
@@ -149,6 +152,8 @@ namespace FedEx.Tests
                     id = db.ExecuteScalar<int>("SELECT FedEx_Pre_id FROM FedEx_Pre WHERE References01 = 'PRE-T1'");
                     code = db.ExecuteScalar<string>("SELECT FedEx_Pre_Code FROM FedEx_Pre WHERE FedEx_Pre_id = @id", new { id });
                     Assert.Equal(1, db.ExecuteScalar<int>("SELECT COUNT(*) FROM FedEx_Pre_Commodities WHERE FedEx_Pre_id = @id", new { id }));
+                    // The weight keeps its decimals.
+                    Assert.Equal(3.5m, db.ExecuteScalar<decimal>("SELECT tWeight FROM FedEx_Pre WHERE FedEx_Pre_id = @id", new { id }));
                 }
 
                 // Query by the pre-entry code (the page the pager asks for).
@@ -167,6 +172,7 @@ namespace FedEx.Tests
                 Assert.Equal(id, Ui.Field<int>(form, "Fedex_id"));
                 Assert.Equal("COTTON T-SHIRT", Ui.Field<BindingList<FedExCommodityModel>>(form, "mblst_FedExCommoditys").Single().Description);
                 Assert.Equal(30, Ui.Field<List<fedExReceiptPackage>>(form, "_packages").Single().Length);
+                Assert.Equal(3.5m, Ui.Field<SpinEdit>(form, "num_Weight").Value);
 
                 // Delete it.
                 grid.SelectRow(0);
@@ -176,6 +182,36 @@ namespace FedEx.Tests
                     Assert.Equal(0, db.ExecuteScalar<int>("SELECT COUNT(*) FROM FedEx_Pre WHERE FedEx_Pre_id = @id", new { id }));
                 }
             }
+        }
+
+        [Fact]
+        public void Pre_entry_columns_chosen_from_the_lists_menu_stay_chosen_when_the_screen_is_opened_again()
+        {
+            using (var form = Open())
+            {
+                Ui.Call(form, "Pre_Load");
+                var view = Ui.Field<GridView>(form, "gridView1");
+                var item = Ui.Field<PopupMenu>(form, "popupMenu1").ItemLinks.Cast<BarItemLink>().Select(l => l.Item).Single(i => i.Caption == "自定义列表");
+                Ui.Answering(() => item.PerformClick(), dialog: f => f is frmCustomizeGridView c && Untick(c, "用户名称"));
+                Assert.False(view.Columns["batchInsertIden"].Visible);
+                Assert.True(view.Columns["rCompanyName"].Visible);
+            }
+            using (var form = Open())
+            {
+                Ui.Call(form, "Pre_Load");
+                var view = Ui.Field<GridView>(form, "gridView1");
+                Assert.False(view.Columns["batchInsertIden"].Visible);
+                Assert.True(view.Columns["tWeight"].Visible);
+            }
+        }
+
+        private static bool Untick(frmCustomizeGridView dialog, string caption)
+        {
+            if (dialog.DialogResult != DialogResult.None) return false;
+            var box = Ui.Field<CheckedListBoxControl>(dialog, "box_checks");
+            box.SetItemChecked(Enumerable.Range(0, box.Items.Count).Single(i => box.Items[i].Description == caption), false);
+            Ui.Call(dialog, "btn_save_Click", null, null);
+            return true;
         }
 
         [Fact]

@@ -425,6 +425,8 @@ namespace xml.FedEx
             this.dateEdit1.EditValue = DateTime.Now.ToString("yyyy-MM-dd");
             this.dateEdit2.EditValue = DateTime.Now.ToString("yyyy-MM-dd");
             var strqw = " AddDate between '" + DateTime.Now.Date.ToString("yyyy-MM-dd") + "' and '" + DateTime.Now.Date.AddDays(1).ToString("yyyy-MM-dd") + "'" + " and ShipmentState=0 ";
+            _customizeGridView.CustomGridViewList<GalvaDex.Model.FedExPre.FedEx_Pre>("xml.FedEx.FrmFedExShipment.gridView1", this.dvginfo2, this.pager1, this.gridView1);
+            this.popupMenu1.ItemLinks.Add(new DevExpress.XtraBars.BarButtonItem(this.barManager1, "自定义列表")).Item.ItemClick += customizeGridView_ItemClick;
             GridView1Bind(strqw);
             this.bindsql = strqw;
 
@@ -504,6 +506,16 @@ namespace xml.FedEx
         private void del_Ups_Pre_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             GridView1Del();
+        }
+
+        private readonly xml.Manage.frmCustomizeGridView _customizeGridView = new xml.Manage.frmCustomizeGridView();
+
+        private void customizeGridView_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            if (_customizeGridView.ShowDialog() == DialogResult.OK)
+            {
+                GridView1Bind(bindsql);
+            }
         }
 
         #endregion
