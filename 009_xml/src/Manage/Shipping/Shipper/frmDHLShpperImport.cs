@@ -118,8 +118,7 @@ namespace xml.Manage.Shipping.Shipper
                 this.UpdateInfo("开始数据..." + Environment.NewLine);
                 this.AddDHLShippersList(dt);
                 // Any row error stops the whole import, and no partial list is kept for submit.
-                // The list itself stays filled, though, so Submit would still send it.
-                if (checkListData()) return;
+                if (checkListData()) { this.mlst_shippers.Clear(); return; }
                 this.UpdateInfo("正在验证插入数据..." + Environment.NewLine);
                 // This fills shccode after validation. A code missing from the dictionary would
                 // get an empty string, but checkListData has already rejected such rows.
