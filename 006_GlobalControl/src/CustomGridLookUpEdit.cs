@@ -66,8 +66,14 @@ namespace GlobalControl
         {
             if (e.CloseMode == PopupCloseMode.Normal)
             {
-                ItemSelected?.Invoke(this, new ItemSelectedEventArgs(GetSelectedDataRow()));
+                OnItemSelected();
             }
+        }
+
+        /// <summary>Raises ItemSelected for the row of the current value.</summary>
+        protected void OnItemSelected()
+        {
+            ItemSelected?.Invoke(this, new ItemSelectedEventArgs(GetSelectedDataRow()));
         }
 
         private void CustomGridLookUpEdit_ProcessNewValue(object sender, ProcessNewValueEventArgs e)
