@@ -226,7 +226,7 @@ namespace xml.DHL
                 {
                     // This runs for every shipment, including failures, so the log has one line
                     // per item, numbered from 1.
-                    txt_Info.Append(string.Format("第{0}条数据处理完成：", idx) + tm.ActionNote.ToString() + "---" + tm.cemo);
+                    txt_Info.Append(string.Format("第{0}条数据处理完成：", idx) + tm.ActionNote.ToString() + "---" + tm.cemo + (tm.labelprintID > 0 ? " 运单号：" + tm.airwaybill : ""));
                 }
                 #endregion
             }

@@ -23,7 +23,8 @@ namespace xml.DHL.Controls
     /// <summary>
     /// 批量提交: the rows of one imported workbook, sent one after another with ShippingV10. Rows that
     /// failed the import checks are shown as errors and not sent; a refused or failed send adds its
-    /// reason to the row's Errors, so the failed-row export carries it. _taskQueue holds the rows
+    /// reason to the row's Errors, so the failed-row export carries it. A sent row's label (and, unless
+    /// its invoice goes paperless, its invoice) prints as TaskList prints it. _taskQueue holds the rows
     /// still to send.
     /// </summary>
     public class BatchTaskList : XtraUserControl
@@ -36,6 +37,8 @@ namespace xml.DHL.Controls
         private readonly DataTable _table = new DataTable("batch");
         private readonly Dictionary<DHLSender, DataRow> _rows = new Dictionary<DHLSender, DataRow>();
         private readonly List<TaskModel> _failedTasks = new List<TaskModel>();
+        private readonly Dictionary<TaskModel, DHLSender> _senders = new Dictionary<TaskModel, DHLSender>();
+        private ImportData _importData;
         private int _total;
         private int _done;
 
@@ -81,6 +84,7 @@ namespace xml.DHL.Controls
         /// </summary>
         public Task Add(ImportData importData)
         {
+            _importData = importData;
             foreach (var sender in importData.DHLSenders)
             {
                 DataRow row = _table.NewRow();
@@ -116,20 +120,24 @@ namespace xml.DHL.Controls
                 TaskModel task = Send(importData, sender);
                 _taskQueue.TryDequeue(out _);
                 _done++;
-                UI(() =>
-                {
-                    DataRow row = _rows[sender];
-                    row["状态"] = sender.ActionNote == ActionNoteType.Yes ? "成功" : "失败";
-                    row["运单号"] = sender.airwaybill;
-                    row["信息"] = sender.cemo;
-                    ShowProgress();
-                });
+                UI(() => ShowResult(sender, task));
                 if (task != null && task.labelprintID <= 0 && task.Request != null)
                 {
-                    lock (_failedTasks) _failedTasks.Add(task);
+                    lock (_failedTasks) { _failedTasks.Add(task); _senders[task] = sender; }
                 }
             }
             UI(() => Completed?.Invoke(this, EventArgs.Empty));
+        }
+
+        /// <summary>A row's result in the list; a sent row's label and invoice print as its request asks (斑马热敏: EPL2).</summary>
+        private void ShowResult(DHLSender sender, TaskModel task)
+        {
+            if (task?.labelprintID > 0) TaskList.Print(task, _importData.UseEPL2Label);
+            DataRow row = _rows[sender];
+            row["状态"] = sender.ActionNote == ActionNoteType.Yes ? "成功" : "失败";
+            row["运单号"] = sender.airwaybill;
+            row["信息"] = task?.cemo ?? sender.cemo;
+            ShowProgress();
         }
 
         /// <summary>Sends one row; failures go into its Errors with their reason.</summary>
@@ -261,8 +269,10 @@ namespace xml.DHL.Controls
             extra.cctype = sender.Cctype;
             extra.ElectriInfo = sender.ElectriInfo;
             extra.cargotype = isDocument ? 0 : 1;
-            extra.printLabel = false;
-            extra.printInvoice = false;
+            extra.batchInsertIden = importData.BatchNo;
+            // The label always prints; the invoice on paper only when it doesn't go paperless (无纸化发票).
+            extra.printLabel = true;
+            extra.printInvoice = !importData.Use_dhl_invoice && sender.InvoiceDetails?.Count > 0;
             if (sender.InvoiceDetails != null && sender.InvoiceDetails.Count > 0)
             {
                 var goods = sender.InvoiceDetails.Select(d => new invoiceGoods
@@ -340,12 +350,32 @@ namespace xml.DHL.Controls
                 }
                 aclass = fenDan.classname;
             }
+            bool isDocument = sender.Cargotype == "文件";
+            // The service's lowest-price account, priced at the weight the batch takes (取收货重量 / 取预报重量).
+            var price = _dhlService.GetMinPriceAccount(new DHLMinPriceAccountRequest
+            {
+                UserId = importData.UserId,
+                CompanyAccount = importData.CompanyAccount,
+                Fweight = (decimal)sender.Weight,
+                CountryCode = sender.CountryCode,
+                Nitemtype = isDocument ? 1 : 2,
+                Dsysdate = importData.SendDate,
+                Reference = sender.Reference1,
+                IsReceivingWeight = importData.IsReceivingWeight,
+                IsPredictionWeight = importData.IsPredictionWeight,
+                Electrtype = sender.ElectriInfo,
+                Classname = aclass
+            });
+            if (string.IsNullOrWhiteSpace(price.AccountNumber))
+            {
+                throw new ApplicationException("账号不存在：" + aclass);
+            }
+            aclass = price.Classname;
             int classId = _dhlService.GetAccountClassId(aclass);
             if (classId == 0)
             {
                 throw new ApplicationException("账号类别ID不存在：" + aclass);
             }
-            bool isDocument = sender.Cargotype == "文件";
             var account = _dhlService.GetDHLAccountInfo(new DHLAccountRequest
             {
                 classid = classId.ToString(CultureInfo.InvariantCulture),
@@ -394,6 +424,16 @@ namespace xml.DHL.Controls
             {
                 frm.StartPosition = FormStartPosition.CenterParent;
                 frm.ShowDialog(FindForm());
+            }
+            // The rows the transfer sent: shown as sent, out of the failed rows and the failed-row export.
+            foreach (var task in failed.Where(t => t.labelprintID > 0))
+            {
+                DHLSender sender;
+                lock (_failedTasks) { _failedTasks.Remove(task); sender = _senders[task]; }
+                sender.Errors.Clear();
+                sender.ActionNote = ActionNoteType.Yes;
+                sender.airwaybill = task.airwaybill;
+                ShowResult(sender, task);
             }
         }
 

@@ -113,7 +113,7 @@ namespace xml.DHL.Controls
             {
                 if (model.labelprintID > 0)
                 {
-                    Print(model);
+                    Print(model, DHLSetting.Instance.UseEPL2Label);
                 }
                 row["运单号"] = model.airwaybill;
                 row["状态"] = model.labelprintID > 0 ? "制单成功" : "制单出错";
@@ -122,8 +122,11 @@ namespace xml.DHL.Controls
             });
         }
 
-        /// <summary>Prints the label and/or the invoice of a sent shipment, as the request asks.</summary>
-        private void Print(TaskModel model)
+        /// <summary>
+        /// Prints the label and/or the invoice of a sent shipment, as the request asks; epl2 (斑马热敏): the
+        /// label as EPL2 commands for a Zebra printer. A failure is added to the task's cemo.
+        /// </summary>
+        internal static void Print(TaskModel model, bool epl2)
         {
             var extra = model.Request?.TorravioAdditional;
             try
@@ -136,8 +139,7 @@ namespace xml.DHL.Controls
                         print.Print(new PrintSetting_Copies
                         {
                             label_printId = model.labelprintID,
-                            // 斑马热敏: the label as EPL2 commands for a Zebra printer.
-                            file_type = DHLSetting.Instance.UseEPL2Label ? "EPL2" : null,
+                            file_type = epl2 ? "EPL2" : null,
                             lbPrinter = printer.Printer,
                             lbCopies = 1,
                             ArchiveDOCCopies = 1,
@@ -147,7 +149,7 @@ namespace xml.DHL.Controls
                 }
                 if (extra != null && extra.printInvoice)
                 {
-                    DataSet ds = _dhlService.GetInvoiceInfo(model.labelprintID);
+                    DataSet ds = Hessian.Create<IDHLController>().GetInvoiceInfo(model.labelprintID);
                     new DHLInvoicePrint(ds).Print(new PrintSetting_Copies { label_printId = model.labelprintID, InvoiceCopies = 1 });
                 }
             }

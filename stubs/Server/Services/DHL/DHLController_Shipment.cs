@@ -253,6 +253,7 @@ namespace Server.Services.DHL
                     cargotype = extra.cargotype.ToString(CultureInfo.InvariantCulture),
                     AddDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture),
                     isRemote = RemoteArea(c.CountryCode, c.PostalCode),
+                    extra.batchInsertIden,
                 };
                 db.Execute(@"INSERT INTO LABLE_PRINT (Shippment_state, UserId, MesTime, MesRefer, SiteID, Account, acccat, ShippingPaymentType, DutyPaymentType, DutyAccountNumber,
                     Shippment_Company, Shippment_Linkman, Shippment_add1, Shippment_add2, Shippment_add3, Shippment_City, Shippment_DivisionCode, Shippment_PostalCode,
@@ -261,7 +262,7 @@ namespace Server.Services.DHL
                     ShipmentDetail_PackageType, ShipmentDetail_GlobalProductCode, ShipmentDetail_LocalProductCode, ShipmentDetail_Date, ShipmentDetail_Contents,
                     ShipperID, Shipper_CompanyName, Shipper_Linkman, Shipper_add1, Shipper_add2, Shipper_add3, Shipper_City, Shipper_DivsionCode, Shipper_PostalCode,
                     Shipper_CountryCode, Shipper_CountryName, Shipper_PhoneNumber, Shipper_FaxNumber, DeclaredCurrency, DeclaredValue, cctype, electrInfo, ChinaDesc,
-                    cargotype, AddDate, isRemote, fromfrm)
+                    cargotype, AddDate, isRemote, batchInsertIden, fromfrm)
                     VALUES (1, @UserId, @MesTime, @MesRefer, @SiteID, @Account, @acccat, @ShippingPaymentType, @DutyPaymentType, @DutyAccountNumber,
                     @Shippment_Company, @Shippment_Linkman, @Shippment_add1, @Shippment_add2, @Shippment_add3, @Shippment_City, @Shippment_DivisionCode, @Shippment_PostalCode,
                     @Shippment_CountryCode, @Shippment_CountryName, @Shippment_PhoneNumber, @Shippment_Email_To, @ReferenceID, @ReferenceType, @ReferenceID2, @ReferenceID3,
@@ -269,7 +270,7 @@ namespace Server.Services.DHL
                     @ShipmentDetail_PackageType, @ShipmentDetail_GlobalProductCode, @ShipmentDetail_LocalProductCode, @ShipmentDetail_Date, @ShipmentDetail_Contents,
                     @ShipperID, @Shipper_CompanyName, @Shipper_Linkman, @Shipper_add1, @Shipper_add2, @Shipper_add3, @Shipper_City, @Shipper_DivsionCode, @Shipper_PostalCode,
                     @Shipper_CountryCode, @Shipper_CountryName, @Shipper_PhoneNumber, @Shipper_FaxNumber, @DeclaredCurrency, @DeclaredValue, @cctype, @electrInfo, @ChinaDesc,
-                    @cargotype, @AddDate, @isRemote, 'frmShipment')", row, tx);
+                    @cargotype, @AddDate, @isRemote, @batchInsertIden, 'frmShipment')", row, tx);
                 int id = db.ExecuteScalar<int>("SELECT last_insert_rowid()", null, tx);
                 // A 10-digit waybill number made from the row id.
                 string awb = (4100000000L + id).ToString(CultureInfo.InvariantCulture);

@@ -102,6 +102,27 @@ namespace Server.Services.DHL2
             }
         }
 
+        /// <summary>
+        /// The lowest-price account of a service (the named class; without a name, the first class): priced at the weight
+        /// sent, or at the weight received at the warehouse for the reference (client_rec, IsReceivingWeight) or its
+        /// forecast weight (FenDanInfo, IsPredictionWeight). A class has one account here, so that is the lowest; an
+        /// empty answer when the class or the weight to price at is unknown.
+        /// </summary>
+        public DHLMinPriceAccountResponse GetMinPriceAccount(DHLMinPriceAccountRequest dhlaccount)
+        {
+            using (var db = Db.Open())
+            {
+                decimal? weight = dhlaccount.IsReceivingWeight
+                    ? db.ExecuteScalar<decimal?>("SELECT fweight FROM client_rec WHERE cnum = @Reference OR crno = @Reference ORDER BY irid DESC LIMIT 1", dhlaccount)
+                    : dhlaccount.IsPredictionWeight
+                        ? db.ExecuteScalar<decimal?>("SELECT CAST(fweight AS REAL) FROM FenDanInfo WHERE ReferenceID = @Reference ORDER BY id DESC LIMIT 1", dhlaccount)
+                        : dhlaccount.Fweight;
+                var row = db.Query("SELECT account, classname FROM dhl_accountclass WHERE IFNULL(@Classname, '') IN ('', classname) ORDER BY uid = @UserId DESC, id LIMIT 1", dhlaccount).FirstOrDefault();
+                if (row == null || !(weight > 0)) return new DHLMinPriceAccountResponse();
+                return new DHLMinPriceAccountResponse { AccountNumber = (string)row.account, Classname = (string)row.classname };
+            }
+        }
+
         /// <summary>The system shipper of a user (its first stored shipper), or null when the user has none.</summary>
         public DHLShipper GetDHLBatchShiper(DHLShipperCondition condiction)
         {

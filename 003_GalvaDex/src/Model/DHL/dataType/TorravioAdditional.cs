@@ -30,5 +30,9 @@ namespace GalvaDex.Model.DHL.dataType
         /// </summary>
         public int cargotype { get; set; }
         public invoiceDetail InvoiceDetail { get; set; }
+        /// <summary>
+        /// 批量导入标识 (the batch's BatchNo), stored as LABLE_PRINT.batchInsertIden
+        /// </summary>
+        public string batchInsertIden { get; set; }
     }
 }
