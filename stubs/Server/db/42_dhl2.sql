@@ -15,3 +15,8 @@ INSERT OR IGNORE INTO client_rec (irid, icid, cemskind, cunitname, caddr, ccity,
 -- A split-order allocation (分单选择) for the batch reference FD-4201 of admin: the economy service.
 INSERT OR IGNORE INTO FenDanInfo (id, source, userId, ReferenceID, AccountNumber, classname) VALUES
  (4201, 'DHL', '809', 'FD-4201', '950000002', 'DHL经济-大货');
+
+-- Menu: 打单历史, the host of the DHL label-history dialogs (query criteria and report), for both roles.
+INSERT OR IGNORE INTO tb_Function (ID, PID, Name, ControlID, Module, Description, sort_id, IsDisplay) VALUES
+ (4201, 20, 'DHL打单历史', 'frmHistory', 'xml.DHL.History.frmHistory', NULL, 5, 1);
+INSERT OR IGNORE INTO tb_role_function (role_id, function_id) VALUES (1, 4201), (2, 4201);
