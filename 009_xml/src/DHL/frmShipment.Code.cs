@@ -275,7 +275,7 @@ namespace xml.DHL
                 if (code.Length > 0 && cbshCode.Properties.Items.Contains(code))
                 {
                     _dhlService.UpdateShipper(GetShipperFromForm(code));
-                    ucOutputMessage1.Append("发件人 " + code + " 已更新", Color.Green, 12, null);
+                    Output("发件人 " + code + " 已更新", Color.Green, 12);
                 }
                 else
                 {
@@ -289,7 +289,7 @@ namespace xml.DHL
                         XtraMessageBox.Show(result, "新增发件人");
                         return;
                     }
-                    ucOutputMessage1.Append("新增发件人 " + result, Color.Green, 12, null);
+                    Output("新增发件人 " + result, Color.Green, 12);
                 }
             }
             catch (Exception ex)
@@ -506,7 +506,7 @@ namespace xml.DHL
             {
                 if (_dhlService.IsRepeatRef(reference))
                 {
-                    ucOutputMessage1.Append("参考号重复：" + reference, Color.OrangeRed, 15, null, true);
+                    Output("参考号重复：" + reference, Color.OrangeRed, 15, true);
                 }
             }
             catch (Exception ex)
@@ -572,7 +572,7 @@ namespace xml.DHL
             var model = new TaskModel { Request = request };
             _sentConsignees.Insert(0, request.Consignee);
             taskList1.Add(model);
-            ucOutputMessage1.Append("已提交：" + (model.ReferenceID1 ?? model.CompanyName), Color.Blue, 12, null);
+            Output("已提交：" + (model.ReferenceID1 ?? model.CompanyName), Color.Blue, 12);
 
             // A picture shipment is marked done and the next picture is fetched.
             if (pictureViewer.btnShippingByPicture.Checked && !string.IsNullOrWhiteSpace(txtRef.Text))
@@ -758,12 +758,22 @@ namespace xml.DHL
             return details;
         }
 
+        /// <summary>
+        /// A message of the screen in the output box under the form (ucOutputMessage1), whose layout item the designer
+        /// keeps hidden until there is a message to show.
+        /// </summary>
+        private void Output(string text, Color color, double fontSize, bool bold = false)
+        {
+            layoutControlItem26.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+            ucOutputMessage1.Append(text, color, fontSize, null, bold);
+        }
+
         private void taskList1_TaskCompleted(object sender, TaskModel model)
         {
             if (model.labelprintID > 0)
-                ucOutputMessage1.Append("制单成功 " + model.ReferenceID1 + " 运单号：" + model.airwaybill, Color.Green, 15, null, true);
+                Output("制单成功 " + model.ReferenceID1 + " 运单号：" + model.airwaybill, Color.Green, 15, true);
             else
-                ucOutputMessage1.Append("制单出错 " + model.ReferenceID1 + "：" + model.cemo, Color.Red, 15, null, true);
+                Output("制单出错 " + model.ReferenceID1 + "：" + model.cemo, Color.Red, 15, true);
         }
 
         #endregion
