@@ -167,6 +167,10 @@ namespace DHL.Tests
             DataRow row = F<TaskList>("taskList1").Tasks.Rows.Cast<DataRow>().Last();
             Assert.Equal(awb, row["运单号"]);
             Assert.Equal("制单成功", row["状态"]);
+            // the screen's messages are seen in the output box under the form
+            Assert.Equal(DevExpress.XtraLayout.Utils.LayoutVisibility.Always, F<DevExpress.XtraLayout.LayoutControlItem>("layoutControlItem26").Visibility);
+            Assert.Contains("已提交：T-REF-1", F<xml.Controls.ucOutputMessage>("ucOutputMessage1").Body);
+            Assert.Contains("制单成功 T-REF-1 运单号：" + awb, F<xml.Controls.ucOutputMessage>("ucOutputMessage1").Body);
             // the form is ready for the next consignee; the shipper stays
             Assert.Equal("", F<TextEdit>("txtcncompany").Text);
             Assert.Equal("SAMPLE TRADING CO LTD", F<TextEdit>("txtshcomname").Text);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -11,6 +12,7 @@ using System.Windows.Forms;
 using Aspose.Cells;
 using Dapper;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using GalvaDex.Model.DHL;
 using GalvaDex.Model.DHL.BatchImport;
 using GalvaDex.Model.DHL.dataType;
@@ -22,6 +24,7 @@ using xml;
 using xml.DHL;
 using xml.DHL.Controls;
 using xml.DHL.History;
+using xml.Manage.Shipping.Shipper;
 using Xunit;
 using ServerProcess = Server.ServerProcess;
 
@@ -119,6 +122,37 @@ namespace DHL2.Tests
             timer.Start();
         }
 
+        /// <summary>When a form of the type opens (a modal dialog of the handler), runs the action on it once.</summary>
+        public static void OnDialog<TForm>(Action<TForm> action) where TForm : Form
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<TForm>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                timer.Stop();
+                action(form);
+            };
+            timer.Start();
+        }
+
+        /// <summary>Whether the PDF printer wrote, since the given time, a document whose text holds the given text.</summary>
+        public static bool Printed(DateTime since, string text)
+        {
+            string folder = Path.Combine("/var/spool/cups-pdf", Environment.UserName);
+            for (var end = DateTime.Now.AddSeconds(30); DateTime.Now < end; Thread.Sleep(500))
+            {
+                foreach (string pdf in Directory.Exists(folder) ? Directory.GetFiles(folder, "*.pdf") : new string[0])
+                {
+                    if (File.GetLastWriteTime(pdf) < since) continue;
+                    var p = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
+                    if (p.StandardOutput.ReadToEnd().Contains(text)) return true;
+                    p.WaitForExit();
+                }
+            }
+            return false;
+        }
+
         private static IEnumerable<Control> All(Control parent)
         {
             foreach (Control c in parent.Controls)
@@ -193,9 +227,14 @@ namespace DHL2.Tests
         public void Batch_import_sends_the_good_rows_and_exports_the_failed_ones_with_their_reasons()
         {
             string path = Workbook(Row("BATCH ONE INC", "T15-B1"), Row("", "T15-B2", "USA", "-1"));
+            string raw = Path.Combine(Path.GetTempPath(), "dhl2-raw-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("RAW_PRINTER_OUT", raw);
+            DateTime started = DateTime.Now.AddSeconds(-1);
             using (var screen = (frmBatchShipment)Activator.CreateInstance(typeof(frmBatchShipment)))
             {
                 ImportData data = Import(screen, path, "DHL特快-普货");
+                data.UseEPL2Label = true;      // 斑马热敏
+                data.Use_dhl_invoice = false;  // the invoice goes on paper
                 Assert.Equal(2, data.DHLSenders.Count);
                 Assert.Empty(data.DHLSenders[0].Errors);
                 Assert.Contains("[公司名(收件)]此列必填", data.DHLSenders[1].cemo);
@@ -210,6 +249,10 @@ namespace DHL2.Tests
                     Assert.Equal("BATCH ONE INC", (string)sent.Shippment_Company);
                     Assert.Equal("950000001", (string)sent.Account);
                     Assert.Equal(data.DHLSenders[0].airwaybill, (string)sent.AirwayBillNumber);
+                    Assert.Equal(data.BatchNo, (string)sent.batchInsertIden);
+                    // the label as EPL2 commands on the label printer, the invoice on the PDF printer
+                    Assert.Contains("WAYBILL " + sent.AirwayBillNumber, File.ReadAllText(Directory.GetFiles(raw, "*.prn").Single()));
+                    Assert.True(T.Printed(started, "COMMERCIAL INVOICE AWB " + sent.AirwayBillNumber));
                     Assert.Equal(1L, (long)m_session.Query("SELECT COUNT(*) AS n FROM invoiceGoods g JOIN invoiceInfo i ON i.id = g.invoiceId WHERE i.labelprintID = @id", new { id = sent.Id }).Single().n);
                     Assert.Empty(m_session.Query("SELECT * FROM LABLE_PRINT WHERE ReferenceID = 'T15-B2'"));
 
@@ -228,6 +271,27 @@ namespace DHL2.Tests
         }
 
         [Fact]
+        public void Batch_priced_at_the_received_weight_sends_only_rows_received_at_the_warehouse()
+        {
+            // DHL42020002 was received at the warehouse (client_rec); T24-W1 never was, so no account is priced for it
+            string path = Workbook(Row("RECEIVED INC", "DHL42020002"), Row("NOT RECEIVED INC", "T24-W1"));
+            using (var screen = (frmBatchShipment)Activator.CreateInstance(typeof(frmBatchShipment)))
+            {
+                ImportData data = Import(screen, path, "DHL特快-普货");
+                data.IsReceivingWeight = true;  // 取收货重量
+                using (var submit = new frmBatchSumbit(data))
+                {
+                    submit.Show();
+                    Submit(submit);
+                    Assert.Equal("950000001", (string)m_session.Query("SELECT Account FROM LABLE_PRINT WHERE Shippment_Company = 'RECEIVED INC'").Single().Account);
+                    Assert.Empty(m_session.Query("SELECT * FROM LABLE_PRINT WHERE Shippment_Company = 'NOT RECEIVED INC'"));
+                    Assert.Contains("账号不存在：DHL特快-普货", data.DHLSenders[1].cemo);
+                    submit.Close();
+                }
+            }
+        }
+
+        [Fact]
         public void Failed_batch_rows_are_sent_again_under_another_service_from_the_transfer_editor()
         {
             // 分单选择: FD-4201 has an allocation (the economy service), T15-T1 has none and fails.
@@ -239,27 +303,30 @@ namespace DHL2.Tests
                 Submit(submit);
                 Assert.Equal("950000002", (string)m_session.Query("SELECT Account FROM LABLE_PRINT WHERE Shippment_Company = 'SPLIT ONE INC'").Single().Account);
                 var list = T.Field<BatchTaskList>(submit, "batchTaskList1");
-                var failed = list.FailedTasks.Single();
-                Assert.Contains("分单账号不存在：T15-T1", failed.cemo);
+                Assert.Contains("分单账号不存在：T15-T1", list.FailedTasks.Single().cemo);
 
-                using (var editor = new frmTransferEditor())
+                // 服务转单 from the list's menu: the editor sends the failed row under the economy service
+                string log = null, file = Path.Combine(Path.GetTempPath(), "dhl2-transfer-" + Guid.NewGuid().ToString("N") + ".txt");
+                T.OnDialog<frmTransferEditor>(editor =>
                 {
-                    T.SetProperty(editor, "TaskModels", list.FailedTasks);
-                    editor.Show();
                     T.Field<ComboBoxEdit>(editor, "cb_aclass").EditValue = "DHL经济-大货";
                     T.Call(editor, "simpleButton1_Click", editor, EventArgs.Empty);
-                    var sent = m_session.Query("SELECT * FROM LABLE_PRINT WHERE Shippment_Company = 'SPLIT TWO INC'").Single();
-                    Assert.Equal("950000002", (string)sent.Account);
-                    Assert.Equal(failed.airwaybill, (string)sent.AirwayBillNumber);
-                    string log = T.Field<MemoEdit>(editor, "txt_Info").Text;
-                    Assert.Contains("开始提交1条数据！", log);
-                    Assert.Contains("第1条数据处理完成：Yes", log);
-
-                    string file = Path.Combine(Path.GetTempPath(), "dhl2-transfer-" + Guid.NewGuid().ToString("N") + ".txt");
+                    log = T.Field<MemoEdit>(editor, "txt_Info").Text;
                     T.AnswerFileDialog(file);
                     T.Call(editor, "simpleButton2_Click", editor, EventArgs.Empty);
-                    Assert.Contains("1条数据提交完成！", File.ReadAllText(file));
-                }
+                    editor.Close();
+                });
+                T.Call(list, "TransferFailed");
+                var sent = m_session.Query("SELECT * FROM LABLE_PRINT WHERE Shippment_Company = 'SPLIT TWO INC'").Single();
+                Assert.Equal("950000002", (string)sent.Account);
+                Assert.Contains("开始提交1条数据！", log);
+                Assert.Contains("第1条数据处理完成：Yes---OK 运单号：" + sent.AirwayBillNumber, log);
+                Assert.Contains("1条数据提交完成！", File.ReadAllText(file));
+                // the list shows the resend's result; the row is no longer a failed one
+                DataRow row = list.Tasks.Rows.Cast<DataRow>().Single(r => (string)r["参考号"] == "T15-T1");
+                Assert.Equal("成功", row["状态"]);
+                Assert.Equal((string)sent.AirwayBillNumber, row["运单号"]);
+                Assert.Empty(list.FailedTasks);
                 submit.Close();
             }
         }
@@ -347,7 +414,10 @@ namespace DHL2.Tests
                 T.Call(screen, "txt_cnum_KeyUp", screen, new KeyEventArgs(Keys.Return));
                 Assert.Equal("UMBRELLA CORP", T.Field<TextEdit>(screen, "txtcncompany").Text);
                 Assert.Equal(3.5m, T.Field<GlobalControl.UserSpinEdit>(screen, "txtWeight").Value);
-                T.Field<DHLGridLookUpEdit>(screen, "cbcncountry").EditValue = "UNITED STATES OF AMERICA";
+                // the scanned country code selects its country; city and post code stay as scanned
+                Assert.Equal("UNITED STATES OF AMERICA", T.Field<DHLGridLookUpEdit>(screen, "cbcncountry").Text);
+                Assert.Equal("SAN FRANCISCO", T.Field<Control>(screen, "txtcncity").Text);
+                Assert.Equal("94102", T.Field<TextEdit>(screen, "cbcnpostcode").Text);
                 T.Field<TextEdit>(screen, "txtcnname").Text = "ALICE W";
 
                 T.Call(screen, "btnTo_Click", screen, EventArgs.Empty);
@@ -355,6 +425,8 @@ namespace DHL2.Tests
                 var sent = m_session.Query("SELECT * FROM LABLE_PRINT WHERE ReferenceID = 'DHL42010001'").Single();
                 Assert.Equal("UMBRELLA CORP", (string)sent.Shippment_Company);
                 Assert.Equal("ALICE W", (string)sent.Shippment_Linkman);
+                Assert.Equal("UNITED STATES OF AMERICA", (string)sent.Shippment_CountryName);
+                Assert.Equal("SAN FRANCISCO", (string)sent.Shippment_City);
                 Assert.Equal("PO-4201", (string)sent.ReferenceID2);
                 Assert.Equal(2L, (long)sent.ShipmentDetail_NumberOfPieces);
                 Assert.Equal("950000001", (string)sent.Account);
@@ -419,8 +491,9 @@ namespace DHL2.Tests
         }
 
         [Fact]
-        public void History_report_shows_the_history_table_under_the_data_set_its_definition_declares()
+        public void History_list_pages_the_queried_shipments_and_reports_them()
         {
+            // a shipment of batch T24-H, as the batch screen sends it
             var request = new ShipmentValidateRequestAP();
             request.Consignee.CompanyName = "REPORT LTD";
             request.Consignee.AddressLine1 = "3 REPORT ROAD";
@@ -429,17 +502,63 @@ namespace DHL2.Tests
             request.Billing.ShipperAccountNumber = "4101";
             request.ShipmentDetails.Pieces.piece.Add(new Piece { Weight = "1", Depth = "1", Width = "1", Height = "1" });
             request.TorravioAdditional.uid = CurrentSession.uid;
+            request.TorravioAdditional.batchInsertIden = "T24-H";
             string awb = m_dhl.ShippingV10(request).airwaybill;
-            DataTable history = m_dhl.Query2(new label_printQuery { AirWayBillNumbers = new List<string> { awb }, VoidFlag = -1, isRemote = -1, isInvoice = -1, IsVerification = -1 }).DataSource;
-            Assert.Equal("REPORT LTD", history.Rows.Cast<DataRow>().Single()["Shippment_Company"]);
-            using (var report = new frmHistoryReport("打单历史", "DhlHistoryReport", "打单历史", "DataSet1", history))
+
+            // DHL > DHL打单历史, as frmMain creates it from its menu row
+            string module = (string)m_session.Query("SELECT Module FROM tb_Function WHERE Name = 'DHL打单历史'").Single().Module;
+            using (var host = (Form)Activator.CreateInstance(typeof(frmBatchShipment).Assembly.GetType(module, true)))
             {
-                var viewer = T.Field<ReportViewer>(report, "historyReport");
-                var grid = viewer.Controls.OfType<TabControl>().Single().TabPages["DataSet1"].Controls.OfType<DataGridView>().Single();
-                Assert.Same(history, grid.DataSource);
+                host.Show();
+                T.OnDialog<frmHistoryQuery>(query =>
+                {
+                    T.Field<TextEdit>(query, "txt_batch").Text = "T24-H";
+                    T.Call(query, "btnquery_Click", query, EventArgs.Empty);
+                });
+                T.Call(host, "Query");
+                var history = (DataTable)T.Field<GridControl>(host, "gridControl1").DataSource;
+                Assert.Equal(awb, history.Rows.Cast<DataRow>().Single()["AirwayBillNumber"]);
+
+                object shown = null;
+                T.OnDialog<frmHistoryReport>(report =>
+                {
+                    var viewer = T.Field<ReportViewer>(report, "historyReport");
+                    shown = viewer.Controls.OfType<TabControl>().Single().TabPages["DataSet1"].Controls.OfType<DataGridView>().Single().DataSource;
+                    report.Close();
+                });
+                T.Call(host, "Report");
+                Assert.Same(history, shown);
+                // the report's data set must be the one its definition declares
+                Assert.Throws<TargetInvocationException>(() => Activator.CreateInstance(typeof(frmHistoryReport), "打单历史", "DhlHistoryReport", "", "Other", history));
             }
-            // the report's data set must be the one its definition declares
-            Assert.Throws<TargetInvocationException>(() => Activator.CreateInstance(typeof(frmHistoryReport), "打单历史", "DhlHistoryReport", "", "Other", history));
+        }
+
+        [Fact]
+        public void Shipper_import_that_the_check_rejects_stores_nothing_on_submit()
+        {
+            var workbook = new Workbook();
+            Cells cells = workbook.Worksheets[0].Cells;
+            string[][] rows =
+            {
+                "渠道代码|账号|发件公司名|经手人|国家代码|邮编|地址|城/镇|省/州|电子邮件|电话|机场编码|电池类型|是否F价|开始邮编|结束邮编".Split('|'),
+                "DHLHK|630123456|T24 GOOD CO|JOHN|US|10001|1 MAIN STREET|NEW YORK|NY|j@g.com|12125550100|JFK||否|10000|10999".Split('|'),
+                "DHLHK|630123456|BLACK TRADING LTD|MARY|GB|SW1A1AA|10 DOWNING ST|LONDON||m@b.co.uk|442070000000|LHR|||".Split('|')
+            };
+            for (int r = 0; r < rows.Length; r++)
+                for (int c = 0; c < rows[r].Length; c++) cells[r, c].PutValue(rows[r][c]);
+            string path = Path.Combine(Path.GetTempPath(), "dhl2-shippers-" + Guid.NewGuid().ToString("N") + ".xls");
+            workbook.Save(path);
+
+            // DHL默认发件人导入: 导入数据 with the workbook, then 提交
+            using (var form = (frmDHLShpperImport)Activator.CreateInstance(typeof(frmDHLShpperImport)))
+            {
+                form.Show();
+                T.AnswerFileDialog(path);
+                T.Call(form, "btn_Import_Click", form, EventArgs.Empty);
+                Assert.Contains("第2行数据:公司名(收件):已被列入黑名单；", T.Field<MemoEdit>(form, "txt_info").Text);
+                T.Call(form, "btn_Sumbit_Click", form, EventArgs.Empty);
+                Assert.Empty(m_session.Query("SELECT * FROM op_sweden_shippers WHERE shname IN ('T24 GOOD CO', 'BLACK TRADING LTD')"));
+            }
         }
     }
 }
