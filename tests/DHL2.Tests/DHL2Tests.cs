@@ -414,10 +414,11 @@ namespace DHL2.Tests
                 T.Call(screen, "txt_cnum_KeyUp", screen, new KeyEventArgs(Keys.Return));
                 Assert.Equal("UMBRELLA CORP", T.Field<TextEdit>(screen, "txtcncompany").Text);
                 Assert.Equal(3.5m, T.Field<GlobalControl.UserSpinEdit>(screen, "txtWeight").Value);
-                // the scanned country code selects its country; city and post code stay as scanned
+                // the scanned country code selects its country; city, post code and state stay as scanned
                 Assert.Equal("UNITED STATES OF AMERICA", T.Field<DHLGridLookUpEdit>(screen, "cbcncountry").Text);
                 Assert.Equal("SAN FRANCISCO", T.Field<Control>(screen, "txtcncity").Text);
                 Assert.Equal("94102", T.Field<TextEdit>(screen, "cbcnpostcode").Text);
+                Assert.Equal("CA", T.Field<LookUpEdit>(screen, "cpcnprovince").Text);
                 T.Field<TextEdit>(screen, "txtcnname").Text = "ALICE W";
 
                 T.Call(screen, "btnTo_Click", screen, EventArgs.Empty);

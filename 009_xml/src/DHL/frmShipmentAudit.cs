@@ -379,7 +379,7 @@ namespace xml.DHL
             txtcnaddr1.Text = mdhlShipment.caddr1;
             txtcnaddr2.Text = mdhlShipment.caddr2;
             txtcnaddr3.Text = mdhlShipment.caddr3;
-            cpcnprovince.Text = mdhlShipment.cprovince;
+            cpcnprovince.EditValue = mdhlShipment.cprovince;
             txtcncity.Text = mdhlShipment.ccity;
             cbcnpostcode.Text = mdhlShipment.cpostcode;
             txtcnphone.Text = mdhlShipment.cphone;
@@ -768,7 +768,7 @@ namespace xml.DHL
                 loadReCityAndPost();
                 txtcncity.EditValue = frm.Result["Col005"].ToString();
                 cbcnpostcode.Text = frm.Result["Col007"].ToString();
-                cpcnprovince.Text = frm.Result["Col004"].ToString();
+                cpcnprovince.EditValue = frm.Result["Col004"].ToString();
             }
         }
 
