@@ -480,7 +480,7 @@ namespace DevExpress.XtraGrid
             }
 
             public void EndCellEdit() { if (_syncing == 0 && Grid.IsCurrentCellInEditMode) Grid.EndEdit(); }
-            public void CancelCellEdit() { if (_syncing == 0 && Grid.IsCurrentCellInEditMode) { _syncing++; try { Grid.CancelEdit(); Grid.EndEdit(); } finally { _syncing--; } } }
+            public void CancelCellEdit() { if (_syncing == 0 && Grid.IsCurrentCellInEditMode) { _syncing++; try { Grid.CancelEdit(); Grid.EndEdit(); Grid.CurrentRow.ErrorText = ""; } finally { _syncing--; } } }
 
             public void MakeRowVisible(int rowHandle)
             {

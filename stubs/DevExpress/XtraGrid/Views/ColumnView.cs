@@ -612,6 +612,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void DeleteItems(IList<object> items)
         {
             if (items.Count == 0) return;
+            HideEditor(); // the open editor goes with the rows, its value unposted
             int old = _focused;
             _inListChange = true;
             try
