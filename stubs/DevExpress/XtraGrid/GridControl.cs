@@ -192,6 +192,14 @@ namespace DevExpress.XtraGrid
                 if (Owner != null && Owner.OnGridKey(e.KeyData)) return true;
                 return base.ProcessDataGridViewKey(e);
             }
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                // a plain click on a row indicator focuses that row (Mono's grid only selects it)
+                var ht = HitTest(e.X, e.Y);
+                if (ht.Type == DataGridViewHitTestType.RowHeader && ModifierKeys == Keys.None && ColumnCount > 0 && ht.RowIndex != (CurrentCell?.RowIndex ?? -1))
+                    try { CurrentCell = this[CurrentCell?.ColumnIndex ?? 0, ht.RowIndex]; } catch (InvalidOperationException) { }
+                base.OnMouseDown(e);
+            }
         }
 
         /// <summary>Shows a GridView in a DataGridView (virtual mode) and feeds the user's actions back.</summary>
