@@ -192,6 +192,14 @@ namespace DevExpress.XtraGrid
                 if (Owner != null && Owner.OnGridKey(e.KeyData)) return true;
                 return base.ProcessDataGridViewKey(e);
             }
+            /// <summary>Set while Mono's grid handles a key that opens no editor (it opens one on any key message): a key's
+            /// release, or a key with Ctrl or Alt, which is the grid's and its key handlers' (Ctrl+V).</summary>
+            public bool KeyOpensNoEditor;
+            protected override bool ProcessKeyEventArgs(ref Message m)
+            {
+                KeyOpensNoEditor = m.Msg == 0x101 || (ModifierKeys & (Keys.Control | Keys.Alt)) != 0;
+                try { return base.ProcessKeyEventArgs(ref m); } finally { KeyOpensNoEditor = false; }
+            }
             protected override void OnMouseDown(MouseEventArgs e)
             {
                 // a plain click on a row indicator focuses that row (Mono's grid only selects it)
@@ -548,7 +556,7 @@ namespace DevExpress.XtraGrid
             {
                 if (_syncing > 0) return;
                 var c = ColumnAt(e.ColumnIndex);
-                if (c == null || c == _selectorColumn || !View.CanEditCell(c)) { e.Cancel = true; return; }
+                if (c == null || c == _selectorColumn || !View.CanEditCell(c) || Grid.KeyOpensNoEditor) { e.Cancel = true; return; }
                 int h = RowToHandle(e.RowIndex);
                 if (h == NewItemRowHandle)
                 {
