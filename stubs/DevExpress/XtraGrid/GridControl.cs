@@ -416,18 +416,13 @@ namespace DevExpress.XtraGrid
                 SyncSelection();
             }
 
-            /// <summary>A drop-down column for a look-up editor: the cell holds the key, the list shows the display text.</summary>
+            /// <summary>A drop-down column for a look-up editor: its cells show and list the display texts (Mono's combo cell
+            /// gives back the text it shows, and picks its first row when it has a data source); OnCellValuePushed stores the key.</summary>
             static DataGridViewColumn LookUpColumn(RepositoryItemLookUpEditBase lk)
             {
-                var rows = ListDataHelper.GetList(lk.DataSource);
-                string vm = string.IsNullOrEmpty(lk.ValueMember) ? lk.DisplayMember : lk.ValueMember;
-                var items = new List<KeyValuePair<object, string>>();
-                foreach (var r in rows) items.Add(new KeyValuePair<object, string>(ListDataHelper.GetValue(r, vm), Convert.ToString(ListDataHelper.GetValue(r, lk.DisplayMember))));
-                return new DataGridViewComboBoxColumn
-                {
-                    DataSource = items, ValueMember = "Key", DisplayMember = "Value",
-                    DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat,
-                };
+                var col = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
+                foreach (var r in ListDataHelper.GetList(lk.DataSource)) col.Items.Add(Convert.ToString(ListDataHelper.GetValue(r, lk.DisplayMember)));
+                return col;
             }
 
             void SetRowCount()
@@ -531,8 +526,7 @@ namespace DevExpress.XtraGrid
                 int h = RowToHandle(e.RowIndex);
                 if (h == NewItemRowHandle) { e.Value = null; return; }
                 var value = View.GetRowCellValue(h, c);
-                if (Grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn) e.Value = value == DBNull.Value ? null : value;
-                else if (Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
+                if (Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
                     e.Value = value == DBNull.Value ? null : value is bool ? value : (object)(value != null && Convert.ToBoolean(value));
                 else e.Value = View.GetDisplayTextCore(View.GetDataSourceRowIndex(h), c, value);
             }
@@ -542,10 +536,18 @@ namespace DevExpress.XtraGrid
                 var c = ColumnAt(e.ColumnIndex);
                 if (c == null || c == _selectorColumn) return;
                 if (_postedByEditor) { _postedByEditor = false; return; }
+                object value = e.Value;
+                if (Grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn && c.ColumnEdit is RepositoryItemLookUpEditBase lk)
+                {
+                    // the drop-down gives back the text it shows: nothing picked, or the text shown before, leaves the cell as it is
+                    var text = Convert.ToString(e.Value);
+                    if (text.Length == 0 || text == View.GetRowCellDisplayText(RowToHandle(e.RowIndex), c)) return;
+                    value = lk.GetKeyValueByDisplayText(text);
+                }
                 int h = RowToHandle(e.RowIndex);
                 if (!View.IsValidRowHandle(h)) return;
-                // a check box: no text editor stands between, so the value goes straight to the row
-                try { View.SetRowCellValue(h, c, e.Value); }
+                // a check box or drop-down: no text editor stands between, so the value goes straight to the row
+                try { View.SetRowCellValue(h, c, value); }
                 catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is ArgumentException) { }
             }
 
