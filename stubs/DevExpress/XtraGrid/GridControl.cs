@@ -544,11 +544,21 @@ namespace DevExpress.XtraGrid
                     if (text.Length == 0 || text == View.GetRowCellDisplayText(RowToHandle(e.RowIndex), c)) return;
                     value = lk.GetKeyValueByDisplayText(text);
                 }
-                int h = RowToHandle(e.RowIndex);
+                int h = NewRowFor(e.RowIndex);
                 if (!View.IsValidRowHandle(h)) return;
                 // a check box or drop-down: no text editor stands between, so the value goes straight to the row
                 try { View.SetRowCellValue(h, c, value); }
                 catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is ArgumentException) { }
+            }
+
+            /// <summary>A value entered in the new item row first makes the row (InitNewRow), as DevExpress does when
+            /// typing starts there; returns the handle of the row the value goes to.</summary>
+            int NewRowFor(int rowIndex)
+            {
+                if (RowToHandle(rowIndex) != NewItemRowHandle) return RowToHandle(rowIndex);
+                _syncing++;
+                try { View.AddNewRow(); } finally { _syncing--; }
+                return View.FocusedRowHandle;
             }
 
             bool _postedByEditor;
@@ -560,19 +570,6 @@ namespace DevExpress.XtraGrid
                 var c = ColumnAt(e.ColumnIndex);
                 if (c == null || c == _selectorColumn || !View.CanEditCell(c) || Grid.KeyOpensNoEditor) { e.Cancel = true; return; }
                 int h = RowToHandle(e.RowIndex);
-                if (h == NewItemRowHandle)
-                {
-                    // typing in the new item row makes the row (InitNewRow) and edits it there
-                    e.Cancel = true;
-                    int col = e.ColumnIndex;
-                    Grid.BeginInvoke((Action)(() =>
-                    {
-                        View.AddNewRow();
-                        if (!View.IsValidRowHandle(View.FocusedRowHandle)) return;
-                        try { Grid.CurrentCell = Grid[col, View.FocusedRowHandle]; Grid.BeginEdit(true); } catch (InvalidOperationException) { }
-                    }));
-                    return;
-                }
                 View.SetFocusedColumnFromDisplay(c);
                 if (View.ActiveEditor != null) View.HideEditorCore();
                 if (!View.RaiseShowingEditor()) { e.Cancel = true; return; }
@@ -632,6 +629,7 @@ namespace DevExpress.XtraGrid
                 if (!Grid.IsCurrentCellDirty && Convert.ToString(e.FormattedValue) == _editStartText) return;
                 var value = ParseText(c, Convert.ToString(e.FormattedValue), out var parseError);
                 if (parseError != null) { Grid.Rows[e.RowIndex].ErrorText = parseError; e.Cancel = true; return; }
+                NewRowFor(e.RowIndex);
                 if (View.ActiveEditor == null) View.OpenEditor(View.GetRowCellValue(e.RowIndex, c));
                 View.ActiveEditor.EditValue = value;
                 View.ActiveEditor.IsModified = true;
