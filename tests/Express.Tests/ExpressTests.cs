@@ -82,7 +82,7 @@ namespace Express.Tests
     public class ExpressCollection : ICollectionFixture<ExpressFixture> { }
 
     [Collection("express")]
-    public class ExpressTests
+    public partial class ExpressTests
     {
         private readonly ExpressFixture m_fixture;
         private readonly frmExpress m_form;
