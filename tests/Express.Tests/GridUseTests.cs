@@ -56,6 +56,7 @@ namespace Express.Tests
             var grid = InvoiceGrid();
             Assert.False(Enter(grid, "gridColumn2", 1, "0")); // 请填写正整数的数量: the editor stays open
             Call("gridControl_ProcessGridKey", F<GridControl>("dgvCustomsItems"), new KeyEventArgs(Keys.Delete));
+            Assert.Equal("发票总额：120.000", F<Control>("lbAmount").Text); // the deleted line is out of the total
             Run("btnSave_Click");
 
             Assert.Equal("成功", WaitTask("T-GRID-2").status);

@@ -493,6 +493,7 @@ namespace xml.Express
             {
                 // Deletes every selected row, not just the focused one.
                 view.DeleteSelectedRows();
+                RefreshInvoiceAmount();
                 // Marks the key handled so the grid does not also process Delete.
                 e.Handled = true;
             }
