@@ -65,12 +65,27 @@ namespace DevExpress.XtraEditors
             flags |= to.HAlignment == HorzAlignment.Center ? TextFormatFlags.HorizontalCenter : to.HAlignment == HorzAlignment.Far ? TextFormatFlags.Right : TextFormatFlags.Left;
             flags |= to.VAlignment == VertAlignment.Top ? TextFormatFlags.Top : to.VAlignment == VertAlignment.Bottom ? TextFormatFlags.Bottom : TextFormatFlags.VerticalCenter;
             if (to.WordWrap == WordWrap.Wrap || autoSizeMode == LabelAutoSizeMode.Vertical) flags |= TextFormatFlags.WordBreak;
-            TextRenderer.DrawText(e.Graphics, Text, font, rect, color, flags);
+            if (AllowHtmlString) DrawHtml(e.Graphics, font, rect, color, flags);
+            else TextRenderer.DrawText(e.Graphics, Text, font, rect, color, flags);
             if (LineVisible)
             {
                 var ts = TextRenderer.MeasureText(Text ?? "", font);
                 int y = Height / 2;
                 e.Graphics.DrawLine(SystemPens.ControlDark, Math.Min(Width, rect.Left + ts.Width + 4), y, Width, y);
+            }
+        }
+
+        /// <summary>AllowHtmlString: the runs between tags on one line, a <c>&lt;color=…&gt;</c> run in its colour up to the closing tag.</summary>
+        void DrawHtml(Graphics g, Font font, Rectangle rect, Color color, TextFormatFlags flags)
+        {
+            flags = (flags | TextFormatFlags.NoPadding) & ~(TextFormatFlags.HorizontalCenter | TextFormatFlags.Right | TextFormatFlags.WordBreak);
+            var current = color;
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(Text ?? "", "</?color(?:=([^>]*))?>|[^<]+|<"))
+            {
+                if (m.Value.StartsWith("<") && m.Length > 1) { current = m.Groups[1].Success ? ColorTranslator.FromHtml(m.Groups[1].Value) : color; continue; }
+                TextRenderer.DrawText(g, m.Value, font, rect, current, flags);
+                int w = TextRenderer.MeasureText(g, m.Value.Replace(' ', '\u00a0'), font, rect.Size, flags).Width;
+                rect = new Rectangle(rect.Left + w, rect.Top, Math.Max(0, rect.Width - w), rect.Height);
             }
         }
     }
