@@ -34,6 +34,14 @@ namespace xml.Manage.Business.Restrict.Impl
         protected frmRestrictPicker(string caption)
         {
             InitializeComponent(caption);
+            // The columns come before any rows: the collection's Edit sets the data before the dialog loads.
+            foreach (var view in new[] { gridView1, gridView2 })
+            {
+                foreach (var column in Columns)
+                {
+                    view.Columns.AddVisible(column[0], column[1]);
+                }
+            }
         }
 
         /// <summary>Every item the rule may name.</summary>
@@ -100,13 +108,6 @@ namespace xml.Manage.Business.Restrict.Impl
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            foreach (var view in new[] { gridView1, gridView2 })
-            {
-                foreach (var column in Columns)
-                {
-                    view.Columns.AddVisible(column[0], column[1]);
-                }
-            }
             if (_all == null) { Fill(null); }
         }
 
@@ -192,7 +193,7 @@ namespace xml.Manage.Business.Restrict.Impl
             var table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, RowCount = 4 };
             table.Controls.Add(rdgInclude, 0, 0);
             table.SetColumnSpan(rdgInclude, 2);
-            rdgInclude.Width = 240;
+            rdgInclude.Size = new Size(240, 32);
             table.Controls.Add(new Label { Text = "最小" + label, AutoSize = true }, 0, 1);
             table.Controls.Add(txtMin, 1, 1);
             table.Controls.Add(new Label { Text = "最大" + label, AutoSize = true }, 0, 2);
