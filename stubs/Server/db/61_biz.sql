@@ -57,6 +57,6 @@ INSERT OR IGNORE INTO tb_Function (ID, PID, Name, ControlID, Module, Description
  (6100, 1, '业务管理', 'Business', NULL, NULL, 61, 1),
  (6101, 6100, '产品渠道规则', 'frmProductChannelEdit', 'xml.Business.frmProductChannelEdit', NULL, 1, 1),
  (6102, 6100, 'DHL发件人编辑', 'frmDHLShpperBase', 'xml.Manage.Shipping.Shipper.frmDHLShpperBase', NULL, 2, 1),
- (6103, 6100, '提示国家规则', 'frmPromptCountry', 'xml.Manage.Business.Restrict.Impl.frmPromptCountry', NULL, 3, 1),
- (6104, 6100, '自动申报价值规则', 'frmAutomaticDeclaredValue', 'xml.Manage.Business.Restrict.Impl.frmAutomaticDeclaredValue', NULL, 4, 1);
+ (6103, 6100, '提示规则', 'frmPromptRules', 'xml.Manage.Business.Restrict.frmPromptRules', NULL, 3, 1),
+ (6104, 6100, '自动化规则', 'frmAutomaticRules', 'xml.Manage.Business.Restrict.frmAutomaticRules', NULL, 4, 1);
 INSERT OR IGNORE INTO tb_role_function (role_id, function_id) SELECT 1, ID FROM tb_Function WHERE ID BETWEEN 6100 AND 6199;
