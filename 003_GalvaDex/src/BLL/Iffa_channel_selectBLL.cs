@@ -25,6 +25,11 @@ namespace GalvaDex.BLL
         ffa_channel_select_dto GetModel(int id);
 
         /// <summary>
+        /// 获取产品的选择器列表
+        /// </summary>
+        List<ffa_channel_select_dto> GetList(string product_code);
+
+        /// <summary>
         /// 获取产品可用的第三方账户
         /// </summary>
         /// <param name="product_code">产品代码</param>

@@ -68,6 +68,15 @@ declared_value_max=@declared_value_max, weight_min=@weight_min, weight_max=@weig
                 db.Execute("INSERT INTO ffa_channel_select_tp_account (select_id, type, third_party_id) VALUES (@id, @type, @tp)", new { id, type = Duty, tp = x.third_party_id }, tx);
         }
 
+        /// <summary>A product's rules, without their lists (GetModel gives those).</summary>
+        public List<ffa_channel_select_dto> GetList(string product_code)
+        {
+            using (var db = Db.Open())
+            {
+                return db.Query<ffa_channel_select_dto>("SELECT * FROM ffa_channel_select WHERE product_code = @product_code ORDER BY id", new { product_code }).ToList();
+            }
+        }
+
         public ffa_channel_select_dto GetModel(int id)
         {
             using (var db = Db.Open())

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using Common.DBUtility;
 using Dapper;
 using GalvaDex.BLL.Garmerex;
 using GalvaDex.BLL.Manage.Config;
@@ -66,6 +67,36 @@ VALUES (@AccountNumber, @fkey, @shname, @contact, @shcucode, @shaddr1, @shaddr2,
                     });
             }
         }
+
+        public bool Update(op_sweden_shippers shipper)
+        {
+            using (var db = Db.Open())
+            {
+                return db.Execute(@"UPDATE op_sweden_shippers SET AccountNumber=@AccountNumber, fkey=@fkey, shname=@shname, contact=@contact, shcucode=@shcucode, shaddr1=@shaddr1, shaddr2=@shaddr2, shaddr3=@shaddr3,
+shctrycode=@shctrycode, shccode=@shccode, shpostcode=@shpostcode, shemail=@shemail, shcity=@shcity, shProvince=@shProvince, shphone=@shphone, PostType=@PostType, sysdate=@sysdate, IsElectr=@IsElectr, IsFj=@IsFj,
+Electrtype=@Electrtype, IsUsed=@IsUsed, PostalCode_S=@PostalCode_S, PostalCode_E=@PostalCode_E WHERE stid=@stid", shipper) > 0;
+            }
+        }
+
+        public bool Delete(int stid)
+        {
+            using (var db = Db.Open())
+            {
+                return db.Execute("DELETE FROM op_sweden_shippers WHERE stid = @stid", new { stid }) > 0;
+            }
+        }
+
+        /// <summary>One page (pageIndex from 1); strWhere is the client's filter, used as given (null: all).</summary>
+        public PagedList<op_sweden_shippers> GetList(int pageSize, int pageIndex, string strWhere, string filedOrder)
+        {
+            var where = string.IsNullOrWhiteSpace(strWhere) ? "" : " WHERE " + strWhere;
+            using (var db = Db.Open())
+            {
+                var rows = db.Query<op_sweden_shippers>("SELECT * FROM op_sweden_shippers" + where + " ORDER BY " + (string.IsNullOrWhiteSpace(filedOrder) ? "stid" : filedOrder) + " LIMIT @pageSize OFFSET @skip",
+                    new { pageSize, skip = (long)Math.Max(0, pageIndex - 1) * pageSize });
+                return new PagedList<op_sweden_shippers>(rows, db.ExecuteScalar<int>("SELECT COUNT(*) FROM op_sweden_shippers" + where));
+            }
+        }
     }
 
     [Serves(typeof(IGridViewConfig))]
@@ -112,6 +143,16 @@ VALUES (@AccountNumber, @fkey, @shname, @contact, @shcucode, @shaddr1, @shaddr2,
             using (var db = Db.Open())
             {
                 return db.Query<ffa_paperless_country>("SELECT * FROM ffa_paperless_country ORDER BY id").ToList();
+            }
+        }
+
+        /// <summary>Stores the rows; how many were stored.</summary>
+        public int BatchAdd(List<ffa_paperless_country> list)
+        {
+            using (var db = Db.Open())
+            {
+                return db.Execute(@"INSERT INTO ffa_paperless_country (type, country_code, declared_value_min, declared_value_max, declared_currency, status, create_user, create_time)
+VALUES (@type, @country_code, @declared_value_min, @declared_value_max, @declared_currency, @status, @create_user, @create_time)", list);
             }
         }
     }
@@ -212,6 +253,12 @@ AND IFNULL(username, '') NOT IN (SELECT IFNULL(RealName, '') FROM tb_users WHERE
             {
                 return db.Query<global::Model.Garmerex.ems_kind>("SELECT * FROM ems_kind ORDER BY cemskind").ToList();
             }
+        }
+
+        /// <summary>The products a channel rule can be made for (the stand-in has no class products: all products).</summary>
+        public List<global::Model.Garmerex.ems_kind> GetChannelSelectKind()
+        {
+            return GetList();
         }
     }
 }
