@@ -55,8 +55,11 @@ INSERT OR IGNORE INTO ffa_paperless_country (id, "type", country_code, declared_
 
 INSERT OR IGNORE INTO tb_Function (ID, PID, Name, ControlID, Module, Description, sort_id, IsDisplay) VALUES
  (6100, 1, '业务管理', 'Business', NULL, NULL, 61, 1),
- (6101, 6100, '产品渠道规则', 'frmProductChannelEdit', 'xml.Business.frmProductChannelEdit', NULL, 1, 1),
- (6102, 6100, 'DHL发件人编辑', 'frmDHLShpperBase', 'xml.Manage.Shipping.Shipper.frmDHLShpperBase', NULL, 2, 1),
+ (6101, 6100, '产品渠道规则', 'frmProductChannel', 'xml.Business.frmProductChannel', NULL, 1, 1),
+ (6102, 6100, 'DHL默认发件人', 'frmDHLShipperList', 'xml.Manage.Shipping.Shipper.frmDHLShipperList', NULL, 2, 1),
  (6103, 6100, '提示国家规则', 'frmPromptCountry', 'xml.Manage.Business.Restrict.Impl.frmPromptCountry', NULL, 3, 1),
  (6104, 6100, '自动申报价值规则', 'frmAutomaticDeclaredValue', 'xml.Manage.Business.Restrict.Impl.frmAutomaticDeclaredValue', NULL, 4, 1);
+INSERT OR IGNORE INTO tb_Function (ID, PID, Name, ControlID, Module, Description, sort_id, IsDisplay) VALUES
+ (6121, 6100, '小包渠道', 'frmClassList', 'xml.Manage.Shipping.Parcel.Class.frmClassList', NULL, 21, 1),
+ (6122, 6100, '无纸化国家', 'frmPaperlessCountry', 'xml.Manage.Paperless.frmPaperlessCountry', NULL, 22, 1);
 INSERT OR IGNORE INTO tb_role_function (role_id, function_id) SELECT 1, ID FROM tb_Function WHERE ID BETWEEN 6100 AND 6199;
