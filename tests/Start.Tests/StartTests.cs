@@ -100,7 +100,7 @@ namespace Start.Tests
         }
 
         [Fact]
-        public void Login_stays_open_with_the_reason_on_a_missing_entry_a_wrong_password_or_no_server()
+        public void Login_stays_open_with_the_reason_on_a_missing_entry_or_a_wrong_password()
         {
             using (var login = LoginAs("admin", ""))
             {
@@ -112,6 +112,11 @@ namespace Start.Tests
                 Assert.False(login.SignIn());
                 Assert.Equal("用户名或密码错误", Field<LabelControl>(login, "lblMessage").Text);
             }
+        }
+
+        [Fact]
+        public void Login_with_no_server_shows_the_whole_reason_above_the_buttons()
+        {
             var nowhere = new GalvaDex.Model.Config.Server { Key = "nowhere", Address = "127.0.0.1:" + ServerFixture.FreePort() };
             App.Instance.Servers.Add(nowhere);
             try
@@ -120,7 +125,12 @@ namespace Start.Tests
                 using (var login = LoginAs("admin", "admin123"))
                 {
                     Assert.False(login.SignIn());
-                    Assert.StartsWith("无法连接服务器 " + nowhere.Address, Field<LabelControl>(login, "lblMessage").Text);
+                    var message = Field<LabelControl>(login, "lblMessage");
+                    Assert.StartsWith("无法连接服务器 " + nowhere.Address, message.Text);
+                    // the proxy's reason and the socket's go on lines of their own: all of them fit in the label
+                    var needed = TextRenderer.MeasureText(message.Text, message.Font, new System.Drawing.Size(message.Width, int.MaxValue), TextFormatFlags.WordBreak);
+                    Assert.InRange(needed.Height, 1, message.Height);
+                    Assert.True(message.Bottom <= Field<SimpleButton>(login, "btnLogin").Top);
                 }
             }
             finally
@@ -375,6 +385,47 @@ namespace Start.Tests
                         Assert.Equal("在线: " + MessageHubClients().Count, Field<LabelControl>(form, "lblCount").Text);
                     }
                 }
+            }
+        }
+
+        [Fact]
+        public void A_main_window_exited_by_its_user_is_gone_from_the_online_users()
+        {
+            HttpUtils.BaseAddress = m_fixture.Host.BaseAddress;
+            CurrentSession.uid = 810;
+            CurrentSession.UserName = "user1";
+            // user1's main window on a UI thread of its own, run as AppStart runs it; its message boxes are answered OK
+            frmMain main = null;
+            var ui = new Thread(() =>
+            {
+                main = new frmMain { WindowState = FormWindowState.Maximized };
+                var answer = new System.Windows.Forms.Timer { Interval = 50 };
+                answer.Tick += (s, e) =>
+                {
+                    foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        box.DialogResult = DialogResult.OK;
+                        box.Close();
+                    }
+                };
+                answer.Start();
+                Application.Run(main);
+                answer.Dispose();
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            using (var form = new xml.Utility.frmRemoteUserManage())
+            {
+                var grid = Field<DevExpress.XtraGrid.GridControl>(form, "gridControl1");
+                for (int i = 0; i < 200 && !MessageHubClients().Any(c => c.UserName == "user1"); i++) Thread.Sleep(50);
+                form.LoadClients();
+                Assert.Contains((List<GalvaDex.Model.Tools.ClientInfo>)grid.DataSource, c => c.UserName == "user1");
+
+                // 退出, 确定退出本系统！ answered OK: the window stops its hub connection, and a refresh no longer lists it
+                main.BeginInvoke(new Action(() => Field<BarButtonItem>(main, "bbiExit").PerformClick()));
+                Assert.True(ui.Join(TimeSpan.FromSeconds(60)));
+                form.LoadClients();
+                Assert.DoesNotContain((List<GalvaDex.Model.Tools.ClientInfo>)grid.DataSource, c => c.UserName == "user1");
             }
         }
     }
