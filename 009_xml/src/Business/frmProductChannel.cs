@@ -14,7 +14,7 @@ namespace xml.Business
     public class frmProductChannel : frmListTab
     {
         private readonly Iffa_channel_selectBLL _ffa_channel_selectBLL = Hessian.Create<Iffa_channel_selectBLL>();
-        private readonly LookUpEdit txtproduct_code = new LookUpEdit { Name = "txtproduct_code", Location = new Point(184, 8), Size = new Size(200, 22) };
+        private readonly LookUpEdit txtproduct_code = new LookUpEdit { Name = "txtproduct_code", Location = new Point(216, 8), Size = new Size(200, 22) };
 
         public frmProductChannel()
         {
@@ -24,6 +24,7 @@ namespace xml.Business
             txtproduct_code.Properties.DisplayMember = "cemskind";
             txtproduct_code.Properties.ValueMember = "cemskind";
             txtproduct_code.EditValueChanged += (s, e) => Reload();
+            panelTop.Controls.Add(new LabelControl { Text = "产品", Location = new Point(186, 12), AutoSize = true });
             panelTop.Controls.Add(txtproduct_code);
             AddColumns("id", "编号", "cargo_type", "货物类型", "bill_paymenttype", "运费支付方式", "bill_duty_paymenttype", "税金支付方式",
                 "declared_value_min", "声明价值最小值", "declared_value_max", "声明价值最大值", "weight_min", "重量最小值", "weight_max", "重量最大值",

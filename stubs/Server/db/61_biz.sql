@@ -50,8 +50,8 @@ INSERT OR IGNORE INTO sys_oa_ups_limit_other (id, account, fex2, addname, addtim
  (2, '630123456', 'DHL', 'admin', '2026-01-01 00:00:00');
 
 INSERT OR IGNORE INTO ffa_paperless_country (id, "type", country_code, declared_value_min, declared_value_max, declared_currency, status, create_user, create_time) VALUES
- (1, 'DHL', 'US', 0, 2500, 'USD', 1, 'admin', '2026-01-01 00:00:00'),
- (2, 'DHL', 'GB', 0, 1000, 'GBP', 1, 'admin', '2026-01-01 00:00:00');
+ (1, 'DHL', 'US', 0, 2500, 'USD', 0, 'admin', '2026-01-01 00:00:00'),
+ (2, 'DHL', 'GB', 0, 1000, 'GBP', 0, 'admin', '2026-01-01 00:00:00');
 
 INSERT OR IGNORE INTO tb_Function (ID, PID, Name, ControlID, Module, Description, sort_id, IsDisplay) VALUES
  (6100, 1, '业务管理', 'Business', NULL, NULL, 61, 1),
