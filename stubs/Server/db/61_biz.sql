@@ -50,13 +50,16 @@ INSERT OR IGNORE INTO sys_oa_ups_limit_other (id, account, fex2, addname, addtim
  (2, '630123456', 'DHL', 'admin', '2026-01-01 00:00:00');
 
 INSERT OR IGNORE INTO ffa_paperless_country (id, "type", country_code, declared_value_min, declared_value_max, declared_currency, status, create_user, create_time) VALUES
- (1, 'DHL', 'US', 0, 2500, 'USD', 1, 'admin', '2026-01-01 00:00:00'),
- (2, 'DHL', 'GB', 0, 1000, 'GBP', 1, 'admin', '2026-01-01 00:00:00');
+ (1, 'DHL', 'US', 0, 2500, 'USD', 0, 'admin', '2026-01-01 00:00:00'),
+ (2, 'DHL', 'GB', 0, 1000, 'GBP', 0, 'admin', '2026-01-01 00:00:00');
 
 INSERT OR IGNORE INTO tb_Function (ID, PID, Name, ControlID, Module, Description, sort_id, IsDisplay) VALUES
  (6100, 1, '业务管理', 'Business', NULL, NULL, 61, 1),
- (6101, 6100, '产品渠道规则', 'frmProductChannelEdit', 'xml.Business.frmProductChannelEdit', NULL, 1, 1),
- (6102, 6100, 'DHL发件人编辑', 'frmDHLShpperBase', 'xml.Manage.Shipping.Shipper.frmDHLShpperBase', NULL, 2, 1),
+ (6101, 6100, '产品渠道规则', 'frmProductChannel', 'xml.Business.frmProductChannel', NULL, 1, 1),
+ (6102, 6100, 'DHL默认发件人', 'frmDHLShipperList', 'xml.Manage.Shipping.Shipper.frmDHLShipperList', NULL, 2, 1),
  (6103, 6100, '提示规则', 'frmPromptRules', 'xml.Manage.Business.Restrict.frmPromptRules', NULL, 3, 1),
  (6104, 6100, '自动化规则', 'frmAutomaticRules', 'xml.Manage.Business.Restrict.frmAutomaticRules', NULL, 4, 1);
+INSERT OR IGNORE INTO tb_Function (ID, PID, Name, ControlID, Module, Description, sort_id, IsDisplay) VALUES
+ (6123, 6100, '小包渠道', 'frmClassList', 'xml.Manage.Shipping.Parcel.Class.frmClassList', NULL, 23, 1),
+ (6124, 6100, '无纸化国家', 'frmPaperlessCountry', 'xml.Manage.Paperless.frmPaperlessCountry', NULL, 24, 1);
 INSERT OR IGNORE INTO tb_role_function (role_id, function_id) SELECT 1, ID FROM tb_Function WHERE ID BETWEEN 6100 AND 6199;
