@@ -249,15 +249,24 @@ namespace Express.Tests
         }
 
         [Fact]
-        public void Barcode_SplitPrefillsTheReceiver()
+        public void Barcode_LeavingTheFieldSplitsItAndFetchesTheReceiverOfItsStoredShipment()
         {
-            // txtcnum_Leave clears the picture viewer first (xml.Controls.PictureViewer, not loaded in a hidden dock panel), then splits
-            F<TextEdit>("txtcnum").Text = "SZ10001";
-            Call("DivisionCargo");
+            // the parcel's split for admin (uid 809), and an earlier shipment to another receiver under its reference
+            m_fixture.Scalar("INSERT INTO FenDanInfo (source, userId, ReferenceID, New_reference, AccountNumber, classname, ccode, iitem, fweight, iprice, cmoney, cgoodsa, creceiver, cunitname, paymenttype) " +
+                "VALUES ('EXPRESS', '809', 'SZ-LEAVE-1', 'SZ-LEAVE-1', '630009', 'EXPRESS', 'US', '3', '4.5', '90', 'USD', 'WOOL SCARF', 'JOHN SMITH', 'ACME TRADING INC', '发件人')");
+            m_fixture.Scalar("INSERT INTO ffa_express (refno, receiver, receiver_company, receiver_address, receiver_countrycode, receiver_zipcode, receiver_phone, contents) VALUES ('SZ-LEAVE-1', 'MARY LEE', 'LEE IMPORTS LLC', '1 MARKET ST', 'US', '94105', '4155550100', 'WOOL SCARF')");
+            var cnum = F<TextEdit>("txtcnum");
+            cnum.Focus();
+            Application.DoEvents();
+            cnum.Text = "SZ-LEAVE-1";
+            F<TextEdit>("txtreceiver").Focus(); // the user leaves the field
+            Application.DoEvents();
 
-            Assert.Equal("JOHN SMITH", F<TextEdit>("txtreceiver").Text);
-            Assert.Equal("ACME TRADING INC", F<TextEdit>("txtreceiver_company").Text);
-            Assert.Equal(2m, F<UserSpinEdit>("txtquantity").Value);
+            Assert.Equal(3m, F<UserSpinEdit>("txtquantity").Value); // from the split
+            Assert.Equal("SZ-LEAVE-1", F<TextEdit>("txtrefno").Text);
+            Assert.Equal("WOOL SCARF", F<MemoEdit>("txtcontents").Text);
+            Assert.Equal("MARY LEE", F<TextEdit>("txtreceiver").Text); // from the stored shipment
+            Assert.Equal("94105", F<TextEdit>("txtreceiver_zipcode").Text);
         }
 
         [Fact]
@@ -324,20 +333,6 @@ namespace Express.Tests
             Assert.Contains("DHL-HK-WPX", shown);
             Assert.Contains("本票 3.5 KG → US", shown);
         }
-
-        [Fact]
-        public void Barcode_FetchesTheReceiverOfTheStoredShipment()
-        {
-            m_fixture.Scalar("INSERT INTO ffa_express (refno, receiver, receiver_company, receiver_address, receiver_countrycode, receiver_zipcode, receiver_phone, contents) VALUES ('SZ-RCV-1', 'MARY LEE', 'LEE IMPORTS LLC', '1 MARKET ST', 'US', '94105', '4155550100', 'MUGS')");
-            F<TextEdit>("txtcnum").Text = "SZ-RCV-1";
-            F<TextEdit>("txtrefno").Text = "SZ-RCV-1"; // the barcode's split puts its reference here
-            Call("GetRecipientInfo");
-
-            Assert.Equal("MARY LEE", F<TextEdit>("txtreceiver").Text);
-            Assert.Equal("LEE IMPORTS LLC", F<TextEdit>("txtreceiver_company").Text);
-            Assert.Equal("94105", F<TextEdit>("txtreceiver_zipcode").Text);
-        }
-    
 
         [Fact]
         public void ScanQuery_FetchesTheNextBarcodeOfTheSavedAccount()

@@ -53,6 +53,7 @@ namespace xml.Express
 
             ValidateExtender();
             _valSelectChannel.Custom(txtchannel_code_RequiredValidatepatch);
+            txtcnum.Leave += txtcnum_Leave;
 
             ucTaskList1.ExpressCompleted += UcTaskList1_ExpressCompleted;
             ucTaskList1.EditData += EditData;
