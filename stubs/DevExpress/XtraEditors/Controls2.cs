@@ -290,11 +290,13 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 {
     public enum ErrorType { None, Default, Information, Warning, Critical, User1, User2, User3, User4, User5, User6, User7, User8, User9 }
 
-    /// <summary>Shows an error icon with its message next to a control (a WinForms ErrorProvider).</summary>
+    /// <summary>Shows an error icon with its message next to a control (a WinForms ErrorProvider); within an editor, as DevExpress draws it.</summary>
     public partial class DXErrorProvider : Component
     {
         readonly ErrorProvider provider = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
         readonly Dictionary<Control, string> errors = new Dictionary<Control, string>();
+        readonly Dictionary<Control, PictureBox> icons = new Dictionary<Control, PictureBox>();
+        readonly ToolTip tip = new ToolTip { ShowAlways = true };
         public DXErrorProvider() { }
         public DXErrorProvider(IContainer container) : this() { container?.Add(this); }
         public DXErrorProvider(ContainerControl parentControl) : this() { ContainerControl = parentControl; }
@@ -307,14 +309,30 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         {
             if (control == null) return;
             errors[control] = errorText ?? "";
-            provider.SetError(control, errorType == ErrorType.None ? "" : errorText ?? "");
+            Show(control, errorType == ErrorType.None ? "" : errorText ?? "");
+        }
+        /// <summary>An editor shows the icon within itself, left of its buttons (beside it, a layout's edge would cut it off).</summary>
+        void Show(Control control, string text)
+        {
+            var edit = control as BaseEdit;
+            if (edit == null) { provider.SetError(control, text); return; }
+            icons.TryGetValue(edit, out var icon);
+            if (text.Length == 0) { if (icon != null) { icons.Remove(edit); edit.Controls.Remove(icon); icon.Dispose(); } return; }
+            if (icon == null)
+            {
+                icons[edit] = icon = new PictureBox { Image = provider.Icon.ToBitmap(), SizeMode = PictureBoxSizeMode.CenterImage, Width = 18, Dock = DockStyle.Right };
+                edit.Controls.Add(icon);
+                icon.BringToFront();
+                edit.InnerControl?.BringToFront();
+            }
+            tip.SetToolTip(icon, text);
         }
         public string GetError(Control control) { string s; return control != null && errors.TryGetValue(control, out s) ? s : ""; }
         public ErrorType GetErrorType(Control control) => string.IsNullOrEmpty(GetError(control)) ? ErrorType.None : ErrorType.Default;
         public void SetIconAlignment(Control control, ErrorIconAlignment alignment) => provider.SetIconAlignment(control, alignment);
         public ErrorIconAlignment GetIconAlignment(Control control) => provider.GetIconAlignment(control);
         public void SetIconPadding(Control control, int padding) => provider.SetIconPadding(control, padding);
-        public void ClearErrors() { foreach (var c in new List<Control>(errors.Keys)) provider.SetError(c, ""); errors.Clear(); }
+        public void ClearErrors() { foreach (var c in new List<Control>(errors.Keys)) Show(c, ""); errors.Clear(); }
         public Control[] GetControlsWithError() { var l = new List<Control>(); foreach (var kv in errors) if (!string.IsNullOrEmpty(kv.Value)) l.Add(kv.Key); return l.ToArray(); }
         public void UpdateBinding() => provider.UpdateBinding();
         protected override void Dispose(bool disposing) { if (disposing) provider.Dispose(); base.Dispose(disposing); }
