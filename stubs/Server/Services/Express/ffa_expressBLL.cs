@@ -88,6 +88,15 @@ namespace Server.Services.Express
                             item.id = ExpressStore.Insert(db, "ffa_express_customsitem", item, tx);
                         }
                     }
+                    // the paperless images sent with it (the invoice file chosen, licences) are kept as its documents
+                    foreach (var image in express.doc_images ?? new List<DocImage>())
+                    {
+                        var document = new ffa_express_document_dto { express_id = express.id, type = image.Type, file_type = image.ImageFormat };
+                        document.id = ExpressStore.Insert(db, "ffa_express_document", document, tx);
+                        var name = document.id + "_" + image.Type + "." + (image.ImageFormat == "JPEG" ? "jpg" : "pdf");
+                        ExpressDocuments.Write(name, image.Image);
+                        ExpressStore.Insert(db, "ffa_express_document_file", new ffa_express_document_file { document_id = document.id, file_url = ExpressFiles.Url(name) }, tx);
+                    }
                     tx.Commit();
                 }
             }
