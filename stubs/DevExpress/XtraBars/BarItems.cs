@@ -197,11 +197,7 @@ namespace DevExpress.XtraBars
             }
         }
         public event ItemClickEventHandler CheckedChanged;
-        protected override void OnClick(BarItemLink link)
-        {
-            if (CheckStyle == BarCheckStyles.Radio && isChecked) return;
-            Checked = !Checked;
-        }
+        protected override void OnClick(BarItemLink link) => Checked = !Checked;
         internal override void ApplyTo(ToolStripItem tsi, BarItemLink link)
         {
             base.ApplyTo(tsi, link);
