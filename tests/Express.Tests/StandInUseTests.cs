@@ -1,0 +1,29 @@
+using DevExpress.XtraEditors;
+using xml.Controls.PictureViewer;
+using Xunit;
+
+namespace Express.Tests
+{
+    /// <summary>快件录入's jobs that rest on how the DevExpress controls behave when used by hand.</summary>
+    [Collection("express")]
+    public class StandInUseTests
+    {
+        private readonly ExpressFixture m_fixture;
+
+        public StandInUseTests(ExpressFixture fixture) { m_fixture = fixture; }
+
+        private T F<T>(string name) where T : class => ExpressTests.Field<T>(m_fixture.Form, name);
+
+        [Fact]
+        public void Picture_ShippingIsSwitchedOffByASecondClick()
+        {
+            var button = F<PictureViewer>("pictureViewer").btnShippingByPicture;
+            button.PerformClick();
+            Assert.False(F<TextEdit>("txtcnum").Enabled);
+
+            button.PerformClick();
+            Assert.False(button.Checked);
+            Assert.True(F<TextEdit>("txtcnum").Enabled);
+        }
+    }
+}
