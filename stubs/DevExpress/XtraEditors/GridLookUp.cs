@@ -40,6 +40,7 @@ namespace DevExpress.XtraEditors
         protected override Control CreatePopupControl()
         {
             _popupGrid = new GridControl { Dock = DockStyle.Fill };
+            Properties.View.OptionsBehavior.Editable = false; // the drop-down's rows are picked, never edited (keys typed into it change no row)
             _popupGrid.MainView = Properties.View;
             HookPopupGrid(_popupGrid);
             return CreatePopupContent(_popupGrid);
