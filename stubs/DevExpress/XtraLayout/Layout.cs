@@ -479,17 +479,52 @@ namespace DevExpress.XtraLayout
                 int ox, oy, ow;
                 ClientOffset(g, g.Items, out ox, out oy, out ow);
                 var stretch = new VerticalStretch(g, g.Size.Height > 0 ? Math.Max(0, rect.Height - g.Size.Height) : 0);
+                var widen = WidenLabels(g, sx);
                 foreach (var item in g.Items)
                 {
                     int top = stretch.Map(item.Location.Y);
                     int height = VerticalStretch.CanGrow(item) ? stretch.Map(item.Location.Y + item.Size.Height) - top : item.Size.Height;
-                    var r = new Rectangle(rect.X + (int)Math.Round((ox + item.Location.X) * sx), rect.Y + oy + top,
-                        (int)Math.Round(item.Size.Width * sx), height);
+                    Point move;
+                    widen.TryGetValue(item, out move);
+                    var r = new Rectangle(rect.X + (int)Math.Round((ox + item.Location.X + move.X) * sx), rect.Y + oy + top,
+                        (int)Math.Round((item.Size.Width + move.Y) * sx), height);
                     if (item is LayoutGroup sub) ArrangeGroup(sub, r, sx, shown);
                     else ArrangeItem(item, r, shown);
                 }
             }
         }
+
+        /// <summary>
+        /// A shown label that sizes itself (AutoSizeMode Default or Horizontal) widens its item to its text: the widest other
+        /// item on its left in its row gives up the width and the items between move left (design units: X the shift, Y the
+        /// change of width).
+        /// </summary>
+        static Dictionary<BaseLayoutItem, Point> WidenLabels(LayoutGroup g, double sx)
+        {
+            var moves = new Dictionary<BaseLayoutItem, Point>();
+            foreach (var item in g.Items)
+            {
+                var label = (item as LayoutControlItem)?.Control as LabelControl;
+                if (label == null || !item.Visible || label.AutoSizeMode == LabelAutoSizeMode.None || label.AutoSizeMode == LabelAutoSizeMode.Vertical) continue;
+                var font = label.Appearance.Options.UseFont ? label.Appearance.Font : label.Font;
+                int need = (int)Math.Ceiling((TextRenderer.MeasureText(label.Text ?? "", font).Width + label.Padding.Horizontal + item.Padding.Width) / sx) - item.Size.Width;
+                BaseLayoutItem giver = null;
+                foreach (var o in g.Items)
+                    if (o.Visible && o.Location.X < item.Location.X && SameRow(o, item) && !((o as LayoutControlItem)?.Control is LabelControl)
+                        && (giver == null || o.Size.Width > giver.Size.Width)) giver = o;
+                if (need <= 0 || giver == null) continue;
+                need = Math.Min(need, giver.Size.Width / 2);
+                foreach (var o in g.Items)
+                {
+                    if (o != giver && !(o.Location.X > giver.Location.X && o.Location.X <= item.Location.X && SameRow(o, item))) continue;
+                    Point m;
+                    moves.TryGetValue(o, out m);
+                    moves[o] = o == giver ? new Point(m.X, m.Y - need) : new Point(m.X - need, m.Y + (o == item ? need : 0));
+                }
+            }
+            return moves;
+        }
+        static bool SameRow(BaseLayoutItem a, BaseLayoutItem b) => a.Location.Y < b.Location.Y + b.Size.Height && b.Location.Y < a.Location.Y + a.Size.Height;
 
         /// <summary>
         /// Gives a group's extra height (the control is taller than designed) to its items that can grow (grids, memos,
