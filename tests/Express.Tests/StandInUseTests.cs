@@ -1,4 +1,7 @@
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using GlobalControl;
+using xml.Express.Controls;
 using xml.Controls.PictureViewer;
 using Xunit;
 
@@ -24,6 +27,21 @@ namespace Express.Tests
             button.PerformClick();
             Assert.False(button.Checked);
             Assert.True(F<TextEdit>("txtcnum").Enabled);
+        }
+
+        [Fact]
+        public void ReceiverCompany_UnregisteredWarningIsShownWhole()
+        {
+            F<CustomGridLookUpEdit>("txtchannel_code").EditValue = "DHL-HK-WPX";
+            F<TextEdit>("txtreceiver_company").Text = "ACME TRADING";
+            var warning = F<ucValComponent>("ucValReciverCompany");
+            Assert.Equal(ValidateStatus.InValid, warning.ValidateStatus);
+            Application.DoEvents();
+
+            Assert.Equal("收件人公司未登记：ACME TRADING", warning.Text);
+            Assert.True(warning.Visible);
+            Assert.True(warning.Width >= TextRenderer.MeasureText(warning.Text, warning.Appearance.Font).Width, "width " + warning.Width);
+            F<TextEdit>("txtreceiver_company").Text = "";
         }
     }
 }

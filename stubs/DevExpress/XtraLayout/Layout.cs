@@ -513,7 +513,7 @@ namespace DevExpress.XtraLayout
                     if (o.Visible && o.Location.X < item.Location.X && SameRow(o, item) && !((o as LayoutControlItem)?.Control is LabelControl)
                         && (giver == null || o.Size.Width > giver.Size.Width)) giver = o;
                 if (need <= 0 || giver == null) continue;
-                need = Math.Min(need, giver.Size.Width / 2);
+                need = Math.Min(need, giver.Size.Width * 2 / 3);
                 foreach (var o in g.Items)
                 {
                     if (o != giver && !(o.Location.X > giver.Location.X && o.Location.X <= item.Location.X && SameRow(o, item))) continue;
