@@ -113,7 +113,11 @@ namespace DevExpress.XtraTab
         public void BeginInit() { }
         public void EndInit() { SyncPages(); }
 
-        /// <summary>Puts the visible pages, in order, into the WinForms tab list.</summary>
+        /// <summary>
+        /// Puts the visible pages, in order, into the WinForms tab list: hidden pages are taken out and shown ones put in
+        /// at their place; the others stay (taking out the page that holds the focus moves the focus, which under Mono
+        /// reads the selected tab while the list is changing).
+        /// </summary>
         internal void SyncPages()
         {
             syncing = true;
@@ -121,14 +125,15 @@ namespace DevExpress.XtraTab
             {
                 var sel = SelectedTab;
                 var want = TabPages.all.FindAll(p => p.PageVisible);
-                bool same = base.TabPages.Count == want.Count;
-                for (int i = 0; same && i < want.Count; i++) same = base.TabPages[i] == want[i];
-                if (!same)
+                for (int i = base.TabPages.Count - 1; i >= 0; i--)
+                    if (!want.Contains(base.TabPages[i] as XtraTabPage)) base.TabPages.RemoveAt(i);
+                for (int i = 0; i < want.Count; i++)
                 {
-                    base.TabPages.Clear();
-                    foreach (var p in want) base.TabPages.Add(p);
-                    if (sel != null && want.Contains(sel as XtraTabPage)) SelectedTab = sel;
+                    if (i < base.TabPages.Count && base.TabPages[i] == want[i]) continue;
+                    base.TabPages.Remove(want[i]);
+                    base.TabPages.Insert(i, want[i]);
                 }
+                if (sel != null && want.Contains(sel as XtraTabPage)) SelectedTab = sel;
             }
             finally { syncing = false; }
             RaiseChanged();
