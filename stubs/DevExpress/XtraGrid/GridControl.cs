@@ -660,7 +660,7 @@ namespace DevExpress.XtraGrid
                 if (h == View.FocusedRowHandle && c != _selectorColumn)
                 {
                     var err = View.GetColumnError(c);
-                    Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = err;
+                    Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = err.Length > 0 ? err : View.EditorErrorAt(h, c);
                 }
             }
 

@@ -715,13 +715,16 @@ namespace DevExpress.XtraGrid.Views.Base
             var e = new BaseContainerValidateEditorEventArgs(_activeEditor.EditValue);
             ValidatingEditor?.Invoke(this, e);
             if (e.Valid) { _activeEditor.EditValue = e.Value; _activeEditor.ErrorText = ""; return true; }
-            _activeEditor.ErrorText = e.ErrorText;
             var ex = new InvalidValueExceptionEventArgs(e.ErrorText, null, e.Value);
             InvalidValueException?.Invoke(this, ex);
+            _activeEditor.ErrorText = ex.ExceptionMode == ExceptionMode.NoAction ? "" : ex.ErrorText; // shown in its cell (DisplayError)
             LastEditorError = e.ErrorText;
             OnDataChanged(false);
             return false;
         }
+
+        /// <summary>The error of the open editor when it is on this cell.</summary>
+        internal string EditorErrorAt(int rowHandle, GridColumn column) => _activeEditor != null && rowHandle == _editorRow && column == _editorColumn ? _activeEditor.ErrorText ?? "" : "";
 
         internal string LastEditorError { get; private set; }
         internal string LastEditorErrorText => LastEditorError;
