@@ -197,14 +197,36 @@ namespace Express.Tests
         }
 
         [Fact]
-        public void Save_WithoutCommercialModeIsRefused()
+        public void Save_WithoutCommercialModeIsRefusedWithItsReasonOnTheField()
         {
             Fill("T-SAVE-2");
-            F<RadioGroup>("txtcommercial_mode").EditValue = null;
+            var mode = F<RadioGroup>("txtcommercial_mode");
+            mode.EditValue = null;
+            F<DevExpress.XtraTab.XtraTabControl>("tbcInfo").SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>("xtraTabPage1"); // the page it is on
             Run("btnSave_Click");
 
             Assert.Equal("T-SAVE-2", F<TextEdit>("txtrefno").Text);
             Assert.Equal(0L, m_fixture.Scalar("SELECT COUNT(*) FROM ffa_express WHERE refno = 'T-SAVE-2'"));
+            // the extender's mark, within the field (beside it, the layout's edge cut it off)
+            var mark = mode.Controls.OfType<PictureBox>().Single();
+            Assert.True(mark.Visible);
+            Assert.Equal("请选择商业清关模式", Field<ToolTip>(Field<object>(F<GlobalControl.ValidateExtender.UserDXValidateExtender>("userDXValidateExtender1"), "err"), "tip").GetToolTip(mark));
+        }
+
+        [Fact]
+        public void Save_WithAnInvoiceLineWithoutQuantityIsRefusedWithItsReasonInTheCell()
+        {
+            Fill("T-SAVE-3");
+            var items = (BindingList<ffa_express_customsitem_dto>)F<DevExpress.XtraGrid.GridControl>("dgvCustomsItems").DataSource;
+            items.Add(new ffa_express_customsitem_dto { description = "COTTON T-SHIRT", quantity = 0, value = 60, currency = "USD" });
+            Run("btnSave_Click");
+
+            Assert.Equal(0L, m_fixture.Scalar("SELECT COUNT(*) FROM ffa_express WHERE refno = 'T-SAVE-3'"));
+            Assert.Same(F<DevExpress.XtraTab.XtraTabPage>("xtraTabPage2"), F<DevExpress.XtraTab.XtraTabControl>("tbcInfo").SelectedTabPage);
+            var grid = F<DevExpress.XtraGrid.GridControl>("dgvCustomsItems").Controls.OfType<DataGridView>().Single();
+            var quantity = F<DevExpress.XtraGrid.Views.Grid.GridView>("gridView6").Columns.ColumnByFieldName("quantity");
+            Assert.Equal("请填写正整数的数量", grid.Rows[0].Cells[quantity.Name].ErrorText);
+            Call("Reset");
         }
 
         [Fact]
@@ -332,6 +354,36 @@ namespace Express.Tests
 
             Assert.Contains("DHL-HK-WPX", shown);
             Assert.Contains("本票 3.5 KG → US", shown);
+        }
+
+        [Fact]
+        public void ProblemShipment_AddedForTheReferenceIsStored()
+        {
+            F<TextEdit>("txtrefno").Text = "T-ISSUE-1";
+            OnDialog<xml.Isuess.frmIsuess>(d =>
+            {
+                Field<ComboBoxEdit>(d, "txterrortype").SelectedIndex = 1;
+                Field<MemoEdit>(d, "txtcontent").Text = "RECEIVER PHONE UNREACHABLE";
+                Ok(d);
+            });
+            Run("btnAddIsuess_Click");
+
+            Assert.Equal("电话问题|RECEIVER PHONE UNREACHABLE|0", m_fixture.Scalar("SELECT errortype || '|' || content || '|' || sstate FROM system_oa_client_rec_error WHERE cnum = 'T-ISSUE-1'"));
+        }
+
+        [Fact]
+        public void CompanySuffix_DoubleClickedAbbreviationIsCopied()
+        {
+            OnDialog<frmCompanySuffix>(d =>
+            {
+                var grid = Field<Panel>(d, "Body").Controls.OfType<DataGridView>().Single();
+                var row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "INTERNATIONAL").Index;
+                typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) });
+                Ok(d);
+            });
+            Run("layoutControlItem2_Click"); // the 收件人公司 caption
+
+            Assert.Equal("INTL", Clipboard.GetText());
         }
 
         [Fact]
