@@ -192,6 +192,22 @@ namespace DevExpress.XtraGrid
                 if (Owner != null && Owner.OnGridKey(e.KeyData)) return true;
                 return base.ProcessDataGridViewKey(e);
             }
+            /// <summary>Set while Mono's grid handles a key that opens no editor (it opens one on any key message): a key's
+            /// release, or a key with Ctrl or Alt, which is the grid's and its key handlers' (Ctrl+V).</summary>
+            public bool KeyOpensNoEditor;
+            protected override bool ProcessKeyEventArgs(ref Message m)
+            {
+                KeyOpensNoEditor = m.Msg == 0x101 || (ModifierKeys & (Keys.Control | Keys.Alt)) != 0;
+                try { return base.ProcessKeyEventArgs(ref m); } finally { KeyOpensNoEditor = false; }
+            }
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                // a plain click on a row indicator focuses that row (Mono's grid only selects it)
+                var ht = HitTest(e.X, e.Y);
+                if (ht.Type == DataGridViewHitTestType.RowHeader && ModifierKeys == Keys.None && ColumnCount > 0 && ht.RowIndex != (CurrentCell?.RowIndex ?? -1))
+                    try { CurrentCell = this[CurrentCell?.ColumnIndex ?? 0, ht.RowIndex]; } catch (InvalidOperationException) { }
+                base.OnMouseDown(e);
+            }
         }
 
         /// <summary>Shows a GridView in a DataGridView (virtual mode) and feeds the user's actions back.</summary>
@@ -400,18 +416,13 @@ namespace DevExpress.XtraGrid
                 SyncSelection();
             }
 
-            /// <summary>A drop-down column for a look-up editor: the cell holds the key, the list shows the display text.</summary>
+            /// <summary>A drop-down column for a look-up editor: its cells show and list the display texts (Mono's combo cell
+            /// gives back the text it shows, and picks its first row when it has a data source); OnCellValuePushed stores the key.</summary>
             static DataGridViewColumn LookUpColumn(RepositoryItemLookUpEditBase lk)
             {
-                var rows = ListDataHelper.GetList(lk.DataSource);
-                string vm = string.IsNullOrEmpty(lk.ValueMember) ? lk.DisplayMember : lk.ValueMember;
-                var items = new List<KeyValuePair<object, string>>();
-                foreach (var r in rows) items.Add(new KeyValuePair<object, string>(ListDataHelper.GetValue(r, vm), Convert.ToString(ListDataHelper.GetValue(r, lk.DisplayMember))));
-                return new DataGridViewComboBoxColumn
-                {
-                    DataSource = items, ValueMember = "Key", DisplayMember = "Value",
-                    DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat,
-                };
+                var col = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
+                foreach (var r in ListDataHelper.GetList(lk.DataSource)) col.Items.Add(Convert.ToString(ListDataHelper.GetValue(r, lk.DisplayMember)));
+                return col;
             }
 
             void SetRowCount()
@@ -480,7 +491,7 @@ namespace DevExpress.XtraGrid
             }
 
             public void EndCellEdit() { if (_syncing == 0 && Grid.IsCurrentCellInEditMode) Grid.EndEdit(); }
-            public void CancelCellEdit() { if (_syncing == 0 && Grid.IsCurrentCellInEditMode) { _syncing++; try { Grid.CancelEdit(); Grid.EndEdit(); } finally { _syncing--; } } }
+            public void CancelCellEdit() { if (_syncing == 0 && Grid.IsCurrentCellInEditMode) { _syncing++; try { Grid.CancelEdit(); Grid.EndEdit(); Grid.CurrentRow.ErrorText = ""; } finally { _syncing--; } } }
 
             public void MakeRowVisible(int rowHandle)
             {
@@ -515,8 +526,7 @@ namespace DevExpress.XtraGrid
                 int h = RowToHandle(e.RowIndex);
                 if (h == NewItemRowHandle) { e.Value = null; return; }
                 var value = View.GetRowCellValue(h, c);
-                if (Grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn) e.Value = value == DBNull.Value ? null : value;
-                else if (Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
+                if (Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
                     e.Value = value == DBNull.Value ? null : value is bool ? value : (object)(value != null && Convert.ToBoolean(value));
                 else e.Value = View.GetDisplayTextCore(View.GetDataSourceRowIndex(h), c, value);
             }
@@ -526,11 +536,29 @@ namespace DevExpress.XtraGrid
                 var c = ColumnAt(e.ColumnIndex);
                 if (c == null || c == _selectorColumn) return;
                 if (_postedByEditor) { _postedByEditor = false; return; }
-                int h = RowToHandle(e.RowIndex);
+                object value = e.Value;
+                if (Grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn && c.ColumnEdit is RepositoryItemLookUpEditBase lk)
+                {
+                    // the drop-down gives back the text it shows: nothing picked, or the text shown before, leaves the cell as it is
+                    var text = Convert.ToString(e.Value);
+                    if (text.Length == 0 || text == View.GetRowCellDisplayText(RowToHandle(e.RowIndex), c)) return;
+                    value = lk.GetKeyValueByDisplayText(text);
+                }
+                int h = NewRowFor(e.RowIndex);
                 if (!View.IsValidRowHandle(h)) return;
-                // a check box: no text editor stands between, so the value goes straight to the row
-                try { View.SetRowCellValue(h, c, e.Value); }
+                // a check box or drop-down: no text editor stands between, so the value goes straight to the row
+                try { View.SetRowCellValue(h, c, value); }
                 catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is ArgumentException) { }
+            }
+
+            /// <summary>A value entered in the new item row first makes the row (InitNewRow), as DevExpress does when
+            /// typing starts there; returns the handle of the row the value goes to.</summary>
+            int NewRowFor(int rowIndex)
+            {
+                if (RowToHandle(rowIndex) != NewItemRowHandle) return RowToHandle(rowIndex);
+                _syncing++;
+                try { View.AddNewRow(); } finally { _syncing--; }
+                return View.FocusedRowHandle;
             }
 
             bool _postedByEditor;
@@ -540,21 +568,8 @@ namespace DevExpress.XtraGrid
             {
                 if (_syncing > 0) return;
                 var c = ColumnAt(e.ColumnIndex);
-                if (c == null || c == _selectorColumn || !View.CanEditCell(c)) { e.Cancel = true; return; }
+                if (c == null || c == _selectorColumn || !View.CanEditCell(c) || Grid.KeyOpensNoEditor) { e.Cancel = true; return; }
                 int h = RowToHandle(e.RowIndex);
-                if (h == NewItemRowHandle)
-                {
-                    // typing in the new item row makes the row (InitNewRow) and edits it there
-                    e.Cancel = true;
-                    int col = e.ColumnIndex;
-                    Grid.BeginInvoke((Action)(() =>
-                    {
-                        View.AddNewRow();
-                        if (!View.IsValidRowHandle(View.FocusedRowHandle)) return;
-                        try { Grid.CurrentCell = Grid[col, View.FocusedRowHandle]; Grid.BeginEdit(true); } catch (InvalidOperationException) { }
-                    }));
-                    return;
-                }
                 View.SetFocusedColumnFromDisplay(c);
                 if (View.ActiveEditor != null) View.HideEditorCore();
                 if (!View.RaiseShowingEditor()) { e.Cancel = true; return; }
@@ -614,6 +629,7 @@ namespace DevExpress.XtraGrid
                 if (!Grid.IsCurrentCellDirty && Convert.ToString(e.FormattedValue) == _editStartText) return;
                 var value = ParseText(c, Convert.ToString(e.FormattedValue), out var parseError);
                 if (parseError != null) { Grid.Rows[e.RowIndex].ErrorText = parseError; e.Cancel = true; return; }
+                NewRowFor(e.RowIndex);
                 if (View.ActiveEditor == null) View.OpenEditor(View.GetRowCellValue(e.RowIndex, c));
                 View.ActiveEditor.EditValue = value;
                 View.ActiveEditor.IsModified = true;
