@@ -16,7 +16,7 @@ namespace DevExpress.XtraBars.Alerter
         public AlertForm AlertForm { get; private set; }
     }
 
-    /// <summary>The notification window: caption and text; it closes itself after the control's delay.</summary>
+    /// <summary>The notification window: caption and text; it goes away by itself after the control's delay.</summary>
     public partial class AlertForm : Form
     {
         readonly Timer timer = new Timer();
@@ -39,7 +39,8 @@ namespace DevExpress.XtraBars.Alerter
             if (owner.AutoFormDelay > 0)
             {
                 timer.Interval = owner.AutoFormDelay;
-                timer.Tick += (s, e) => { timer.Stop(); Close(); };
+                // disposed, not closed: Mono refuses to close a form that a modal dialog disabled
+                timer.Tick += (s, e) => { timer.Stop(); Dispose(); };
             }
         }
         static void Apply(AppearanceObject ap, Label l, Font fallback)
@@ -79,7 +80,7 @@ namespace DevExpress.XtraBars.Alerter
             int offset = 0;
             foreach (var f in open) offset += f.Height;
             form.Location = new Point(area.Right - form.Width, area.Bottom - form.Height - offset);
-            form.FormClosed += (s, e) => open.Remove(form);
+            form.Disposed += (s, e) => open.Remove(form);
             open.Add(form);
             form.Show();
         }
