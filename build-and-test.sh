@@ -4,6 +4,7 @@
 # last window closes: the next project connecting during the reset found no display.
 set -uo pipefail
 cd "$(dirname "$0")"
+export FONTCONFIG_FILE=$PWD/scripts/fonts.conf # the fonts of the run (scripts/start.sh)
 dotnet build Program.sln -nologo -v:q || exit 1
 log=$(mktemp)
 timeout 3000 xvfb-run -a -s "-screen 0 1280x1024x24 -noreset" dotnet test Program.sln --no-build -nologo -m:1 --blame-hang-timeout 5m 2>&1 | tee "$log"

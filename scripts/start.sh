@@ -15,6 +15,7 @@ set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
 run=$root/.build/start-run${BUILD_SLOT:+-$BUILD_SLOT}
 export MONO_IOMAP=all
+export FONTCONFIG_FILE=$root/scripts/fonts.conf # Tahoma, 微软雅黑 … as a font with Chinese glyphs (fonts-wqy-microhei)
 
 # Under Xvfb (called by the part below): the program keeps the display until it ends.
 if [ "${1:-}" = "--under-xvfb" ]; then
@@ -43,6 +44,7 @@ mkdir -p "$run"
 
 cd "$root"
 bash scripts/printer-setup.sh >/dev/null
+dpkg -s fonts-wqy-microhei >/dev/null 2>&1 || apt-get install -y -qq fonts-wqy-microhei >/dev/null
 dotnet build stubs/Server/Server.csproj -nologo -v:q -o "$run/server"
 dotnet build 009_xml/xml.csproj -nologo -v:q -o "$run/app" ${START_BUILD_ARGS:-}
 
