@@ -89,6 +89,7 @@ namespace DevExpress.XtraBars
                 else if (k == StripKind.Status) strip = new StatusStrip { SizingGrip = false };
                 else strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden };
                 strip.Tag = this;
+                strip.Font = DevExpress.Utils.AppearanceObject.DefaultMenuFont;
                 strip.Text = Text;
                 strip.SizeChanged += (s, e) => (strip.Parent as BarDockControl)?.Relayout();
                 strip.Name = BarName;

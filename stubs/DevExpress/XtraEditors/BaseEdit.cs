@@ -62,6 +62,11 @@ namespace DevExpress.XtraEditors
         public virtual void BeginInit() { }
         public virtual void EndInit() { }
         public bool IsLoading { get; protected set; }
+
+        bool fontSet;
+        /// <summary>A font set for the control (its appearance's, its style controller's, or in code); else AppearanceObject.DefaultFont, not the parent's.</summary>
+        public override Font Font { get { return fontSet ? base.Font : AppearanceObject.DefaultFont; } set { fontSet = value != null; base.Font = value; } }
+        public override void ResetFont() { fontSet = false; base.ResetFont(); }
     }
 
     /// <summary>A BaseControl with an Appearance applied to itself.</summary>
@@ -343,6 +348,8 @@ namespace DevExpress.XtraEditors
         public XtraForm() { }
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        /// <summary>The appearance's font when it is used, else AppearanceObject.DefaultFont (standard controls on the form inherit it).</summary>
+        public override Font Font { get { return Appearance.Options.UseFont ? Appearance.Font : AppearanceObject.DefaultFont; } set { Appearance.Font = value; base.Font = value; } }
         public bool AllowFormGlass { get; set; }
         public DefaultBoolean AllowMdiBar { get; set; }
         public DefaultBoolean ShowMdiChildCaptionInParentTitle { get; set; }
@@ -375,6 +382,8 @@ namespace DevExpress.XtraEditors
     {
         public XtraUserControl() { }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        /// <summary>As XtraForm's: the appearance's font when it is used, else AppearanceObject.DefaultFont.</summary>
+        public override Font Font { get { return Appearance.Options.UseFont ? Appearance.Font : AppearanceObject.DefaultFont; } set { Appearance.Font = value; base.Font = value; } }
     }
 
     public partial class XtraScrollableControl : ScrollableControl

@@ -361,6 +361,11 @@ namespace DevExpress.XtraLayout
         }
         public LayoutControl(bool createDefaultRoot) : this() { }
 
+        bool fontSet;
+        /// <summary>A font set for the control, else AppearanceObject.DefaultFont (its captions and the controls it holds), not the parent's.</summary>
+        public override Font Font { get { return fontSet ? base.Font : AppearanceObject.DefaultFont; } set { fontSet = value != null; base.Font = value; } }
+        public override void ResetFont() { fontSet = false; base.ResetFont(); }
+
         public LayoutControlGroup Root
         {
             get { return root; }
