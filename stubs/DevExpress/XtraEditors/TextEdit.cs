@@ -146,7 +146,8 @@ namespace DevExpress.XtraEditors
                 btn.Paint += (s, e) => TextRenderer.DrawText(e.Graphics, caption, btn.Font, btn.ClientRectangle, btn.Enabled ? btn.ForeColor : SystemColors.GrayText,
                     TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding);
                 btn.MouseDown += (s, e) => { if (e.Button == MouseButtons.Left && !Properties.ReadOnly) PerformButtonPressed(eb); };
-                btn.Click += (s, e) => { if (!Properties.ReadOnly) PerformButtonClick(eb); };
+                // the buttons are drawn within the editor, so a click on one is a click on the editor too (快件录入's invoice file "...")
+                btn.Click += (s, e) => { if (!Properties.ReadOnly) PerformButtonClick(eb); OnClick(e); };
                 if (!string.IsNullOrEmpty(eb.ToolTip)) ToolTipController.DefaultController.SetToolTip(btn, eb.ToolTip);
                 buttonControls.Add(btn);
                 Controls.Add(btn);
