@@ -197,14 +197,36 @@ namespace Express.Tests
         }
 
         [Fact]
-        public void Save_WithoutCommercialModeIsRefused()
+        public void Save_WithoutCommercialModeIsRefusedWithItsReasonOnTheField()
         {
             Fill("T-SAVE-2");
-            F<RadioGroup>("txtcommercial_mode").EditValue = null;
+            var mode = F<RadioGroup>("txtcommercial_mode");
+            mode.EditValue = null;
+            F<DevExpress.XtraTab.XtraTabControl>("tbcInfo").SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>("xtraTabPage1"); // the page it is on
             Run("btnSave_Click");
 
             Assert.Equal("T-SAVE-2", F<TextEdit>("txtrefno").Text);
             Assert.Equal(0L, m_fixture.Scalar("SELECT COUNT(*) FROM ffa_express WHERE refno = 'T-SAVE-2'"));
+            // the extender's mark, within the field (beside it, the layout's edge cut it off)
+            var mark = mode.Controls.OfType<PictureBox>().Single();
+            Assert.True(mark.Visible);
+            Assert.Equal("请选择商业清关模式", Field<ToolTip>(Field<object>(F<GlobalControl.ValidateExtender.UserDXValidateExtender>("userDXValidateExtender1"), "err"), "tip").GetToolTip(mark));
+        }
+
+        [Fact]
+        public void Save_WithAnInvoiceLineWithoutQuantityIsRefusedWithItsReasonInTheCell()
+        {
+            Fill("T-SAVE-3");
+            var items = (BindingList<ffa_express_customsitem_dto>)F<DevExpress.XtraGrid.GridControl>("dgvCustomsItems").DataSource;
+            items.Add(new ffa_express_customsitem_dto { description = "COTTON T-SHIRT", quantity = 0, value = 60, currency = "USD" });
+            Run("btnSave_Click");
+
+            Assert.Equal(0L, m_fixture.Scalar("SELECT COUNT(*) FROM ffa_express WHERE refno = 'T-SAVE-3'"));
+            Assert.Same(F<DevExpress.XtraTab.XtraTabPage>("xtraTabPage2"), F<DevExpress.XtraTab.XtraTabControl>("tbcInfo").SelectedTabPage);
+            var grid = F<DevExpress.XtraGrid.GridControl>("dgvCustomsItems").Controls.OfType<DataGridView>().Single();
+            var quantity = F<DevExpress.XtraGrid.Views.Grid.GridView>("gridView6").Columns.ColumnByFieldName("quantity");
+            Assert.Equal("请填写正整数的数量", grid.Rows[0].Cells[quantity.Name].ErrorText);
+            Call("Reset");
         }
 
         [Fact]
@@ -249,15 +271,24 @@ namespace Express.Tests
         }
 
         [Fact]
-        public void Barcode_SplitPrefillsTheReceiver()
+        public void Barcode_LeavingTheFieldSplitsItAndFetchesTheReceiverOfItsStoredShipment()
         {
-            // txtcnum_Leave clears the picture viewer first (xml.Controls.PictureViewer, not loaded in a hidden dock panel), then splits
-            F<TextEdit>("txtcnum").Text = "SZ10001";
-            Call("DivisionCargo");
+            // the parcel's split for admin (uid 809), and an earlier shipment to another receiver under its reference
+            m_fixture.Scalar("INSERT INTO FenDanInfo (source, userId, ReferenceID, New_reference, AccountNumber, classname, ccode, iitem, fweight, iprice, cmoney, cgoodsa, creceiver, cunitname, paymenttype) " +
+                "VALUES ('EXPRESS', '809', 'SZ-LEAVE-1', 'SZ-LEAVE-1', '630009', 'EXPRESS', 'US', '3', '4.5', '90', 'USD', 'WOOL SCARF', 'JOHN SMITH', 'ACME TRADING INC', '发件人')");
+            m_fixture.Scalar("INSERT INTO ffa_express (refno, receiver, receiver_company, receiver_address, receiver_countrycode, receiver_zipcode, receiver_phone, contents) VALUES ('SZ-LEAVE-1', 'MARY LEE', 'LEE IMPORTS LLC', '1 MARKET ST', 'US', '94105', '4155550100', 'WOOL SCARF')");
+            var cnum = F<TextEdit>("txtcnum");
+            cnum.Focus();
+            Application.DoEvents();
+            cnum.Text = "SZ-LEAVE-1";
+            F<TextEdit>("txtreceiver").Focus(); // the user leaves the field
+            Application.DoEvents();
 
-            Assert.Equal("JOHN SMITH", F<TextEdit>("txtreceiver").Text);
-            Assert.Equal("ACME TRADING INC", F<TextEdit>("txtreceiver_company").Text);
-            Assert.Equal(2m, F<UserSpinEdit>("txtquantity").Value);
+            Assert.Equal(3m, F<UserSpinEdit>("txtquantity").Value); // from the split
+            Assert.Equal("SZ-LEAVE-1", F<TextEdit>("txtrefno").Text);
+            Assert.Equal("WOOL SCARF", F<MemoEdit>("txtcontents").Text);
+            Assert.Equal("MARY LEE", F<TextEdit>("txtreceiver").Text); // from the stored shipment
+            Assert.Equal("94105", F<TextEdit>("txtreceiver_zipcode").Text);
         }
 
         [Fact]
@@ -326,18 +357,34 @@ namespace Express.Tests
         }
 
         [Fact]
-        public void Barcode_FetchesTheReceiverOfTheStoredShipment()
+        public void ProblemShipment_AddedForTheReferenceIsStored()
         {
-            m_fixture.Scalar("INSERT INTO ffa_express (refno, receiver, receiver_company, receiver_address, receiver_countrycode, receiver_zipcode, receiver_phone, contents) VALUES ('SZ-RCV-1', 'MARY LEE', 'LEE IMPORTS LLC', '1 MARKET ST', 'US', '94105', '4155550100', 'MUGS')");
-            F<TextEdit>("txtcnum").Text = "SZ-RCV-1";
-            F<TextEdit>("txtrefno").Text = "SZ-RCV-1"; // the barcode's split puts its reference here
-            Call("GetRecipientInfo");
+            F<TextEdit>("txtrefno").Text = "T-ISSUE-1";
+            OnDialog<xml.Isuess.frmIsuess>(d =>
+            {
+                Field<ComboBoxEdit>(d, "txterrortype").SelectedIndex = 1;
+                Field<MemoEdit>(d, "txtcontent").Text = "RECEIVER PHONE UNREACHABLE";
+                Ok(d);
+            });
+            Run("btnAddIsuess_Click");
 
-            Assert.Equal("MARY LEE", F<TextEdit>("txtreceiver").Text);
-            Assert.Equal("LEE IMPORTS LLC", F<TextEdit>("txtreceiver_company").Text);
-            Assert.Equal("94105", F<TextEdit>("txtreceiver_zipcode").Text);
+            Assert.Equal("电话问题|RECEIVER PHONE UNREACHABLE|0", m_fixture.Scalar("SELECT errortype || '|' || content || '|' || sstate FROM system_oa_client_rec_error WHERE cnum = 'T-ISSUE-1'"));
         }
-    
+
+        [Fact]
+        public void CompanySuffix_DoubleClickedAbbreviationIsCopied()
+        {
+            OnDialog<frmCompanySuffix>(d =>
+            {
+                var grid = Field<Panel>(d, "Body").Controls.OfType<DataGridView>().Single();
+                var row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "INTERNATIONAL").Index;
+                typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) });
+                Ok(d);
+            });
+            Run("layoutControlItem2_Click"); // the 收件人公司 caption
+
+            Assert.Equal("INTL", Clipboard.GetText());
+        }
 
         [Fact]
         public void ScanQuery_FetchesTheNextBarcodeOfTheSavedAccount()
