@@ -115,7 +115,10 @@ namespace DevExpress.XtraBars
             else tsi = new ToolStripButton();
             tsi.Click += (s, e) => { if (!(tsi is ToolStripDropDownItem d && HasDropDown && !ActsAsButton)) PerformClick(link); };
             if (tsi is ToolStripDropDownItem dd)
+            {
+                dd.DropDown.Font = AppearanceObject.DefaultMenuFont; // the rows of a drop-down menu, as the menu bar
                 dd.DropDownOpening += (s, e) => { if (HasDropDown) { OnDropDownOpening(); dd.DropDownItems.Clear(); FillDropDown(dd.DropDownItems); } };
+            }
             return tsi;
         }
         /// <summary>True when a click on a drop-down item still raises ItemClick (a plain button with a popup).</summary>
@@ -467,7 +470,7 @@ namespace DevExpress.XtraBars
         /// <summary>Shows the menu at a screen point as a context menu.</summary>
         public void ShowPopup(Point screenPoint)
         {
-            if (menu == null) menu = new ContextMenuStrip();
+            if (menu == null) menu = new ContextMenuStrip { Font = AppearanceObject.DefaultMenuFont };
             menu.Items.Clear();
             FillItems(menu.Items, StripKind.Menu);
             menu.Show(screenPoint);

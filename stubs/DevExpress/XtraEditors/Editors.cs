@@ -76,7 +76,7 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemSpinEdit();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
-        protected override Control CreateInnerControl() => new NumericUpDown { Minimum = -NoLimit, Maximum = NoLimit, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
+        protected override Control CreateInnerControl() => new SpinBox { Minimum = -NoLimit, Maximum = NoLimit, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
         /// <summary>The range used when MinValue and MaxValue are both 0 (no limit).</summary>
         const decimal NoLimit = 999999999999m;
         NumericUpDown Spin => InnerControl as NumericUpDown;
@@ -86,7 +86,18 @@ namespace DevExpress.XtraEditors
         protected override void HookInner(Control c)
         {
             base.HookInner(c);
-            ((NumericUpDown)c).ValueChanged += (s, e) => { if (!updatingInner) OnUserInput(((NumericUpDown)c).Value); };
+            ((NumericUpDown)c).ValueChanged += (s, e) => { if (!updatingInner) OnUserInput(Properties.IsFloatValue ? ((NumericUpDown)c).Value : Math.Round(((NumericUpDown)c).Value, MidpointRounding.AwayFromZero)); };
+        }
+        /// <summary>Mono's NumericUpDown keeps its "changing text" mark when it sets the text it already shows, and then takes
+        /// the next typed text for its own: every other edit was lost. A whole-number box takes no decimal point.</summary>
+        sealed class SpinBox : NumericUpDown
+        {
+            protected override void UpdateEditText() { base.UpdateEditText(); ChangingText = false; }
+            protected override void OnTextBoxKeyPress(object source, KeyPressEventArgs e)
+            {
+                base.OnTextBoxKeyPress(source, e);
+                if (DecimalPlaces == 0 && e.KeyChar.ToString() == CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator) e.Handled = true;
+            }
         }
         protected override void OnInnerTextChanged() => base.OnTextChanged(EventArgs.Empty);
         protected override void OnPropertiesChanged()
