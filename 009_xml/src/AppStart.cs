@@ -55,6 +55,7 @@ namespace xml
                 catch
                 {
                 }
+                DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(App.Instance.Skin);
 
                 // Report scripts are denied, and resource access rules are set with empty allow
                 // lists.

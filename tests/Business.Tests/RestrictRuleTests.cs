@@ -98,7 +98,7 @@ namespace Business.Tests
             {
                 var texts = Script(() => Click(tab, "btnAdd"),
                     d => Click(d, "btnSave"),
-                    d => { Name(d, "NO US BATTERY", 5); Ui.Field<MemoEdit>(d, "txtMessage").Text = "refused"; Click(d, "btnCountry"); },
+                    d => { Ui.Field<TextEdit>(d, "txtName").Text = "NO US BATTERY"; Ui.Field<MemoEdit>(d, "txtMessage").Text = "refused"; Click(d, "btnCountry"); },
                     e => Choose(e, new CountryVo { Include = true, Countrys = Places("GB", "US") }),
                     d => Click(d, "btnWeight"),
                     e => Choose(e, new Weight { Include = true, Min = 2, Max = 30 }),
@@ -108,6 +108,8 @@ namespace Business.Tests
                 Assert.Equal(new[] { "GB", "US" }, json["Country"]["CountryCodes"].Values<string>().ToArray());
                 Assert.Equal(30m, (decimal)json["Weight"]["Max"]);
                 Assert.Null(json["Product"]);
+                // the priority left as its box shows it (1)
+                using (var db = Ui.Db()) { Assert.Equal(1L, db.ExecuteScalar<long>("SELECT priority FROM ffa_restriction WHERE name = 'NO US BATTERY'")); }
 
                 // Reopened from the grid: the stored conditions shown; the country editor opens on the stored choice
                 // with its own columns (they come before the rows the collection's Edit sets).

@@ -319,6 +319,7 @@ namespace DHL2.Tests
                 T.Call(list, "TransferFailed");
                 var sent = m_session.Query("SELECT * FROM LABLE_PRINT WHERE Shippment_Company = 'SPLIT TWO INC'").Single();
                 Assert.Equal("950000002", (string)sent.Account);
+                Assert.Equal("R", (string)sent.DutyPaymentType); // 关税 收件人, though the row failed before its account was found
                 Assert.Contains("开始提交1条数据！", log);
                 Assert.Contains("第1条数据处理完成：Yes---OK 运单号：" + sent.AirwayBillNumber, log);
                 Assert.Contains("1条数据提交完成！", File.ReadAllText(file));

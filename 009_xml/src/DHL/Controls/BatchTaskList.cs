@@ -340,6 +340,16 @@ namespace xml.DHL.Controls
         /// </summary>
         private void ApplyAccount(ShipmentValidateRequestAP ap, ImportData importData, DHLSender sender)
         {
+            ap.Billing.ShippingPaymentType = "S";
+            switch (importData.DutyTpte)
+            {
+                case "发件人": ap.TorravioAdditional.DutyTaxPaymentType = "S"; break;
+                case "第三方":
+                    ap.TorravioAdditional.DutyTaxPaymentType = "T";
+                    ap.Billing.DutyAccountNumber = importData.DutyThirdPartAccountNumber;
+                    break;
+                default: ap.TorravioAdditional.DutyTaxPaymentType = "R"; break;
+            }
             string aclass = importData.AccountClass;
             if (aclass == "分单选择")
             {
@@ -393,17 +403,7 @@ namespace xml.DHL.Controls
                 MessageTime = DateTime.Now.ToString("yyy-MM-ddTHH:mm:ss:fff-08:00")
             };
 
-            ap.Billing.ShippingPaymentType = "S";
             ap.Billing.ShipperAccountNumber = account.ShipperAccountNumber;
-            switch (importData.DutyTpte)
-            {
-                case "发件人": ap.TorravioAdditional.DutyTaxPaymentType = "S"; break;
-                case "第三方":
-                    ap.TorravioAdditional.DutyTaxPaymentType = "T";
-                    ap.Billing.DutyAccountNumber = importData.DutyThirdPartAccountNumber;
-                    break;
-                default: ap.TorravioAdditional.DutyTaxPaymentType = "R"; break;
-            }
 
             ap.Shipper.ShipperID = account.ShipperAccountNumber;
             ap.ShipmentDetails.GlobalProductCode = account.GlobalProductCode;

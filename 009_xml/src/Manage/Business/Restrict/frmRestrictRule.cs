@@ -42,7 +42,7 @@ namespace xml.Manage.Business.Restrict
             txtPriority.Properties.IsFloatValue = false;
             txtPriority.Properties.MinValue = 1;
             txtPriority.Properties.MaxValue = 99;
-            txtPriority.Value = Convert.ToDecimal(Field("priority") ?? 1);
+            txtPriority.Value = Math.Max(1, Convert.ToDecimal(Field("priority") ?? 1));
             txtMessage.Name = "txtMessage";
             txtMessage.Text = (string)Field("custom_message");
             btnSave.Name = "btnSave";
