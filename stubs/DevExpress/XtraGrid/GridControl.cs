@@ -202,6 +202,9 @@ namespace DevExpress.XtraGrid
             }
             protected override void OnMouseDown(MouseEventArgs e)
             {
+                // a click focuses the grid: Mono's click doesn't when the grid is its form's active control but the focus went
+                // nowhere (a closed dialog, a hidden cell editor), and the keys typed next were lost
+                if (!ContainsFocus) Focus();
                 // a plain click on a row indicator focuses that row (Mono's grid only selects it)
                 var ht = HitTest(e.X, e.Y);
                 if (ht.Type == DataGridViewHitTestType.RowHeader && ModifierKeys == Keys.None && ColumnCount > 0 && ht.RowIndex != (CurrentCell?.RowIndex ?? -1))
