@@ -494,7 +494,8 @@ namespace DevExpress.XtraGrid
             }
 
             public void EndCellEdit() { if (_syncing == 0 && Grid.IsCurrentCellInEditMode) Grid.EndEdit(); }
-            public void CancelCellEdit() { if (_syncing == 0 && Grid.IsCurrentCellInEditMode) { _syncing++; try { Grid.CancelEdit(); Grid.EndEdit(); Grid.CurrentRow.ErrorText = ""; } finally { _syncing--; } } }
+            // the row's refusal mark goes with the editor, also when Escape already closed the cell (a deleted row left it to the next)
+            public void CancelCellEdit() { if (_syncing > 0) return; if (Grid.IsCurrentCellInEditMode) { _syncing++; try { Grid.CancelEdit(); Grid.EndEdit(); } finally { _syncing--; } } if (Grid.CurrentRow != null) Grid.CurrentRow.ErrorText = ""; }
 
             public void MakeRowVisible(int rowHandle)
             {
@@ -676,9 +677,10 @@ namespace DevExpress.XtraGrid
                     if (ra.Options.UseForeColor) { e.CellStyle.ForeColor = ra.ForeColor; e.CellStyle.SelectionForeColor = ra.ForeColor; }
                     if (ra.Options.UseFont) e.CellStyle.Font = ra.Font;
                 }
-                if (h == View.FocusedRowHandle && c != _selectorColumn)
+                if (c != _selectorColumn)
                 {
-                    var err = View.GetColumnError(c);
+                    // other rows show no mark (a deleted row's mark stayed on the display row that took its place)
+                    var err = h == View.FocusedRowHandle ? View.GetColumnError(c) : "";
                     Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = err.Length > 0 ? err : View.EditorErrorAt(h, c);
                 }
             }
