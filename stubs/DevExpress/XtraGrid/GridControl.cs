@@ -184,6 +184,8 @@ namespace DevExpress.XtraGrid
             public GridViewPresenter Owner;
             protected override bool ProcessDialogKey(Keys keyData)
             {
+                // Escape closes an open in-cell drop-down only, as DevExpress's popup takes it (Mono's grid cancelled the cell)
+                if (keyData == Keys.Escape && EditingControl is ComboBox box && box.DroppedDown) { box.DroppedDown = false; return true; }
                 if (Owner != null && Owner.OnGridKey(keyData)) return true;
                 return base.ProcessDialogKey(keyData);
             }
