@@ -184,6 +184,8 @@ namespace DevExpress.XtraGrid
             public GridViewPresenter Owner;
             protected override bool ProcessDialogKey(Keys keyData)
             {
+                // Escape closes an open in-cell drop-down only, as DevExpress's popup takes it (Mono's grid cancelled the cell)
+                if (keyData == Keys.Escape && EditingControl is ComboBox box && box.DroppedDown) { box.DroppedDown = false; return true; }
                 if (Owner != null && Owner.OnGridKey(keyData)) return true;
                 return base.ProcessDialogKey(keyData);
             }
@@ -202,6 +204,9 @@ namespace DevExpress.XtraGrid
             }
             protected override void OnMouseDown(MouseEventArgs e)
             {
+                // a click focuses the grid: Mono's click doesn't when the grid is its form's active control but the focus went
+                // nowhere (a closed dialog, a hidden cell editor), and the keys typed next were lost
+                if (!ContainsFocus) Focus();
                 // a plain click on a row indicator focuses that row (Mono's grid only selects it)
                 var ht = HitTest(e.X, e.Y);
                 if (ht.Type == DataGridViewHitTestType.RowHeader && ModifierKeys == Keys.None && ColumnCount > 0 && ht.RowIndex != (CurrentCell?.RowIndex ?? -1))
@@ -491,7 +496,8 @@ namespace DevExpress.XtraGrid
             }
 
             public void EndCellEdit() { if (_syncing == 0 && Grid.IsCurrentCellInEditMode) Grid.EndEdit(); }
-            public void CancelCellEdit() { if (_syncing == 0 && Grid.IsCurrentCellInEditMode) { _syncing++; try { Grid.CancelEdit(); Grid.EndEdit(); Grid.CurrentRow.ErrorText = ""; } finally { _syncing--; } } }
+            // the row's refusal mark goes with the editor, also when Escape already closed the cell (a deleted row left it to the next)
+            public void CancelCellEdit() { if (_syncing > 0) return; if (Grid.IsCurrentCellInEditMode) { _syncing++; try { Grid.CancelEdit(); Grid.EndEdit(); } finally { _syncing--; } } if (Grid.CurrentRow != null) Grid.CurrentRow.ErrorText = ""; }
 
             public void MakeRowVisible(int rowHandle)
             {
@@ -673,9 +679,10 @@ namespace DevExpress.XtraGrid
                     if (ra.Options.UseForeColor) { e.CellStyle.ForeColor = ra.ForeColor; e.CellStyle.SelectionForeColor = ra.ForeColor; }
                     if (ra.Options.UseFont) e.CellStyle.Font = ra.Font;
                 }
-                if (h == View.FocusedRowHandle && c != _selectorColumn)
+                if (c != _selectorColumn)
                 {
-                    var err = View.GetColumnError(c);
+                    // other rows show no mark (a deleted row's mark stayed on the display row that took its place)
+                    var err = h == View.FocusedRowHandle ? View.GetColumnError(c) : "";
                     Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = err.Length > 0 ? err : View.EditorErrorAt(h, c);
                 }
             }
