@@ -78,9 +78,10 @@ namespace GalvaDex.PrintClient.DHL
         {
             if (_filePrinter != null)
             {
-                // Prints whatever is still queued. The printer is not cleared, so a second Dispose
-                // prints the same streams again.
+                // Prints whatever is still queued. The printer is then cleared, so a second Dispose
+                // does not print the same streams again.
                 _filePrinter.Dispose();
+                _filePrinter = null;
             }
             _lastImageType = null;
         }
