@@ -40,12 +40,14 @@ namespace GalvaDex.PrintClient.Express
                     WinDrvPort.StartDocPrinter(hPrinter, 1, @DocInfoA);
                     var bValue = WinDrvPort.StartPagePrinter(hPrinter);
                     _htPrints.Add(printerSettings.PrinterName, hPrinter);
-                    // Writes always go to the most recently opened handle, so after a second
-                    // printer name is opened, writes for the first name also go to the second.
+                    // Each write looks up the handle for its own printer name below.
                     _hPrinter = hPrinter;
                     Console.WriteLine(bValue);
                 }
             }
+
+            var hEntry = _htPrints[printerSettings.PrinterName];
+            _hPrinter = hEntry != null ? (IntPtr)hEntry : IntPtr.Zero;
 
             dwCount = 0;
 
