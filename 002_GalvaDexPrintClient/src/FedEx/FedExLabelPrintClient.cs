@@ -67,9 +67,17 @@ namespace GalvaDex.PrintClient.FedEx
                 // The file is written through the writer's BaseStream, so the bytes are copied
                 // unchanged and no text encoding is applied; an existing file of the same name is
                 // overwritten.
-                using (StreamWriter Outstream = new StreamWriter(str_FileFullName))
+                try
                 {
-                    str_Outstream.CopyTo(Outstream.BaseStream);
+                    using (StreamWriter Outstream = new StreamWriter(str_FileFullName))
+                    {
+                        str_Outstream.CopyTo(Outstream.BaseStream);
+                    }
+                }
+                catch
+                {
+                    File.Delete(str_FileFullName);
+                    throw;
                 }
             }
         }
@@ -88,9 +96,17 @@ namespace GalvaDex.PrintClient.FedEx
             FedExServiceClient client = new FedExServiceClient();
             using (Stream str_Outstream = client.GetCopy(FileName))
             {
-                using (StreamWriter Outstream = new StreamWriter(str_FileFullName))
+                try
                 {
-                    str_Outstream.CopyTo(Outstream.BaseStream);
+                    using (StreamWriter Outstream = new StreamWriter(str_FileFullName))
+                    {
+                        str_Outstream.CopyTo(Outstream.BaseStream);
+                    }
+                }
+                catch
+                {
+                    File.Delete(str_FileFullName);
+                    throw;
                 }
             }
         }
@@ -132,9 +148,17 @@ namespace GalvaDex.PrintClient.FedEx
             FedExServiceClient client = new FedExServiceClient();
             using (Stream str_Outstream = client.GetInvoice(FileName))
             {
-                using (StreamWriter Outstream = new StreamWriter(str_FileFullName))
+                try
                 {
-                    str_Outstream.CopyTo(Outstream.BaseStream);
+                    using (StreamWriter Outstream = new StreamWriter(str_FileFullName))
+                    {
+                        str_Outstream.CopyTo(Outstream.BaseStream);
+                    }
+                }
+                catch
+                {
+                    File.Delete(str_FileFullName);
+                    throw;
                 }
             }
         }
@@ -340,12 +364,12 @@ namespace GalvaDex.PrintClient.FedEx
                 {
                     return "打印机尚未配置！";
                 }
-                // This corrected copy count is never passed to InitPrinterSettings, so the printer
-                // setting's own copy count applies here.
+                // The copy count is clamped to at least 1 and passed to InitPrinterSettings.
                 if (PrintSetting.Copies <= 0)
                 {
                     PrintSetting.Copies = 1;
                 }
+                InitPrinterSettings.Copies = (short)PrintSetting.Copies;
 
                 String LabelPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"FedEx\Label");
                 string Filename = string.Concat(str_TrackingNumber, ".", "pdf");
