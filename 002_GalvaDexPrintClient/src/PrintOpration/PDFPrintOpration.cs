@@ -89,7 +89,10 @@ namespace GalvaDex.PrintClient.PrintOpration
                     var drawingPageSize = Common.Printer.PrintArea.Of(e);
                     var page = new System.Drawing.RectangleF(0f, 0f, drawingPageSize.Width, drawingPageSize.Height);
                     ms.Position = 0;
-                    e.Graphics.DrawImage(System.Drawing.Image.FromStream(ms), page);
+                    using (var img = System.Drawing.Image.FromStream(ms))
+                    {
+                        e.Graphics.DrawImage(img, page);
+                    }
                     ms.Close();
                     m_BarCodePageIndex++;
                     // The job continues until every page of the PDF has printed.
