@@ -70,7 +70,7 @@ namespace GalvaDex.Model.Log
 		/// <summary>
 		/// Marks completion after the awaited action finishes or fails.
 		/// </summary>
-		public static async Task<T> RunAsync<T>(Func<Task<T>> action, string operationId = null)
+		public static Task<T> RunAsync<T>(Func<Task<T>> action, string operationId = null)
 		{
 			// ✅ 注入（或创建）一个新的ID
 			LogScope scope = LogScope.BeginIfMissing(operationId);
@@ -78,6 +78,12 @@ namespace GalvaDex.Model.Log
 			// 创建或获取日志上下文
 			LogContext.Store.GetOrCreate(scope.OperationId);
 
+			// Set outside the async method, so the id stays on the caller's flow.
+			return RunScopedAsync(action, scope);
+		}
+
+		private static async Task<T> RunScopedAsync<T>(Func<Task<T>> action, LogScope scope)
+		{
 			try
 			{
 				return await action.Invoke().ConfigureAwait(false);
@@ -92,7 +98,7 @@ namespace GalvaDex.Model.Log
 			}
 		}
 
-		public static async Task<T> RunAsync<T>(Func<CancellationToken, Task<T>> action, string operationId = null, CancellationToken cancellationToken = default)
+		public static Task<T> RunAsync<T>(Func<CancellationToken, Task<T>> action, string operationId = null, CancellationToken cancellationToken = default)
 		{
 			// ✅ 注入（或创建）一个新的ID
 			LogScope scope = LogScope.BeginIfMissing(operationId);
@@ -100,21 +106,13 @@ namespace GalvaDex.Model.Log
 			// 创建或获取日志上下文
 			LogContext.Store.GetOrCreate(scope.OperationId);
 
-			try
+			// Checked before the action runs, so a token that is already cancelled gives a cancelled
+			// task and the action is never started.
+			return RunScopedAsync(() =>
 			{
-				// Checked before the action runs, so a token that is already cancelled throws and
-				// the action is never started.
 				cancellationToken.ThrowIfCancellationRequested();
-				return await action.Invoke(cancellationToken).ConfigureAwait(false);
-			}
-			finally
-			{
-				if (scope.OwnsScope)
-				{
-					// ✅ 并不直接删除对象，打上完成的标记
-					LogContext.MarkCompleted(scope.OperationId);
-				}
-			}
+				return action.Invoke(cancellationToken);
+			}, scope);
 		}
 	}
 }
