@@ -19,7 +19,7 @@ namespace Common.DataProvider
             get
             {
                 // The Jet 4.0 provider is 32-bit only, so the process must run as 32-bit.
-                return String.Format(@"Provider=Microsoft.JET.OLEDB.4.0;Data Source={0};", _connectionString,HDR?"YES":"NO");
+                return String.Format(@"Provider=Microsoft.JET.OLEDB.4.0;Data Source={0};Extended Properties=""Excel 8.0;HDR={1}"";", _connectionString,HDR?"YES":"NO");
             }
         }
 
