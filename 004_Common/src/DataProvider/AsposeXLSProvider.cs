@@ -98,6 +98,7 @@ namespace Common.DataProvider
             StreamWriter writer = new StreamWriter(MemStream);
             writer.Write(HtmlTable);
             writer.Flush();
+            MemStream.Position = 0;
 
             //Create a LoadOptions object specifying html format.
             LoadOptions loadOptions = new LoadOptions(LoadFormat.Html);
