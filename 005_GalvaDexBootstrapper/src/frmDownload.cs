@@ -208,7 +208,7 @@ namespace GalvaDex.Bootstrapper
                     installationCompleted = true;
                     if (exitCode == 1641 || exitCode == 3010)
                     {
-                        HandleInstallSuccess();
+                        HandleRestartRequired();
                     }
                     else
                     {
