@@ -71,6 +71,7 @@ namespace GlobalControl
             {
                 // Enter is turned into a Tab keystroke, so focus follows the form's tab order.
                 SendKeys.Send("{TAB}");
+                e.Handled = true;
             }
         }
         private Control EnsurePropertiesExists(Control key)
