@@ -73,9 +73,9 @@ namespace GlobalControl.Tasks
 		public static void ShowSplashScreenAsync(this Form parent, string waitingDescription, Action action)
 		{
 			parent.ShowSplashScreen(waitingDescription);
-			// The continuation runs whether the action fails or not, but any exception from the
-			// action is left unobserved.
-			parent.RunTask(action).ContinueWith(task => { parent.Post(() => CloseSplashScreen()); });
+			// The continuation runs whether the action fails or not; any exception from the
+			// action is rethrown on the UI thread after the wait form closes.
+			parent.RunTask(action).ContinueWith(task => { parent.Post(() => { CloseSplashScreen(); if (task.IsFaulted) throw task.Exception; }); });
 		}
 		public static Task<Result> ShowSplashScreenAsync<Result>(this Form parent, string waitingDescription, Func<Result>action)
 		{
