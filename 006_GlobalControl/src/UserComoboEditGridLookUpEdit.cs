@@ -29,7 +29,8 @@ namespace GlobalControl
             {
                 base.Text = value;
                 //将键输入的数据添加成数据表列
-                CustomGridLookUpEdit_ProcessNewValue(this, new DevExpress.XtraEditors.Controls.ProcessNewValueEventArgs(value));
+                if (value != null)
+                    CustomGridLookUpEdit_ProcessNewValue(this, new DevExpress.XtraEditors.Controls.ProcessNewValueEventArgs(value));
             }
         }
         private void CustomGridLookUpEdit_ProcessNewValue(object sender, ProcessNewValueEventArgs e)
