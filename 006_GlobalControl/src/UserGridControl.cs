@@ -84,7 +84,7 @@ namespace GlobalControl
                     {
                         // No row was created, so focus leaves the grid forward and the grid's
                         // focus returns to the first row and first visible column.
-                        this.SelectNextControl(gridControl, e.Modifiers == Keys.None, false, true, true);
+                        gridControl.Parent.SelectNextControl(gridControl, e.Modifiers == Keys.None, false, true, true);
                         focusedView.FocusedRowHandle = 0;
                         focusedView.FocusedColumn = focusedView.VisibleColumns[0];
                         e.Handled = true;
