@@ -46,7 +46,6 @@ namespace Common.Tests
             Assert.NotEqual(Text, cipher);
             Assert.Equal(Text, des.Decrypt(cipher));
 
-            // The byte form decrypts through text, so it carries UTF-8 text (any bytes go through the file form).
             byte[] text = Encoding.UTF8.GetBytes(Text);
             Assert.Equal(text, des.Decrypt(des.Encrypt(text)));
 

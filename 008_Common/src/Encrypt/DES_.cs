@@ -164,9 +164,9 @@ namespace Common.Encrypt
                 //建立一个解密流从MemoryStream中输出结果
                 ICryptoTransform ct = mydes.CreateDecryptor();
                 CryptoStream cs = new CryptoStream(ms, ct, CryptoStreamMode.Read);
-                StreamReader sr = new StreamReader(cs);
-                string strResult = sr.ReadToEnd();
-                return System.Text.Encoding.UTF8.GetBytes(strResult);
+                MemoryStream msOut = new MemoryStream();
+                cs.CopyTo(msOut);
+                return msOut.ToArray();
             }
             catch (Exception error)
             {
