@@ -84,7 +84,7 @@ namespace Common.Encrypt
             cs.Write(inputByteArray, 0, inputByteArray.Length);
             cs.FlushFinalBlock();
             StringBuilder ret = new StringBuilder();
-            string s1 = ASCIIEncoding.ASCII.GetString(ms.ToArray());
+            string s1 = System.Text.Encoding.Default.GetString(ms.ToArray());
             return DeString(s1);
         }
 
