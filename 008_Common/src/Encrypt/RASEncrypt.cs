@@ -104,12 +104,14 @@ namespace Common.Encrypt
         /// <returns></returns>
         public static RSAKeyPair GenerateRSAKeyPair()
         {
-            RSACryptoServiceProvider rsa = new RSACryptoServiceProvider();
-            return new RSAKeyPair
+            using (RSACryptoServiceProvider rsa = new RSACryptoServiceProvider())
             {
-                publicKey = rsa.ToXmlString(false),
-                privateKey = rsa.ToXmlString(true)
-            };
+                return new RSAKeyPair
+                {
+                    publicKey = rsa.ToXmlString(false),
+                    privateKey = rsa.ToXmlString(true)
+                };
+            }
         }
 
         private static readonly System.Text.Encoding Encoder = System.Text.Encoding.UTF8;
