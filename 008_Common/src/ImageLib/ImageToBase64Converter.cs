@@ -53,7 +53,8 @@ namespace Common.ImageLib
                 return null;
             }
             string base64Str = Convert.ToBase64String(imageBytes);
-            string mimeType = GetMimeTypeFromExtension(Path.GetExtension(imagePath));
+            string extension = Path.GetExtension(new Uri(imagePath).AbsolutePath);
+            string mimeType = string.IsNullOrWhiteSpace(extension) ? "application/octet-stream" : GetMimeTypeFromExtension(extension);
             return $"data:{mimeType};base64,{base64Str}";
         }
         /// <summary>
