@@ -40,7 +40,7 @@ namespace xml
             catch (IOException ex)
             {
                 MessageBox.Show("无法读取配置文件，程序将退出。异常：" + ex.Message, "提示");
-                Application.Exit();
+                Environment.Exit(1);
             }
             try
             {
