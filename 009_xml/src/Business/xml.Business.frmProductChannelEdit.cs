@@ -1811,7 +1811,7 @@ namespace xml.Business
 
             public int GetHashCode(ffa_channel_select_area_dto product)
             {
-                return product.country_code.GetHashCode();
+                return product.country_code?.GetHashCode() ?? 0;
             }
         }
 
