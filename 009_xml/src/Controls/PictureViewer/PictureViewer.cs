@@ -117,9 +117,10 @@ namespace xml.Controls.PictureViewer
             {
                 // Clears the previous shipment first, so a failed fetch never leaves old pages
                 // showing.
+                var currentId = WxPictrue?.Id ?? 0;
                 Clear();
                 if (string.IsNullOrWhiteSpace(barCode))
-                    WxPictrue = SyncBridge.Run(() => _wxPictrueBLL.GetShipmentImage(ChangeType, CurrentSession.FullName, WxPictrue?.Id ?? 0));
+                    WxPictrue = SyncBridge.Run(() => _wxPictrueBLL.GetShipmentImage(ChangeType, CurrentSession.FullName, currentId));
                 else
                     WxPictrue = SyncBridge.Run(() => _wxPictrueBLL.GetPictruePreReportByBarCode(barCode, CurrentSession.FullName));
 
@@ -552,15 +553,17 @@ namespace xml.Controls.PictureViewer
                            {
                                try
                                {
-                                   // Polls until the server acknowledges a shipment; the waiting
-                                   // box limits the total time to swipeSettings.time.
+                                   // Polls until the server acknowledges a shipment or swipeSettings.time has
+                                   // passed, when the waiting box closes.
+                                   var deadline = DateTime.Now.AddSeconds(swipeSettings.time);
                                    do
                                    {
                                        WxPictruePreReportModel tmpWxPictrue = await _wxPictrueBLL.GetShipmentImage(this.ChangeType, CurrentSession.FullName, WxPictrue?.Id ?? 0);
+                                       if (DateTime.Now >= deadline) break;
                                        WxPictrue = tmpWxPictrue;
                                        //异步等待（保证是非阻塞的）
                                        await Task.Delay(swipeSettings.speed);
-                                   } while (!WxPictrue.Ack);
+                                   } while (!WxPictrue.Ack && DateTime.Now < deadline);
                                }
                                catch (Exception ex)
                                {

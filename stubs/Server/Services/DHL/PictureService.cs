@@ -85,7 +85,7 @@ namespace Server.Services.DHL
             using (var db = Db.Open())
             {
                 const string open = "ChannelType = @channelType AND IFNULL(MakeBillStatus, 0) = 0 AND IFNULL(TroublePerReport, 0) = 0 AND IFNULL(VoidFlag, 0) = 0";
-                // The client clears its picture before it asks (id 0): the one shown is then the one last queued for the user.
+                // Id 0 comes when the client shows no picture: it then goes on after the one last queued for the user.
                 if (after == 0)
                     after = db.ExecuteScalar<int?>("SELECT Id FROM WxPicturePreReport WHERE ChannelType = @channelType AND QueueUser = @userName ORDER BY QueueTime DESC LIMIT 1", new { channelType, userName }) ?? 0;
                 int? id = db.ExecuteScalar<int?>("SELECT Id FROM WxPicturePreReport WHERE " + open + " AND Id > @after ORDER BY Id LIMIT 1", new { channelType, after })
