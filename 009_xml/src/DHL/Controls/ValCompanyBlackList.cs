@@ -22,8 +22,8 @@ namespace xml.DHL.Controls
         /// </summary>
         public bool? IsValidate
         {
-            // Only true or null ever come out of Validate. A shipper not on the list stays null,
-            // so every read queries the service again.
+            // Validate sets true for a listed shipper and false otherwise. Blank text stays null,
+            // so such a read queries the service again.
             get { if (!_isValidate.HasValue) Validate(); return _isValidate; }
             set
             {
@@ -91,6 +91,10 @@ namespace xml.DHL.Controls
                     {
                         IsValidate = true;
                         layoutControlItem.Visibility = LayoutVisibility.Always;
+                    }
+                    else
+                    {
+                        IsValidate = false;
                     }
                 }
             });
