@@ -19,8 +19,7 @@ namespace xml.DHL.Controls
         /// </summary>
         public bool? IsValidated
         {
-            // Only true or null ever come out of Validate, so an address that is not remote
-            // triggers a new service call on every read.
+            // Validate is only run again while the result is null (changed and not yet checked).
             get { if (!_isValidated.HasValue) Validate(); return _isValidated; }
             set
             {
@@ -92,7 +91,7 @@ namespace xml.DHL.Controls
         public void Validate()
         {
             // Every exception is swallowed here, including an unset editor or a failed service
-            // call. A failure then looks the same as "not remote": the result stays null.
+            // call. A failure then leaves the result null, the same as an unchecked address.
             try
             {
                 // Both the country code and the zip must be non-blank before the service is asked.
@@ -104,6 +103,10 @@ namespace xml.DHL.Controls
                         {
                             IsValidated = true;
                             layoutControlItem.Visibility = LayoutVisibility.Always;
+                        }
+                        else
+                        {
+                            IsValidated = false;
                         }
                     }
                 }
