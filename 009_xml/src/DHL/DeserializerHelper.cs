@@ -215,7 +215,7 @@ namespace xml.DHL
             {
                 // A failed Convert.ChangeType becomes a row error instead of an exception, and the
                 // result is default(T).
-                return value is T ? (T)(object)value : (T)Convert.ChangeType(value, typeof(T));
+                return value is T ? (T)(object)value : (T)Convert.ChangeType(value, Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T));
             }
             catch
             {
