@@ -86,7 +86,7 @@ namespace xml.DHL
             // Header time is stamped at scan time with a fixed -08:00 offset text, not the
             // machine's own offset.
             requestData.Request.ServiceHeader.MessageTime =
-                DateTime.Now.ToString("yyy-MM-ddTHH:mm:ss:fff-08:00");
+                DateTime.Now.ToString("yyy-MM-ddTHH:mm:ss.fff-08:00", CultureInfo.InvariantCulture);
             // A fresh message reference per scan, a 32-character hex string from a GUID with
             // dashes removed.
             requestData.Request.ServiceHeader.MessageReference = Guid.NewGuid().ToString().Replace("-", "");

@@ -471,7 +471,7 @@ namespace xml.DHL
                 SiteID = mdhlShipment.csiteid,
                 Password = mdhlShipment.cpassword,
                 MessageReference = Guid.NewGuid().ToString().Replace("-", ""),
-                MessageTime= DateTime.Now.ToString("yyy-MM-ddTHH:mm:ss:fff-08:00"),
+                MessageTime= DateTime.Now.ToString("yyy-MM-ddTHH:mm:ss.fff-08:00", CultureInfo.InvariantCulture),
             };
         }
 

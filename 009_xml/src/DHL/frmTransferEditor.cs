@@ -71,7 +71,7 @@ namespace xml.DHL
                 var sr = tm.Request;
                 // The timestamp always carries a fixed -08:00 offset, whatever the local time zone
                 // is.
-                sr.Request.ServiceHeader.MessageTime = DateTime.Now.ToString("yyy-MM-ddTHH:mm:ss:fff-08:00");
+                sr.Request.ServiceHeader.MessageTime = DateTime.Now.ToString("yyy-MM-ddTHH:mm:ss.fff-08:00", System.Globalization.CultureInfo.InvariantCulture);
                 // A GUID with its dashes removed, so every request gets a new 32-character
                 // reference.
                 sr.Request.ServiceHeader.MessageReference = System.Guid.NewGuid().ToString().Replace("-", "");

@@ -400,7 +400,7 @@ namespace xml.DHL.Controls
                 SiteID = account.SiteID,
                 Password = account.Password,
                 MessageReference = Guid.NewGuid().ToString().Replace("-", ""),
-                MessageTime = DateTime.Now.ToString("yyy-MM-ddTHH:mm:ss:fff-08:00")
+                MessageTime = DateTime.Now.ToString("yyy-MM-ddTHH:mm:ss.fff-08:00", CultureInfo.InvariantCulture)
             };
 
             ap.Billing.ShipperAccountNumber = account.ShipperAccountNumber;
