@@ -248,8 +248,11 @@ namespace xml.DHL
         private void SubmitDHL(TaskModel model)
         {
             var auditInfo = new DhlAuditInfo();
+            var shipment = new DhlScanShipment();
             try
             {
+                this.Invoke(new Action(() =>
+                {
                 // The row is added with "发送中" before the remote call so staff see the send in
                 // progress.
                 auditInfo.Rownum = ++mi_rowNum;
@@ -262,6 +265,7 @@ namespace xml.DHL
                     mlst_DhlAuditInfos.RemoveAt(0);
                 }
                 refsushgridview1dada();
+                }));
                 model.ActionNote = ActionNoteType.Running;
 
                 var rs = _dhlService.ShippingV10(model.Request);
@@ -273,9 +277,9 @@ namespace xml.DHL
                 // carrier's message.
                 if (model.labelprintID > 0)//运单号生成成功
                 {
-                    mdhlShipment.substate = "成功";
-                    mdhlShipment.AirwayBillNumber = model.airwaybill;
-                    auditInfo.AirwayBillNumber = mdhlShipment.AirwayBillNumber;
+                    shipment.substate = "成功";
+                    shipment.AirwayBillNumber = model.airwaybill;
+                    auditInfo.AirwayBillNumber = shipment.AirwayBillNumber;
                     if (model.labelprintID > 0 && model.Request.TorravioAdditional.printLabel)
                     {
                         // Printing is posted to the UI thread with BeginInvoke; the worker thread
@@ -288,18 +292,18 @@ namespace xml.DHL
                 }
                 else
                 {
-                    mdhlShipment.substate = "失败";
+                    shipment.substate = "失败";
                     // The number prefixes in subinfo tell the failure sources apart: 200 carrier
                     // refusal, 201 connection, 202 timeout, 203 any other error.
-                    mdhlShipment.subinfo = "(200)" + model.cemo;
+                    shipment.subinfo = "(200)" + model.cemo;
                 }
             }
             catch (WebException e)
             {
                 model.ActionNote = ActionNoteType.Exception;
                 model.cemo = string.Format("DHL 远端服务器连接失败。异常信息：{0}", e.Message);
-                mdhlShipment.substate = "失败";
-                mdhlShipment.subinfo = "(201)" + model.cemo;
+                shipment.substate = "失败";
+                shipment.subinfo = "(201)" + model.cemo;
                 auditInfo.substate = "失败";
                 auditInfo.subinfo = "(201)" + model.cemo;
             }
@@ -307,21 +311,24 @@ namespace xml.DHL
             {
                 model.ActionNote = ActionNoteType.TimeoutException;
                 model.cemo = string.Format("处理超时,请重试：{0}", e.Message);
-                mdhlShipment.substate = "失败";
-                mdhlShipment.subinfo = "(202)" + model.cemo;
+                shipment.substate = "失败";
+                shipment.subinfo = "(202)" + model.cemo;
             }
             catch (Exception e)
             {
                 model.ActionNote = ActionNoteType.Exception;
                 model.cemo = string.Format("异常：{0}", e.Message);
-                mdhlShipment.substate = "失败";
-                mdhlShipment.subinfo = "(203)" + model.cemo;
+                shipment.substate = "失败";
+                shipment.subinfo = "(203)" + model.cemo;
             }
             // Every path ends here, so the grid row always gets the final state and message of
-            // mdhlShipment.
-            auditInfo.substate = mdhlShipment.substate;
-            auditInfo.subinfo = mdhlShipment.subinfo;
+            // this send.
+            this.BeginInvoke(new Action(() =>
+            {
+            auditInfo.substate = shipment.substate;
+            auditInfo.subinfo = shipment.subinfo;
             refsushgridview1dada();
+            }));
 
         }
         /// <summary>
