@@ -35,7 +35,7 @@ namespace xml.DHL.Controls
 
         private void CustomGridLookUpEdit_ProcessNewValue(object sender, ProcessNewValueEventArgs e)
         {
-            if (!DesignMode)
+            if (!DesignMode && e.DisplayValue != null)
             {
                 String displayField = Properties.DisplayMember;
                 String valueField = Properties.ValueMember;
