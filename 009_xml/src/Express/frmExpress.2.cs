@@ -438,7 +438,7 @@ namespace xml.Express
                 string duty_payment_type = (string)txtbill_duty_paymenttype.EditValue;
 
                 //如果关税付款方式为收件人,税号写到收件人里
-                if (duty_payment_type == "R" && payment_types.Any(x => x != duty_payment_type))
+                if (duty_payment_type == "R" && (payment_types.Any(x => x != duty_payment_type) || (!chksold_to_is_receiver.Checked && sold_to_taxnos.Any(x => !string.IsNullOrWhiteSpace(x)))))
                 {
                     msg.Add("[关税支付方式]为‘收件人’,请将 VAT、EORI 放在收件人资料");
                 }
