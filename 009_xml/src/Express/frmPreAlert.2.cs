@@ -246,6 +246,12 @@ namespace xml.Express
                 var duty_payment_type = (string)txtbill_duty_paymenttype.EditValue;
                 if (duty_payment_type == "R")
                 {
+                    if (!chksold_to_is_receiver.Checked &&
+                        soldToTaxAndEori.Any(x => !string.IsNullOrWhiteSpace(x)))
+                    {
+                        correctPayType.Add("T");
+                    }
+
                     if (correctPayType.Any(x => x != duty_payment_type))
                     {
                         errors.Add("[关税支付方式]为‘收件人’,请将 VAT、EORI 放在收件人资料");

@@ -258,6 +258,10 @@ namespace xml.Express
                 var duty_payment_type = (string)txtbill_duty_paymenttype.EditValue;
                 if (duty_payment_type == "R")
                 {
+                    if (!chksold_to_is_receiver.Checked && soldToList.Any(x => !string.IsNullOrWhiteSpace(x)))
+                    {
+                        allowRecvLabelPaymentTypeList.Add("T");
+                    }
                     if (allowRecvLabelPaymentTypeList.Any(x => x != duty_payment_type))
                     {
                         messages.Add("[关税支付方式]为‘收件人’,请将 VAT、EORI 放在收件人资料");
