@@ -199,11 +199,18 @@ namespace xml.Express {
                 }
                 // Image.FromFile keeps the file open until the image is disposed. The using block
                 // releases it once the bytes have been taken.
+                if (img.ImageFormat == "JPEG")
+                {
                 using (Image img1 = Image.FromFile(btnInvoiceFile.Text))
                 {
 
                   img.Image =  ImageHelper.BitmapToByte(img1);
                 }              
+                }
+                else
+                {
+                    img.Image = File.ReadAllBytes(btnInvoiceFile.Text);
+                }
                 model.doc_images = new List<DocImage>() { img };
             }
             // Landed cost is applied last and only on a positive ack. Whatever it writes into the
@@ -256,6 +263,7 @@ namespace xml.Express {
         public void SetData(ffa_express_dto model)
         {
             txtrefno.Text = model.refno;
+            txtrefno1.Text = model.refno1;
             #region 发件人相关数据
             chkuse_sys_sender.Checked = model.use_sys_sender;
             txtsender.Text = model.sender;

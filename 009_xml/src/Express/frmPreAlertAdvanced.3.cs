@@ -58,6 +58,7 @@ namespace xml.Express
         public void SetData(ffa_express_dto model)
         {
             this.txtrefno.Text = model.refno;
+            this.txtrefno1.Text = model.refno1;
             this.chkuse_sys_sender.Checked = model.use_sys_sender;
             this.txtsender.Text = model.sender;
             this.txtsender_company.Text = model.sender_company;
