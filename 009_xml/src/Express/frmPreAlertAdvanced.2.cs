@@ -477,10 +477,17 @@ namespace xml.Express
                     docImage.ImageFormat = "PDF";
                 }
 
-                // Disposing the image releases the file lock that Image.FromFile holds.
-                using (Image image = Image.FromFile(btnInvoiceFile.Text))
+                if (docImage.ImageFormat == "PDF")
                 {
-                    docImage.Image = ImageHelper.BitmapToByte(image);
+                    docImage.Image = File.ReadAllBytes(btnInvoiceFile.Text);
+                }
+                else
+                {
+                    // Disposing the image releases the file lock that Image.FromFile holds.
+                    using (Image image = Image.FromFile(btnInvoiceFile.Text))
+                    {
+                        docImage.Image = ImageHelper.BitmapToByte(image);
+                    }
                 }
 
                 // Replaces any earlier document list with this single invoice.
