@@ -74,7 +74,7 @@ namespace xml.FedEx
         {
             try
             {
-                gridView2.DeleteRow(gridView2.GetFocusedDataSourceRowIndex());
+                gridView2.DeleteRow(gridView2.FocusedRowHandle);
             }
             catch (Exception ex)
             {
@@ -424,7 +424,7 @@ namespace xml.FedEx
         {
             this.dateEdit1.EditValue = DateTime.Now.ToString("yyyy-MM-dd");
             this.dateEdit2.EditValue = DateTime.Now.ToString("yyyy-MM-dd");
-            var strqw = " AddDate between '" + DateTime.Now.Date.ToString("yyyy-MM-dd") + "' and '" + DateTime.Now.Date.AddDays(1).ToString("yyyy-MM-dd") + "'" + " and ShipmentState=0 ";
+            var strqw = " AddDate between '" + DateTime.Now.Date.ToString("yyyy-MM-dd") + "' and '" + DateTime.Now.Date.AddDays(1).ToString("yyyy-MM-dd") + "'" + " and ShipmentState=0 " + string.Format(" and Userid= '{0}' ", CurrentSession.uid);
             _customizeGridView.CustomGridViewList<GalvaDex.Model.FedExPre.FedEx_Pre>("xml.FedEx.FrmFedExShipment.gridView1", this.dvginfo2, this.pager1, this.gridView1);
             this.popupMenu1.ItemLinks.Add(new DevExpress.XtraBars.BarButtonItem(this.barManager1, "自定义列表")).Item.ItemClick += customizeGridView_ItemClick;
             GridView1Bind(strqw);
