@@ -29,7 +29,7 @@ namespace xml.FedEx
             tabbedControlGroup1.SelectedTabPage = layoutControlGroup_A;
             btn_Reset.PerformClick();
 
-            var index = gridView1.GetFocusedDataSourceRowIndex();
+            var index = gridView1.FocusedRowHandle;
             // Fedex_id is kept on the form, and the goods lines and packages below are loaded with
             // this same id.
             Fedex_id = Convert.ToInt32(gridView1.GetRowCellValue(index, "FedEx_Pre_id"));
