@@ -395,6 +395,7 @@ namespace xml.FedEx
                 //数据处理
                 if (checkListData())
                 {
+                    mico_RequestAlls.Clear();
                     return;
                 }
                 UpdateFedExSendersList();//子表数据处理
