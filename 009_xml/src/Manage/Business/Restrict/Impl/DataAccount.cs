@@ -51,7 +51,7 @@ namespace xml.Manage.Business.Restrict.Impl
             sb.Append($"<color=#064780>" + string.Join(", ", vo.Accounts.Select(x => $"[{x.fex2}]{x.account}")) + "</color>");
             // The red marker is empty when Include is true and reads "之外" otherwise, meaning all
             // accounts except these.
-            sb.Append($" <color=red>{(vo.Include == true ? "" : "之外")}<color>");
+            sb.Append($" <color=red>{(vo.Include == true ? "" : "之外")}</color>");
             return sb.ToString();
         }
     }
