@@ -102,7 +102,7 @@ namespace Business.Tests
                     e => Choose(e, new CountryVo { Include = true, Countrys = Places("GB", "US") }),
                     d => Click(d, "btnWeight"),
                     e => Choose(e, new Weight { Include = true, Min = 2, Max = 30 }),
-                    d => { Assert.Equal("<color=#064780>英国(GB), 美国(US)</color> <color=red><color>", Html(d, "Country")); Click(d, "btnSave"); });
+                    d => { Assert.Equal("<color=#064780>英国(GB), 美国(US)</color> <color=red></color>", Html(d, "Country")); Click(d, "btnSave"); });
                 Assert.Equal(new[] { "请输入规则名称!", "操作成功！" }, texts);
                 var json = Json("ffa_restriction", "NO US BATTERY");
                 Assert.Equal(new[] { "GB", "US" }, json["Country"]["CountryCodes"].Values<string>().ToArray());

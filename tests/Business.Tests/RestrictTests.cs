@@ -36,7 +36,7 @@ namespace Business.Tests
 
             var vo = (CountryVo)item.DataHelper.ToViewModel(condition.Country);
             Assert.Equal(new[] { "US", "GB" }, vo.Countrys.Select(c => c.ccode).ToArray());
-            Assert.EndsWith("之外<color>", collection.ToHtml(condition, item));
+            Assert.EndsWith("之外</color>", collection.ToHtml(condition, item));
 
             using (var editor = new frmCountry())
             {
@@ -53,7 +53,7 @@ namespace Business.Tests
         {
             var accounts = (SpAccountVo)new DataAccountOfCustomsItem().ToViewModel(new SpAccountDeclaredItems { Include = true, Accounts = new List<string> { "630123456", "1Y2345" } });
             Assert.Equal(new[] { "630123456", "1Y2345" }, accounts.Accounts.Select(a => a.account).ToArray());
-            Assert.Equal("<color=#064780>[DHL]630123456, [UPS]1Y2345</color> <color=red><color>", new DataAccountOfCustomsItem().ToHtml(accounts));
+            Assert.Equal("<color=#064780>[DHL]630123456, [UPS]1Y2345</color> <color=red></color>", new DataAccountOfCustomsItem().ToHtml(accounts));
 
             var customers = (CustomerVo)new DataCustomerOfCustomsItem().ToViewModel(new CustomerDeclaredItems { Include = true, CompanyIds = new List<int> { 1 } });
             Assert.Equal(1, customers.Companys.Single().id);

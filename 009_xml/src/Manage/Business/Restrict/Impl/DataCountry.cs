@@ -52,7 +52,7 @@ namespace xml.Manage.Business.Restrict.Impl
             }
             builder.Append("<color=#064780>"+string.Join(", ", vo.Countrys.Select(x => x.carea + "(" + x.ccode + ")")) + "</color>");
             // The red suffix is only non-empty when the rule excludes.
-            builder.Append(" <color=red>" + (vo.Include ? "" : "之外")+"<color>");
+            builder.Append(" <color=red>" + (vo.Include ? "" : "之外")+"</color>");
             return builder.ToString();
         }
 
