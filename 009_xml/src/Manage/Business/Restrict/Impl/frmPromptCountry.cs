@@ -66,7 +66,7 @@ namespace xml.Manage.Business.Restrict.Impl
         {
             InitializeComponent();
             var data = GetALLCountry();
-            dgvLeft.DataSource = new BindingList<sys_place>(data);
+            dgvLeft.DataSource = new BindingList<sys_place>(data.ToList());
             dgvRight.DataSource = new BindingList<sys_place>();
             // Both timers are added to components, so they are disposed together with the form.
             _leftQuery = new Timer2(components, () =>
