@@ -77,9 +77,9 @@ namespace xml.Manage.Shipping.Parcel.Class
 
         private void button1_Click(object sender, EventArgs e)
         {
-            // This checks the code and name the dialog was opened with, before GetData copies in
-            // the edits. On a blank value it returns without a message and the dialog stays open.
-            if (String.IsNullOrWhiteSpace(_update.pkey) || String.IsNullOrWhiteSpace(_update.pdescr))
+            // This checks the code and name as edited in the boxes, before GetData copies them in.
+            // On a blank value it returns without a message and the dialog stays open.
+            if (String.IsNullOrWhiteSpace(textBox1.Text) || String.IsNullOrWhiteSpace(textBox2.Text))
                 return;
             // GetData writes the edits straight into the object passed to the constructor, so the
             // caller's instance changes even when the save is then rejected.
