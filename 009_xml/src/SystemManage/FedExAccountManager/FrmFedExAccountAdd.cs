@@ -189,7 +189,7 @@ namespace xml.SystemManage.FedExAccountManager
             account.PhoneNumber = this.txt_PhoneNumber.Text.Trim();
             account.StreetLine1 = this.txt_StreetLine1.Text.Trim();
             account.StreetLine2 = this.txt_StreetLine2.Text.Trim();
-            account.CountryCode = this.cmb_CountryCode.EditValue.ToString().Trim();
+            account.CountryCode = Convert.ToString(this.cmb_CountryCode.EditValue).Trim();
             account.StateOrProvinceCode = this.txt_StateOrProvinceCode.Text.Trim();
             account.City = this.txt_City.Text.Trim();
             account.PostalCode = this.txt_PostalCode.Text.Trim();
@@ -268,7 +268,7 @@ namespace xml.SystemManage.FedExAccountManager
         /// <param name="e"></param>
         private void btn_search_Click(object sender, EventArgs e)
         {
-            var country = cmb_CountryCode.EditValue.ToString();
+            var country = Convert.ToString(cmb_CountryCode.EditValue);
             if (string.IsNullOrWhiteSpace(country))
             {
                 XtraMessageBox.Show("未选择国家");

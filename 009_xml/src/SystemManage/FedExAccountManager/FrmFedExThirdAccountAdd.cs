@@ -324,7 +324,7 @@ namespace xml.SystemManage.FedExAccountManager
 				AccountNumber = txt_AccountNumber.Text.Trim().ToUpper(),
 				City = txt_City.Text.Trim().ToUpper(),
 				CompanyName = txt_CompanyName.Text.Trim().ToUpper(),
-				CountryCode = cmb_CountryCode.EditValue.ToString().Trim().ToUpper(),
+				CountryCode = Convert.ToString(cmb_CountryCode.EditValue).Trim().ToUpper(),
 				IsStop = chk_isStop.Checked,
 				PersonName = txt_PersonName.Text.Trim().ToUpper(),
 				PhoneNumber = txt_PhoneNumber.Text.Trim().ToUpper(),
