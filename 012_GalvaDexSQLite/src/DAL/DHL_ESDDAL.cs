@@ -56,7 +56,7 @@ namespace GalvaDex.SQLite.DAL
             var strSql = new StringBuilder();
             strSql.Append("select 1 from DHL_ESD");
             strSql.Append(" where ");
-            strSql.Append(" col001=@Col001 " + "  collate nocase and (trim(col007)<>'' or col007 notnull) limit 1 ");
+            strSql.Append(" col001=@Col001 " + "  collate nocase and (trim(col007)<>'' and col007 notnull) limit 1 ");
             //取用col007是为防出现开头指定0的城市邮编，未指定0的问题，将没有任何实质关系
             var parameters = new[] {new SQLiteParameter("@Col001", DbType.String)};
             parameters[0].Value = CountryCode;
@@ -72,7 +72,7 @@ namespace GalvaDex.SQLite.DAL
             var strSql = new StringBuilder();
             strSql.Append("select 1 from DHL_ESD");
             strSql.Append(" where ");
-            strSql.Append("  col001=@Col001 " + "collate nocase and (trim(col004)<>'' or col004 notnull) limit 1  ");
+            strSql.Append("  col001=@Col001 " + "collate nocase and (trim(col004)<>'' and col004 notnull) limit 1  ");
             var parameters = new[] {new SQLiteParameter("@Col001", DbType.String)};
             parameters[0].Value = CountryCode;
 
