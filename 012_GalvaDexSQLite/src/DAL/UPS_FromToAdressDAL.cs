@@ -313,6 +313,7 @@ namespace GalvaDex.SQLite.DAL
             ,[PostalCode] varchar(20) NOT NULL DEFAULT ''
             ,[AccountNumber] varchar(6) NOT NULL DEFAULT ''
             ,[isStop] bit NOT NULL DEFAULT 0
+            ,[Taxid] varchar
    
             );";
 			try
