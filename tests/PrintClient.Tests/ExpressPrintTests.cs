@@ -1,5 +1,7 @@
 using System.Collections.Generic;
+using System.Drawing.Printing;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using GalvaDex.LocalSettings.Models;
 using GalvaDex.Model.Express;
@@ -94,6 +96,23 @@ namespace PrintClient.Tests
                 Assert.Equal("404 Not Found " + server.BaseAddress + "missing.pdf", message);
                 Assert.Equal("", Printing.RawOutput("ZebraEX"));
             }
+        }
+
+        [Fact]
+        public void Raw_bytes_for_two_printers_each_reach_their_own_printer()
+        {
+            Printing.ClearRaw();
+            // Mono's PrinterSettings takes only installed printer names, so the two label printers are named on its field.
+            PrinterSettings Zebra(string name) { var s = new PrinterSettings(); typeof(PrinterSettings).GetField("printer_name", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(s, name); return s; }
+            using (var client = new GalvaDex.PrintClient.Express.PrintClient())
+            {
+                // A, then B, then A again: A's later bytes must not join B's open job.
+                client.WritePageBytes("EPL", Zebra("ZebraA"), Encoding.ASCII.GetBytes("A1"));
+                client.WritePageBytes("EPL", Zebra("ZebraB"), Encoding.ASCII.GetBytes("B1"));
+                client.WritePageBytes("EPL", Zebra("ZebraA"), Encoding.ASCII.GetBytes("A2"));
+            }
+            Assert.Equal("A1A2", Printing.RawOutput("ZebraA"));
+            Assert.Equal("B1", Printing.RawOutput("ZebraB"));
         }
     }
 }
