@@ -389,6 +389,8 @@ namespace DHL2.Tests
                 Assert.Equal("950000001", (string)again.Account);
                 Assert.Equal(3.3, Convert.ToDouble(again.ShipmentDetail_Whight), 3);
                 Assert.NotEqual(awb, (string)again.AirwayBillNumber);
+                // the request header's time has a dot before the milliseconds
+                Assert.Matches(@"^\d{4}-\d\d-\d\dT\d\d:\d\d:\d\d\.\d{3}-08:00$", (string)again.MesTime);
                 Assert.Contains("更新参考号为：原单" + awb, T.Field<MemoEdit>(screen, "memo_Info").Text);
 
                 // the same waybill again is refused as a repeat
