@@ -439,6 +439,14 @@ namespace DHL2.Tests
                 cnum.Text = "NO-SUCH-NUMBER";
                 T.Call(screen, "txt_cnum_KeyUp", screen, new KeyEventArgs(Keys.Return));
                 Assert.EndsWith("错误:单号不存在", T.Field<LabelControl>(screen, "lbl_ScanInfo").Text);
+
+                // a record with no city still loads its other fields
+                m_session.Query("INSERT INTO client_rec (irid, icid, cemskind, cunitname, caddr, ccity, cpostcode, ccountry, ccode, creceiver, cnum, iitem, fweight, nstate) VALUES (4203, 1, 'DHL特快-普货', 'NO CITY CORP', '1 HARBOUR ROAD', NULL, '94102', 'UNITED STATES', 'US', 'BOB LEE', 'DHL42030003', 1, 1.5, 0)");
+                cnum.Text = "DHL42030003";
+                T.Call(screen, "txt_cnum_KeyUp", screen, new KeyEventArgs(Keys.Return));
+                Assert.Equal("NO CITY CORP", T.Field<TextEdit>(screen, "txtcncompany").Text);
+                Assert.Equal("94102", T.Field<TextEdit>(screen, "cbcnpostcode").Text);
+                Assert.Equal(1.5m, T.Field<GlobalControl.UserSpinEdit>(screen, "txtWeight").Value);
                 screen.Close();
             }
         }
