@@ -68,6 +68,12 @@ namespace Business.Tests
                     var billAccounts = (BindingList<ffa_channel_select_tp_account_dto>)Ui.Field<GridControl>(edit, "dgvbillThirdPary").DataSource;
                     Assert.Equal("1A2B3C", billAccounts.Single().account);
                     Assert.Equal(2000m, Ui.Field<UserSpinEdit>(edit, "txtdeclared_value_max").Value);
+
+                    // An area row left in the grid's new-item row without a country code does not stop the save.
+                    ((BindingList<ffa_channel_select_area_dto>)Ui.Field<GridControl>(edit, "dgvAreas").DataSource).Add(new ffa_channel_select_area_dto());
+                    Ui.Answering(() => Ui.Call(edit, "btnOk_Click", null, null));
+                    Assert.Equal(DialogResult.OK, edit.DialogResult);
+                    Assert.Contains("US", edit.Result.areas.Select(a => a.country_code));
                 }
             }
         }
