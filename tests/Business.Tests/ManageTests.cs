@@ -111,6 +111,14 @@ namespace Business.Tests
                 Assert.Equal(250, Convert.ToInt32(row.Weight_Max));
                 Assert.Equal("系统管理员", (string)row.ModifyUser);
             }
+            // Clearing the name in an opened class keeps the dialog open and the stored name.
+            using (var form = new frmClassModify(Hessian.Create<Iop_classBLL>().GetList("pkey = 'DHLCN'").Single()))
+            {
+                Ui.Field<TextBox>(form, "textBox2").Text = " ";
+                Ui.Answering(() => Ui.Call(form, "button1_Click", null, null));
+                Assert.NotEqual(DialogResult.OK, form.DialogResult);
+            }
+            using (var db = Ui.Db()) { Assert.Equal(classes.Single().pdescr, db.ExecuteScalar<string>("SELECT pdescr FROM op_sclass WHERE pkey = 'DHLCN'")); }
             using (var form = new frmClassModify(new op_sclass { pkey = "DHLHK", pdescr = "" }))
             {
                 Ui.Call(form, "button1_Click", null, null);
