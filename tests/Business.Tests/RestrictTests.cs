@@ -1,5 +1,9 @@
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using GalvaDex.Model.Garmerex;
 using GalvaDex.Model.Manage.Business.Restrict;
 using xml.Manage.Business.Restrict.Impl;
@@ -45,6 +49,27 @@ namespace Business.Tests
                 var back = (Country)item.DataHelper.ToDomainModel(editor.GetData());
                 Assert.False(back.Include);
                 Assert.Equal(new[] { "US", "GB" }, back.CountryCodes.ToArray());
+            }
+        }
+
+        [Fact]
+        public void Moving_a_country_in_one_prompt_leaves_every_country_in_the_next_prompt()
+        {
+            int all;
+            using (var first = new frmPromptCountry())
+            {
+                first.Show();
+                Application.DoEvents();
+                all = ((BindingList<sys_place>)Ui.Field<GridControl>(first, "dgvLeft").DataSource).Count;
+                var left = Ui.Field<GridView>(first, "gridView1");
+                left.FocusedRowHandle = 0;
+                left.SelectRow(0);
+                Ui.Call(first, "btnToRight_Click", null, null);
+                Assert.Single((BindingList<sys_place>)Ui.Field<GridControl>(first, "dgvRight").DataSource);
+            }
+            using (var second = new frmPromptCountry())
+            {
+                Assert.Equal(all, ((BindingList<sys_place>)Ui.Field<GridControl>(second, "dgvLeft").DataSource).Count);
             }
         }
 
