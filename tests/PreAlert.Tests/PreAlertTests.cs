@@ -217,6 +217,26 @@ namespace PreAlert.Tests
             Assert.Equal("DHL-HK-WPX", m_fixture.Scalar("SELECT channel_code FROM ffa_express WHERE refno = 'PV-TEST-001'"));
             Assert.StartsWith("PV", (string)m_fixture.Scalar("SELECT orderno FROM ffa_express WHERE refno = 'PV-TEST-001'"));
         }
+
+        [Fact]
+        public void Invoice_pdf_attached_goes_with_the_shipment_as_it_is()
+        {
+            var pdf = Path.Combine(Path.GetTempPath(), "prealert-invoice-" + Guid.NewGuid().ToString("N") + ".pdf");
+            File.WriteAllText(pdf, "%PDF-1.4\n%%EOF\n");
+            try
+            {
+                foreach (Form form in new Form[] { m_fixture.Open<frmPreAlertAdvanced>("快件高级预报"), m_fixture.Open<frmPreAlert>("快件预报") })
+                {
+                    Fill(form, "PF-TEST-001", "SHENZHEN BRIGHT TRADING CO LTD", "DHL特惠价");
+                    T.Field<ButtonEdit>(form, "btnInvoiceFile").Text = pdf;
+                    var image = ((ffa_express_dto)form.GetType().GetMethod("GetData").Invoke(form, null)).doc_images.Single(x => x.Type == "INVOICE");
+                    Assert.Equal("PDF", image.ImageFormat);
+                    Assert.Equal(File.ReadAllBytes(pdf), image.Image);
+                    T.Field<ButtonEdit>(form, "btnInvoiceFile").Text = "";
+                }
+            }
+            finally { File.Delete(pdf); }
+        }
     }
 
     [Collection("prealert")]
