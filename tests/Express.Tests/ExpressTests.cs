@@ -466,6 +466,31 @@ namespace Express.Tests
         }
 
         [Fact]
+        public void DutyPaidByReceiver_ImporterWithATaxNumberIsRefused()
+        {
+            Fill("T-DUTY-R");
+            F<LookUpEdit>("txtbill_duty_paymenttype").EditValue = "R";
+            OnDialog<frmSoldTo>(d =>
+            {
+                Field<TextEdit>(d, "txtcompany").Text = "IMPORTER CORP";
+                Field<MemoEdit>(d, "txtaddress").Text = "5 HARBOR WAY";
+                Field<TextEdit>(d, "txttaxno").Text = "GB123456789";
+                Ok(d);
+            });
+            F<CheckEdit>("chksold_to_is_receiver").Checked = false;
+            var boxes = new Timer { Interval = 100 }; // the refusal is also shown in a message box
+            boxes.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList().ForEach(f => f.Close());
+            boxes.Start();
+
+            var validator = F<GlobalControl.ValidateExtender.UserDXValidateExtender>("userDXValidateExtender1");
+            bool valid = validator.Validated;
+            boxes.Dispose();
+            Assert.False(valid);
+            Assert.Contains("[关税支付方式]为‘收件人’,请将 VAT、EORI 放在收件人资料", validator.GetCustomErrors()[""]);
+            Call("chksold_to_is_receiverChecked", true);
+        }
+
+        [Fact]
         public void AutomatedExpress_FillsTheFormAndReportsItsCompletion()
         {
             var history = new GalvaDex.Model.Business.ffa_automated_express_history { refno = "T-AUTO-1",
