@@ -132,6 +132,19 @@ namespace FedEx2.Tests
                 var lines = errors.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
                 Assert.Equal(new[] { "第1行数据:收件公司: 字段不能为空；", "第2行数据:明细：明细重量之和大于总重量； " }, lines);
                 Assert.Null(Ui.Field<GridControl>(form, "gc_ShipTo").DataSource);
+
+                // The refused rows are not kept: submitting afterwards sends nothing.
+                bool opened = false;
+                messages = Ui.Answering(() => Ui.Call(form, "btn_BatchSubmit_Click", null, EventArgs.Empty), dialog =>
+                {
+                    if (!(dialog is FrmFedExBatchSumbit submit)) { return false; }
+                    opened = true;
+                    if (!Ui.Field<MemoEdit>(submit, "txt_Info").Text.Contains("所有数据提交结束")) { return false; }
+                    submit.Close();
+                    return true;
+                });
+                Assert.Equal(new[] { "无数据提交" }, messages);
+                Assert.False(opened);
             }
         }
 
