@@ -156,8 +156,18 @@ namespace FedEx.Tests
                     Assert.Equal(3.5m, db.ExecuteScalar<decimal>("SELECT tWeight FROM FedEx_Pre WHERE FedEx_Pre_id = @id", new { id }));
                 }
 
-                // Query by the pre-entry code (the page the pager asks for).
+                // The tab's first list shows only this user's pre-entries of today.
+                int others;
+                using (var db = Ui.Db())
+                {
+                    others = db.ExecuteScalar<int>("INSERT INTO FedEx_Pre (AddDate, userID, ShipmentState, rCompanyName) VALUES (@now, 810, 0, 'OTHER USER LLC'); SELECT last_insert_rowid();", new { now = DateTime.Now });
+                }
                 Ui.Call(form, "Pre_Load");
+                var listed = ((IEnumerable<FedEx_Pre>)Ui.Field<DevExpress.XtraGrid.GridControl>(form, "dvginfo2").DataSource).Select(r => r.FedEx_Pre_id).ToList();
+                Assert.Contains(id, listed);
+                Assert.DoesNotContain(others, listed);
+
+                // Query by the pre-entry code (the page the pager asks for).
                 Ui.Field<TextEdit>(form, "txt_Fedex_Pre_code1").Text = code;
                 Ui.Call(form, "btn_Select_Click", null, null);
                 var rows = ((IEnumerable<FedEx_Pre>)Ui.Field<DevExpress.XtraGrid.GridControl>(form, "dvginfo2").DataSource).ToList();
@@ -226,6 +236,22 @@ namespace FedEx.Tests
                 Assert.Empty(Ui.Field<BindingList<FedExCommodityModel>>(form, "mblst_FedExCommoditys"));
                 Assert.Null(Ui.Field<List<fedExReceiptPackage>>(form, "_packages"));
                 Assert.Equal(0m, Ui.Field<SpinEdit>(form, "num_Weight").Value);
+            }
+        }
+
+        [Fact]
+        public void Deleting_a_goods_line_from_the_menu_deletes_the_focused_line_of_the_sorted_grid()
+        {
+            using (var form = Open())
+            {
+                var goods = Ui.Field<BindingList<FedExCommodityModel>>(form, "mblst_FedExCommoditys");
+                goods.Add(new FedExCommodityModel { Description = "A", Quantity = 1, UnitPrice = 1, Amount = 1 });
+                goods.Add(new FedExCommodityModel { Description = "B", Quantity = 1, UnitPrice = 1, Amount = 1 });
+                var view = Ui.Field<GridView>(form, "gridView2");
+                view.Columns["Description"].SortOrder = DevExpress.Data.ColumnSortOrder.Descending;
+                view.FocusedRowHandle = 0;
+                Ui.Answering(() => Ui.Call(form, "toolStripMenuItem1_Click", null, EventArgs.Empty));
+                Assert.Equal("A", goods.Single().Description);
             }
         }
     }
