@@ -184,6 +184,18 @@ namespace FedEx.Tests
                 Assert.Equal(30, Ui.Field<List<fedExReceiptPackage>>(form, "_packages").Single().Length);
                 Assert.Equal(3.5m, Ui.Field<SpinEdit>(form, "num_Weight").Value);
 
+                // With the list sorted, re-editing loads the record on the focused row.
+                using (var db = Ui.Db())
+                {
+                    db.Execute("INSERT INTO FedEx_Pre (AddDate, userID, ShipmentState, rCompanyName) VALUES (@now, 809, 0, 'SECOND PRE LLC')", new { now = DateTime.Now });
+                }
+                Ui.Call(form, "Pre_Load");
+                grid.Columns["FedEx_Pre_id"].SortOrder = DevExpress.Data.ColumnSortOrder.Ascending;
+                grid.FocusedRowHandle = 0;
+                Ui.Answering(() => Ui.Call(form, "restart_UpsShipment_ItemClick", null, null));
+                Assert.Equal(id, Convert.ToInt32(grid.GetRowCellValue(0, "FedEx_Pre_id")));
+                Assert.Equal(id, Ui.Field<int>(form, "Fedex_id"));
+
                 // Delete it.
                 grid.SelectRow(0);
                 Ui.Answering(() => Ui.Call(form, "del_Ups_Pre_ItemClick", null, null), DialogResult.Yes);
