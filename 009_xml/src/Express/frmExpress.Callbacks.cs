@@ -44,13 +44,13 @@ namespace xml.Express
         /// <summary>
         /// 该渠道材积必填，但是材积信息为空
         /// </summary>
-        private void txtchannel_code_RequiredValidatepatch(UserDXValidateExtender context)
+        private void ValidateChannelRequiredVolume(UserDXValidateExtender context)
         {
             // Null when no row is selected or the row is not a channel record; only an explicit
             // true makes dimensions required, so null and false skip the check.
-            bool? channel = (txtchannel_code.GetSelectedDataRow() as ffa_sp_channel_dto)?.required_volume;
+            bool? requiredVolume = (txtchannel_code.GetSelectedDataRow() as ffa_sp_channel_dto)?.required_volume;
 
-            if (channel == true)
+            if (requiredVolume == true)
             {
                 // A null package list counts as empty, so the error is raised in both cases.
                 if ((Packages?.Count ?? 0) == 0)
@@ -61,9 +61,9 @@ namespace xml.Express
         }
 
         #endregion
-        private void txtquantity_featuresHandle(string x)
+        private void UcTaskList1_MessageHandle(string message)
         {
-            ucOutputMessage1.Append(x, System.Drawing.Color.Blue, 15d, "微软雅黑", true);
+            ucOutputMessage1.Append(message, System.Drawing.Color.Blue, 15d, "微软雅黑", true);
         }
     }
 }

@@ -52,12 +52,12 @@ namespace xml.Express
             SubscribeItemSelected(txtreceiver_country, txtreceiver_countrycode);
 
             ValidateExtender();
-            _valSelectChannel.Custom(txtchannel_code_RequiredValidatepatch);
+            _valSelectChannel.Custom(ValidateChannelRequiredVolume);
             txtcnum.Leave += txtcnum_Leave;
 
             ucTaskList1.ExpressCompleted += UcTaskList1_ExpressCompleted;
             ucTaskList1.EditData += EditData;
-            ucTaskList1.MessageHandle += txtquantity_featuresHandle;
+            ucTaskList1.MessageHandle += UcTaskList1_MessageHandle;
 
             Reset();
         }

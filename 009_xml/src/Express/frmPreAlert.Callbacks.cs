@@ -15,14 +15,14 @@ namespace xml.Express
     public partial class frmPreAlert : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>
-        /// Picking a sender refreshes the buyer's destination country.
+        /// Picking the receiver country refreshes the importer's country.
         /// </summary>
-        private void Method_SrvSndText(object sender, GlobalControl.ItemSelectedEventArgs e)
+        private void txtreceiver_countrycode_ItemSelected(object sender, GlobalControl.ItemSelectedEventArgs e)
         {
             SetAndGetSoldToCountry();
         }
         
-        private void GetPackageInsurance(object obj)
+        private void EditData(object obj)
         {
             // Any argument that is not an ffa_express_dto throws InvalidCastException; null passes
             // to SetData unchanged.

@@ -27,13 +27,13 @@ namespace xml.Express
             BindLookups();
             SubscribeItemSelected(txtsender_country, txtsender_countrycode);
             SubscribeItemSelected(txtreceiver_country, txtreceiver_countrycode);
-            txtreceiver_countrycode.ItemSelected += Method_SrvSndText;
+            txtreceiver_countrycode.ItemSelected += txtreceiver_countrycode_ItemSelected;
             txtdg_content_id.TextChanged += Txtdg_content_id_TextChanged;
 
             ValidateExtender();
 
             frm_TaskList1.Mode = ucTaskList.ProcessMode.PreAlert;
-            frm_TaskList1.EditData += GetPackageInsurance;
+            frm_TaskList1.EditData += EditData;
 
             Reset();
         }
