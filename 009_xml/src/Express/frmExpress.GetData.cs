@@ -156,10 +156,9 @@ namespace xml.Express
                     discount_charges = this.txtdiscount_charges.Value,
                     pre_import_tax = Utils.StrToDecimal(this.txttariff.Text, 0m)
                 };
-                bool sold_to_is_receiver = customsInfo.sold_to_is_receiver;
                 // The sold-to party is copied from the receiver fields already read above, so it
                 // matches what is shown for the receiver.
-                if (sold_to_is_receiver)
+                if (customsInfo.sold_to_is_receiver)
                 {
                     customsInfo.sold_to_contact = dto.receiver;
                     customsInfo.sold_to_company = dto.receiver_company;
@@ -225,9 +224,7 @@ namespace xml.Express
                     pictureViewer.SubmitPicRotate();
                 }
             }
-            bool loadImages = isLoadImage;
-            ffa_express_dto result;
-            if (loadImages)
+            if (isLoadImage)
             {
                 // Images are gathered in a fixed order: invoice URLs, then the local invoice file,
                 // then licence images stored under refno1.
@@ -277,8 +274,7 @@ namespace xml.Express
                     {
                         this._log.Error(ex);
                         XtraMessageBox.Show("下载无纸化发票失败，请重试！信息：" + ex.Message, "下载无纸化发票");
-                        result = null;
-                        return result;
+                        return null;
                     }
                 }
                 // The local invoice file is used only when the path text names an existing file.
@@ -343,8 +339,7 @@ namespace xml.Express
                     {
                         this._log.Error(ex2);
                         XtraMessageBox.Show("下载电讯牌号失败，请重试:" + ex2.Message, "下载电讯牌号");
-                        result = null;
-                        return result;
+                        return null;
                     }
                 }
                 dto.doc_images = images;
@@ -357,8 +352,7 @@ namespace xml.Express
                 Shipment shipment = this._landedCostResult.data.Shipment;
                 Utility.Helpers.SetLandedCostToExpress(ref dto, ref shipment);
             }
-            result = dto;
-            return result;
+            return dto;
         }
 
         /// <summary>
@@ -368,23 +362,19 @@ namespace xml.Express
         private documents_request GetPrintRequest()
         {
             List<string> list = new List<string>();
-            bool isPrintLabel = this.chkisPrintLabel.Checked;
-            if (isPrintLabel)
+            if (this.chkisPrintLabel.Checked)
             {
                 list.Add(enum_document_type.ADDRESS.Key);
             }
-            bool archive = this.chkarchive.Checked;
-            if (archive)
+            if (this.chkarchive.Checked)
             {
                 list.Add(enum_document_type.ARCHIVE.Key);
             }
-            bool report = this.chkreport.Checked;
-            if (report)
+            if (this.chkreport.Checked)
             {
                 list.Add(enum_document_type.REPORT.Key);
             }
-            bool isPrintInvoice = this.chkPrintInvoice.Checked;
-            if (isPrintInvoice)
+            if (this.chkPrintInvoice.Checked)
             {
                 list.Add(enum_document_type.INVOICE.Key);
             }

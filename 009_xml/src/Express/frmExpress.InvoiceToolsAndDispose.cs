@@ -52,7 +52,7 @@ namespace xml.Express
                 if ((list2?.Count ?? 0) > 0)
                 {
                     var obj = list2.FirstOrDefault((ffa_express_customsitem_dto x) => !string.IsNullOrWhiteSpace(x.description));
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         return;
                     }
@@ -107,13 +107,12 @@ namespace xml.Express
             e.Handled = true;
             // The editor's displayed text wins; EditValue is used only when Text is null, and
             // blank input opens nothing.
-            string obj = (sender as HyperLinkEdit)?.Text;
-            if (obj == null)
+            string text = (sender as HyperLinkEdit)?.Text;
+            if (text == null)
             {
-                obj = e.EditValue?.ToString();
+                text = e.EditValue?.ToString();
             }
 
-            string text = obj;
             if (string.IsNullOrWhiteSpace(text))
             {
                 return;

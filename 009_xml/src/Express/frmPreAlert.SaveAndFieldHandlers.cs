@@ -36,7 +36,7 @@ public partial class frmPreAlert : XtraForm
             return;
         DataTable cityAndPost = _DHL_ESDBLL.GetCityAndPost(txtreceiver_countrycode.Text.Trim(), "");
         txtreceiver_city.Properties.DataSource = cityAndPost;
-        txtreceiver_city.Tag = (object)txtreceiver_countrycode.Text.Trim();
+        txtreceiver_city.Tag = txtreceiver_countrycode.Text.Trim();
     }
 
     private void txtsender_province_Enter(object sender, EventArgs e)
@@ -88,10 +88,10 @@ public partial class frmPreAlert : XtraForm
     private void gridView6_InitNewRow(object sender, InitNewRowEventArgs e)
     {
         GridView gridView = sender as GridView;
-        if(object.ReferenceEquals(gridView, default(object)))
+        if(gridView == null)
             return;
         ffa_express_customsitem row = gridView.GetRow(e.RowHandle) as ffa_express_customsitem;
-        if(object.ReferenceEquals(row, default(object)))
+        if(row == null)
             return;
         string currency = (string)this.txtdeclared_currency.EditValue;
         row.currency = currency;
@@ -103,11 +103,10 @@ public partial class frmPreAlert : XtraForm
     private void gridView6_ValidatingEditor(object sender, BaseContainerValidateEditorEventArgs e)
     {
         GridView gridView = sender as GridView;
-        if(object.ReferenceEquals(gridView, default(object)))
+        if(gridView == null)
             return;
         string fieldName = gridView.FocusedColumn.FieldName;
-        object Value = e.Value;
-        string str = ValidatingCellValue(fieldName, Value);
+        string str = ValidatingCellValue(fieldName, e.Value);
         if(!string.IsNullOrWhiteSpace(str))
         {
             e.ErrorText = str;
@@ -137,7 +136,7 @@ public partial class frmPreAlert : XtraForm
     private void gridView6_ValidateRow(object sender, ValidateRowEventArgs e)
     {
         GridView gridView = sender as GridView;
-        if(object.ReferenceEquals(gridView, default(object)))
+        if(gridView == null)
             return;
         GridColumn gridColumn = null;
         foreach(GridColumn column in gridView.Columns)
@@ -146,7 +145,7 @@ public partial class frmPreAlert : XtraForm
             string text = this.ValidatingCellValue(column.FieldName, rowCellValue);
             if(!string.IsNullOrWhiteSpace(text))
             {
-                if(object.ReferenceEquals(gridColumn, default(object)))
+                if(gridColumn == null)
                 {
                     gridColumn = column;
                 }
@@ -154,7 +153,7 @@ public partial class frmPreAlert : XtraForm
                 gridView.SetColumnError(column, text);
             }
         }
-        if(!object.ReferenceEquals(gridColumn, default(object)))
+        if(gridColumn != null)
         {
             gridView.FocusedColumn = gridColumn;
             e.Valid = false;
@@ -173,7 +172,7 @@ public partial class frmPreAlert : XtraForm
         // Runs before the sender check so every cell edit refreshes the total.
         this.RefreshInvoiceAmount();
         GridView gridView = sender as GridView;
-        if(object.ReferenceEquals(gridView, default(object)))
+        if(gridView == null)
             return;
 
         // The import HS code depends on both the entered code and the receiver country.
@@ -221,7 +220,7 @@ public partial class frmPreAlert : XtraForm
     private void currency_SelectedIndexChanged(object sender, EventArgs e)
     {
         ComboBoxEdit comboBoxEdit = sender as ComboBoxEdit;
-        if(object.ReferenceEquals(comboBoxEdit, default(object)))
+        if(comboBoxEdit == null)
             return;
         string currency = (string)comboBoxEdit.EditValue;
         for(int RowHandle = 0; RowHandle < this.gridView6.DataRowCount; ++RowHandle)
@@ -271,7 +270,7 @@ public partial class frmPreAlert : XtraForm
         });
         // A null context means the printer dialog ended without a usable setting, so nothing is
         // queued and the entered data stays on the form.
-        if(object.ReferenceEquals(context, null))
+        if(context == null)
             return;
         this.frm_TaskList1.Add(express);
         this.Reset();
@@ -379,14 +378,14 @@ public partial class frmPreAlert : XtraForm
             Rectangle rectangle = new Rectangle(screen.X, screen.Y, lcgsender.Size.Width, this.lcgreceiver.Height);
             // Ctrl+F opens the postal-code lookup for whichever group, sender or receiver,
             // contains the focused control. The sender group is tested first.
-            if(!object.ReferenceEquals(control, default(object)) && rectangle.Contains(control.PointToScreen(Point.Empty)))
+            if(control != null && rectangle.Contains(control.PointToScreen(Point.Empty)))
             {
                 this.btnSenderZip_Click(sender, e);
                 return;
             }
             screen = this.layoutControl1.PointToScreen(this.lcgreceiver.Location);
             rectangle = new Rectangle(screen.X, screen.Y, lcgreceiver.Size.Width, this.lcgreceiver.Height);
-            if(!object.ReferenceEquals(control, default(object)) && rectangle.Contains(control.PointToScreen(Point.Empty)))
+            if(control != null && rectangle.Contains(control.PointToScreen(Point.Empty)))
             {
                 this.btnReceiverZip_Click(sender, e);
                 return;
@@ -651,7 +650,7 @@ public partial class frmPreAlert : XtraForm
             {
                 gridView6.FocusedColumn = column;
                 gridView6.ShowEditor();
-                if(gridView6.ActiveEditor is object)
+                if(gridView6.ActiveEditor != null)
                 {
                     gridView6.ActiveEditor.IsModified = true;
                     if(!gridView6.ValidateEditor())
@@ -667,7 +666,7 @@ public partial class frmPreAlert : XtraForm
 
     private void lcgsender_CustomButtonChecked(object sender, BaseButtonEventArgs e)
     {
-        if((object)chkuse_sys_sender != null && (object)e.Button == (object)chkuse_sys_sender)
+        if(chkuse_sys_sender != null && e.Button == chkuse_sys_sender)
         {
             txtsender_company.Enabled = false;
             txtsender_address.Enabled = false;
@@ -684,7 +683,7 @@ public partial class frmPreAlert : XtraForm
 
     private void lcgsender_CustomButtonUnchecked(object sender, BaseButtonEventArgs e)
     {
-        if((object)chkuse_sys_sender != null && (object)e.Button == (object)chkuse_sys_sender)
+        if(chkuse_sys_sender != null && e.Button == chkuse_sys_sender)
         {
             txtsender_company.Enabled = true;
             txtsender_address.Enabled = true;
