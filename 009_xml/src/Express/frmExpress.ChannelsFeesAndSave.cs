@@ -142,19 +142,19 @@ namespace xml.Express
 			/// 费用
 			/// </summary>
 			var express = GetData(false);
-			var express1 = express.TinyDeepCopy();
+			var expressCopy = express.TinyDeepCopy();
 
-			var quote_items = _inquiry_sp_price_settingBLL.HasInquirySpPrice(express1);
+			var quote_items = _inquiry_sp_price_settingBLL.HasInquirySpPrice(expressCopy);
 			if (quote_items?.Count > 0)
 			{
 				// Split-shipment packages fill in only when the copy has no packages. Because they
 				// go on the copy, the form's own data is left unchanged.
-				if ((express1.packages?.Count ?? 0) == 0)
+				if ((expressCopy.packages?.Count ?? 0) == 0)
 				{
 					// DHL是分单的过来的 把分单的包裹信息设置进去
 					if (this._fenDanInfo != null)
 					{
-						express1.packages = this._fenDanInfo.Packages?.Select(x => new ffa_express_package
+						expressCopy.packages = this._fenDanInfo.Packages?.Select(x => new ffa_express_package
 						{
 							length = x.Length,
 							width = x.Width,
@@ -164,7 +164,7 @@ namespace xml.Express
 					}
 				}
 
-				var frm = new frmSpFees(express1, quote_items);
+				var frm = new frmSpFees(expressCopy, quote_items);
 				var rsFees = frm.ShowDialog();
 				// Cancelling leaves the channel, service and packages as they were.
 				if (rsFees != DialogResult.OK)
@@ -252,8 +252,8 @@ namespace xml.Express
 			var workResult1 = UserTaskBox.Start<validate_response>(context =>
 			{
 				//需要复制一份数据 避免数据污染
-				var express1 = express.TinyDeepCopy();
-				return this._ffa_express_validateBLL.Validate(express1);
+				var expressCopy = express.TinyDeepCopy();
+				return this._ffa_express_validateBLL.Validate(expressCopy);
 			}, "验证数据中……", 0, true);
 			if (workResult1.Exception != null)
 			{
@@ -463,12 +463,12 @@ namespace xml.Express
 			{//收件公司仓库查询
 				var focusedControl = Common.Win32.WindowAPI.GetFocusedControl();
 
-				var Myscreen1 = this.layoutControl1.PointToScreen(this.lcgreceiver.Location);
-				Rectangle myrec1 = new Rectangle(Myscreen1.X, Myscreen1.Y, this.lcgreceiver.Size.Width, this.lcgreceiver.Height);
+				var groupLocation = this.layoutControl1.PointToScreen(this.lcgreceiver.Location);
+				Rectangle groupBounds = new Rectangle(groupLocation.X, groupLocation.Y, this.lcgreceiver.Size.Width, this.lcgreceiver.Height);
 
 				// A control counts as inside the group when its top-left corner falls within the
 				// group's screen rectangle.
-				if (focusedControl != null && myrec1.Contains(focusedControl.PointToScreen(Point.Empty)))
+				if (focusedControl != null && groupBounds.Contains(focusedControl.PointToScreen(Point.Empty)))
 				{
 					this.btnreceiver_warehouse_code.PerformClick();
 					return;
@@ -478,20 +478,20 @@ namespace xml.Express
 			if (e.Control && e.KeyCode == Keys.F)
 			{//发件邮编查询
 				var focusedControl = Common.Win32.WindowAPI.GetFocusedControl();
-				var Myscreen1 = this.layoutControl1.PointToScreen(this.lcgsender.Location);
-				Rectangle myrec1 = new Rectangle(Myscreen1.X, Myscreen1.Y, this.lcgsender.Size.Width, this.lcgreceiver.Height);
+				var groupLocation = this.layoutControl1.PointToScreen(this.lcgsender.Location);
+				Rectangle groupBounds = new Rectangle(groupLocation.X, groupLocation.Y, this.lcgsender.Size.Width, this.lcgreceiver.Height);
 
 				// The sender group is tested first, so the receiver lookup runs only when focus is
 				// outside the sender area.
-				if (focusedControl != null && myrec1.Contains(focusedControl.PointToScreen(Point.Empty)))
+				if (focusedControl != null && groupBounds.Contains(focusedControl.PointToScreen(Point.Empty)))
 				{
 					this.btnSenderZip.PerformClick();
 					return;
 				}
 
-				Myscreen1 = this.layoutControl1.PointToScreen(this.lcgreceiver.Location);
-				myrec1 = new Rectangle(Myscreen1.X, Myscreen1.Y, this.lcgreceiver.Size.Width, this.lcgreceiver.Height);
-				if (focusedControl != null && myrec1.Contains(focusedControl.PointToScreen(Point.Empty)))
+				groupLocation = this.layoutControl1.PointToScreen(this.lcgreceiver.Location);
+				groupBounds = new Rectangle(groupLocation.X, groupLocation.Y, this.lcgreceiver.Size.Width, this.lcgreceiver.Height);
+				if (focusedControl != null && groupBounds.Contains(focusedControl.PointToScreen(Point.Empty)))
 				{//收件邮编查询
 					this.btnReceiverZip.PerformClick();
 					return;

@@ -243,14 +243,14 @@ namespace xml.Express
                             // URL succeeds. One bad URL aborts the whole step, so no partial
                             // invoice set is kept.
                             List<DocImage> list = new List<DocImage>();
-                            string[] invocieUrls = this.pictureViewer.InvocieUrls.ToArray();
-                            for (int i = 0; i < invocieUrls.Length; i++)
+                            string[] invoiceUrls = this.pictureViewer.InvocieUrls.ToArray();
+                            for (int i = 0; i < invoiceUrls.Length; i++)
                             {
-                                string str = invocieUrls[i];
+                                string invoiceUrl = invoiceUrls[i];
                                 DocImage docImage = new DocImage();
                                 docImage.Type = "INVOICE";
                                 docImage.ImageFormat = "JPEG";
-                                using (Stream responseStream = WebRequest.Create(str).GetResponse().GetResponseStream())
+                                using (Stream responseStream = WebRequest.Create(invoiceUrl).GetResponse().GetResponseStream())
                                 {
                                     using (Image image = Image.FromStream(responseStream))
                                     {

@@ -34,30 +34,30 @@ namespace xml.Express
         #region 清除摘要中Freight等无意义字符
         private void CleanContents()
         {
-            List<string> list = new List<string>();
-            list.Add("Freight");
-            list.Add("shipping");
-            list.Add("shipping fee");
-            list.Add("shipping cost");
+            List<string> freightWords = new List<string>();
+            freightWords.Add("Freight");
+            freightWords.Add("shipping");
+            freightWords.Add("shipping fee");
+            freightWords.Add("shipping cost");
             string text = txtcontents.EditValue?.ToString()?.Trim() ?? string.Empty;
             // Matching is a case-insensitive substring test, so "Freighter" or "Shipping Fee" also
             // count as matches.
-            bool flag = list.Any(x => text.IndexOf(x, System.StringComparison.OrdinalIgnoreCase) >= 0);
-            var list2 = dgvCustomsItems.DataSource as BindingList<ffa_express_customsitem_dto>;
+            bool isFreightText = freightWords.Any(x => text.IndexOf(x, System.StringComparison.OrdinalIgnoreCase) >= 0);
+            var customsItems = dgvCustomsItems.DataSource as BindingList<ffa_express_customsitem_dto>;
             // Blank or freight-like contents are replaced with the first non-blank customs item
             // description; with no items, or only blank descriptions, the contents stay as they
             // are.
-            if (flag || string.IsNullOrWhiteSpace(text))
+            if (isFreightText || string.IsNullOrWhiteSpace(text))
             {
-                if ((list2?.Count ?? 0) > 0)
+                if ((customsItems?.Count ?? 0) > 0)
                 {
-                    var obj = list2.FirstOrDefault((ffa_express_customsitem_dto x) => !string.IsNullOrWhiteSpace(x.description));
-                    if (obj == null)
+                    var firstItem = customsItems.FirstOrDefault((ffa_express_customsitem_dto x) => !string.IsNullOrWhiteSpace(x.description));
+                    if (firstItem == null)
                     {
                         return;
                     }
 
-                    txtcontents.EditValue = obj.description;
+                    txtcontents.EditValue = firstItem.description;
                 }
             }
         }
@@ -151,9 +151,9 @@ namespace xml.Express
 
             // The dialog works on a deep copy, so the grid keeps its rows when the dialog is
             // cancelled or returns nothing.
-            var source1 = MapperExtensions.TinyDeepCopy(source);
+            var sourceCopy = MapperExtensions.TinyDeepCopy(source);
             var isToEU=_btn_to_cargo_description.Checked;
-            using (GalvaDex.AutoDeclare.frmOptimizeInvoice frmOptimizeInvoice = new GalvaDex.AutoDeclare.frmOptimizeInvoice(source1,isToEU))
+            using (GalvaDex.AutoDeclare.frmOptimizeInvoice frmOptimizeInvoice = new GalvaDex.AutoDeclare.frmOptimizeInvoice(sourceCopy,isToEU))
             {
                 if (frmOptimizeInvoice.ShowDialog() != DialogResult.OK)
                 {

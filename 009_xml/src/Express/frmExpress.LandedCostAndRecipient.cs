@@ -259,9 +259,9 @@ namespace xml.Express
                             if (response != null && response.HasTip)
                             {
                                 //弹出订单提示信息
-                                using (var frmlog = new frmTip(response))
+                                using (var tipForm = new frmTip(response))
                                 {
-                                    frmlog.ShowDialog();
+                                    tipForm.ShowDialog();
                                 }
                             }
                         }));

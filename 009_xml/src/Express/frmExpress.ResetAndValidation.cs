@@ -249,23 +249,23 @@ namespace xml.Express
                     return;
                 }
 
-                var binDing = (dgvCustomsItems.DataSource as System.ComponentModel.BindingList<ffa_express_customsitem_dto>);
+                var customsItems = (dgvCustomsItems.DataSource as System.ComponentModel.BindingList<ffa_express_customsitem_dto>);
                 // An empty or unbound invoice grid skips the value comparison entirely.
-                if (binDing != null && binDing.Count > 0)
+                if (customsItems != null && customsItems.Count > 0)
                 {
                     // Each line contributes unit value times quantity. Two lines of 3 x 10 and 1 x
                     // 5 give 35.
-                    decimal customsItemsPrice = binDing?.Sum(x => x.value * x.quantity) ?? 0;
+                    decimal customsItemsPrice = customsItems?.Sum(x => x.value * x.quantity) ?? 0;
 
                     decimal customsItemsPriceTotal = customsItemsPrice + txtfreight_charges.Value + txtinsurance_charges.Value + txtother_charges.Value - txtdiscount_charges.Value;
 
-                    decimal decIheDeclared_cost = txtdeclared_value.Value;
+                    decimal declaredValue = txtdeclared_value.Value;
 
                     // The declared value passes if it is within 5 of either the plain item sum or
                     // the item sum plus freight, insurance and other charges minus discount. With
                     // items 100 and freight 10, a declared 108 passes (2 from 110), but a declared
                     // 90 does not.
-                    if (Math.Abs(decIheDeclared_cost - customsItemsPrice) <= 5m || Math.Abs(decIheDeclared_cost - customsItemsPriceTotal) <= 5m)
+                    if (Math.Abs(declaredValue - customsItemsPrice) <= 5m || Math.Abs(declaredValue - customsItemsPriceTotal) <= 5m)
                     {
 
                     }

@@ -299,11 +299,11 @@ namespace xml.Express
 
         private void txtbill_paymenttype_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var index = txtbill_paymenttype.EditValue as string;
-            if (index == null) return;
+            var paymentType = txtbill_paymenttype.EditValue as string;
+            if (paymentType == null) return;
             // Only Third_Party shows the billing account; any other type clears it. A null
             // EditValue leaves both untouched.
-            if (index == GalvaDex.Model.Express.enum_payment_type.Third_Party.Key)
+            if (paymentType == GalvaDex.Model.Express.enum_payment_type.Third_Party.Key)
             {
                 layoutControlItem28.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
                 return;
@@ -314,10 +314,10 @@ namespace xml.Express
 
         private void txtbill_duty_paymenttype_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var index = txtbill_duty_paymenttype.EditValue as string;
-            if (index == null) return;
+            var paymentType = txtbill_duty_paymenttype.EditValue as string;
+            if (paymentType == null) return;
             // The duty account is shown for Recipient and Third_Party; other types clear it.
-            if (index == GalvaDex.Model.Express.enum_payment_type.Recipient.Key || index == GalvaDex.Model.Express.enum_payment_type.Third_Party.Key)
+            if (paymentType == GalvaDex.Model.Express.enum_payment_type.Recipient.Key || paymentType == GalvaDex.Model.Express.enum_payment_type.Third_Party.Key)
             {
                 layoutControlItem30.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
                 return;

@@ -201,10 +201,10 @@ namespace xml.Express {
                 // releases it once the bytes have been taken.
                 if (img.ImageFormat == "JPEG")
                 {
-                using (Image img1 = Image.FromFile(btnInvoiceFile.Text))
+                using (Image fileImage = Image.FromFile(btnInvoiceFile.Text))
                 {
 
-                  img.Image =  ImageHelper.BitmapToByte(img1);
+                  img.Image =  ImageHelper.BitmapToByte(fileImage);
                 }              
                 }
                 else
@@ -360,29 +360,29 @@ namespace xml.Express {
             #region 海关信息
             if (model.customsInfo != null)
             {
-                var c = model.customsInfo;
-                txtinvoice_number.Text = c.invoice_number;              //订单编号 商业发票
-                txtterms_of_shipment.EditValue = c.terms_of_shipment;   //DHL 付款类型
-                txtreason_for_export.Text = c.reason_for_export;
-                txtspecial_instructions.Text = c.special_instructions;
-                txtdeclaration_statement.Text = c.declaration_statement;
+                var customsInfo = model.customsInfo;
+                txtinvoice_number.Text = customsInfo.invoice_number;              //订单编号 商业发票
+                txtterms_of_shipment.EditValue = customsInfo.terms_of_shipment;   //DHL 付款类型
+                txtreason_for_export.Text = customsInfo.reason_for_export;
+                txtspecial_instructions.Text = customsInfo.special_instructions;
+                txtdeclaration_statement.Text = customsInfo.declaration_statement;
                 // A missing form type falls back to PRO_FORMA_INVOICE.
-                radcustom_form_type.EditValue = c.form_type ?? "PRO_FORMA_INVOICE";
-                txtfreight_charges.Value = c.freight_charges;
-                txtinsurance_charges.Value = c.insurance_charges;
-                txtother_charges.Value = c.other_charges;
-                txttariff.Text = c.pre_import_tax.ToString();//跨境电商口岸 修改 DHL Pre-Import Tax 的量 12-20
-                if (c.items != null)
+                radcustom_form_type.EditValue = customsInfo.form_type ?? "PRO_FORMA_INVOICE";
+                txtfreight_charges.Value = customsInfo.freight_charges;
+                txtinsurance_charges.Value = customsInfo.insurance_charges;
+                txtother_charges.Value = customsInfo.other_charges;
+                txttariff.Text = customsInfo.pre_import_tax.ToString();//跨境电商口岸 修改 DHL Pre-Import Tax 的量 12-20
+                if (customsInfo.items != null)
                 {
-                    // The BindingList wraps c.items rather than copying it, so grid edits change
+                    // The BindingList wraps customsInfo.items rather than copying it, so grid edits change
                     // the loaded model's item list directly. When items is null, the grid keeps
                     // whatever data source it had before.
-                    dgvCustomsItems.DataSource = new System.ComponentModel.BindingList<ffa_express_customsitem_dto>(c.items);
+                    dgvCustomsItems.DataSource = new System.ComponentModel.BindingList<ffa_express_customsitem_dto>(customsInfo.items);
                 }
-                chksold_to_is_receiverChecked(c.sold_to_is_receiver);
+                chksold_to_is_receiverChecked(customsInfo.sold_to_is_receiver);
                 // Kept so GetData can resend this sold-to party when the receiver box is
                 // unchecked.
-                _soldToInfo = c;
+                _soldToInfo = customsInfo;
                 // Runs after the items are bound to the grid.
                 RefreshInvoiceAmount();
             }

@@ -49,11 +49,11 @@ public partial class frmPreAlert : XtraForm
 
     private void txtbill_paymenttype_SelectedIndexChanged(object sender, EventArgs e)
     {
-        string str = this.txtbill_paymenttype.EditValue as string;
-        if(str == null)
+        string paymentType = this.txtbill_paymenttype.EditValue as string;
+        if(paymentType == null)
             return;
         // Only third-party billing needs an account.
-        if(str == enum_payment_type.Third_Party.Key)
+        if(paymentType == enum_payment_type.Third_Party.Key)
         {
             this.layoutControlItem28.Visibility = LayoutVisibility.Always;
         }
@@ -67,11 +67,11 @@ public partial class frmPreAlert : XtraForm
 
     private void txtbill_duty_paymenttype_SelectedIndexChanged(object sender, EventArgs e)
     {
-        string str = this.txtbill_duty_paymenttype.EditValue as string;
-        if(str == null)
+        string paymentType = this.txtbill_duty_paymenttype.EditValue as string;
+        if(paymentType == null)
             return;
         // Duties billed to the recipient or a third party need an account number.
-        if(str == enum_payment_type.Recipient.Key || str == enum_payment_type.Third_Party.Key)
+        if(paymentType == enum_payment_type.Recipient.Key || paymentType == enum_payment_type.Third_Party.Key)
         {
             this.layoutControlItem30.Visibility = LayoutVisibility.Always;
         }
@@ -106,10 +106,10 @@ public partial class frmPreAlert : XtraForm
         if(gridView == null)
             return;
         string fieldName = gridView.FocusedColumn.FieldName;
-        string str = ValidatingCellValue(fieldName, e.Value);
-        if(!string.IsNullOrWhiteSpace(str))
+        string error = ValidatingCellValue(fieldName, e.Value);
+        if(!string.IsNullOrWhiteSpace(error))
         {
-            e.ErrorText = str;
+            e.ErrorText = error;
             e.Valid = false;
         }
     }
@@ -223,9 +223,9 @@ public partial class frmPreAlert : XtraForm
         if(comboBoxEdit == null)
             return;
         string currency = (string)comboBoxEdit.EditValue;
-        for(int RowHandle = 0; RowHandle < this.gridView6.DataRowCount; ++RowHandle)
+        for(int rowHandle = 0; rowHandle < this.gridView6.DataRowCount; ++rowHandle)
         {
-            this.gridView6.SetRowCellValue(RowHandle, this.colcurrency, currency);
+            this.gridView6.SetRowCellValue(rowHandle, this.colcurrency, currency);
         }
 
         this.txtdeclared_currency.EditValue = currency;
@@ -285,10 +285,10 @@ public partial class frmPreAlert : XtraForm
         ShipToAddress toAddress = new ShipToAddress();
         // The receiver address is split into at most three lines of 35 characters. For example, an
         // 80-character address becomes lines of 35, 35 and 10.
-        List<string> stringList = StringUtils.CutOffs(35, express.receiver_address,3);
-        toAddress.AddressLine1 = stringList.Count != 0 ? stringList[0] : "";
-        toAddress.AddressLine2 = stringList.Count > 1 ? stringList[1] : "";
-        toAddress.AddressLine3 = stringList.Count > 2 ? stringList[2] : "";
+        List<string> addressLines = StringUtils.CutOffs(35, express.receiver_address,3);
+        toAddress.AddressLine1 = addressLines.Count != 0 ? addressLines[0] : "";
+        toAddress.AddressLine2 = addressLines.Count > 1 ? addressLines[1] : "";
+        toAddress.AddressLine3 = addressLines.Count > 2 ? addressLines[2] : "";
         toAddress.City = express.receiver_city;
         toAddress.CountryCode = express.receiver_countrycode;
         toAddress.PostalCode = express.receiver_zipcode;
@@ -296,22 +296,22 @@ public partial class frmPreAlert : XtraForm
 
         try
         {
-            FuncWorkResult<ResidentialResponse> Result = UserTaskBox.Start(e => _upsService.IsResidential(toAddress), "查询是否住宅中....", 0, true);
-            if(Result.Exception != null)
+            FuncWorkResult<ResidentialResponse> workResult = UserTaskBox.Start(e => _upsService.IsResidential(toAddress), "查询是否住宅中....", 0, true);
+            if(workResult.Exception != null)
             {
-                throw Result.Exception;
+                throw workResult.Exception;
             }
 
             // The service rejected the address. The message is shown, but the save still goes
             // ahead.
-            if(!string.IsNullOrWhiteSpace(Result.Data.ErrorMessage))
+            if(!string.IsNullOrWhiteSpace(workResult.Data.ErrorMessage))
             {
-                XtraMessageBox.Show(Result.Data.ErrorMessage, "收件信息有误");
+                XtraMessageBox.Show(workResult.Data.ErrorMessage, "收件信息有误");
                 return true;
             }
 
             // A non-residential answer leaves is_residential as GetData set it.
-            if(Result.Data.IsResidential)
+            if(workResult.Data.IsResidential)
             {
                 if(XtraMessageBox.Show("可能是住宅，是否提交？", "住宅查询提示", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
                 {
@@ -618,13 +618,13 @@ public partial class frmPreAlert : XtraForm
 
             }
 
-            bool v = frmSoldTo.ShowDialog() == DialogResult.OK;
-            if(v)
+            bool confirmed = frmSoldTo.ShowDialog() == DialogResult.OK;
+            if(confirmed)
             {
                 _soldToInfo = frmSoldTo.Result;
             }
 
-            return v;
+            return confirmed;
         }
 
         return false;

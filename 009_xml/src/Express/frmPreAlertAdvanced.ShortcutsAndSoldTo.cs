@@ -285,14 +285,14 @@ namespace xml.Express
             else
                 frm = new frmSoldTo(tbCountry, this._soldToInfo);
 
-            var re = frm.ShowDialog() == DialogResult.OK;
-            if (re)
+            var confirmed = frm.ShowDialog() == DialogResult.OK;
+            if (confirmed)
             {
                 // The result is stored only on OK; cancelling keeps the previous importer data.
                 this._soldToInfo = frm.Result;
             }
 
-            return re;
+            return confirmed;
         }
 
         private void btnShowSoldTo_Click(object sender, EventArgs e)
