@@ -489,43 +489,42 @@ namespace xml.Express
                     return;
                 }
 
-                var sysResult = infoResult;
                 var express = new ffa_express_dto();
 
                 express.sender_countrycode = "HK";
                 express.sender_city = "TSING YI";
 
-                express.receiver = sysResult.creceiver;
-                express.receiver_company = sysResult.cunitname;
-                express.receiver_address = sysResult.caddr;
+                express.receiver = infoResult.creceiver;
+                express.receiver_company = infoResult.cunitname;
+                express.receiver_address = infoResult.caddr;
 
-                express.receiver_phone = sysResult.cphone;
+                express.receiver_phone = infoResult.cphone;
 
-                express.quantity = sysResult.iitem.ObjToInt();
-                express.weight = sysResult.fweight.ObjToDecimal();
+                express.quantity = infoResult.iitem.ObjToInt();
+                express.weight = infoResult.fweight.ObjToDecimal();
 
                 // A freight class of 0 means none, so the volume weight is taken only together
                 // with a real class.
-                if (sysResult.fclass != 0)
+                if (infoResult.fclass != 0)
                 { 
-                    express.freight_class = sysResult.fclass.ToString();
-                    express.freight_volume_weight = sysResult.tweight.ObjToDecimal();
+                    express.freight_class = infoResult.fclass.ToString();
+                    express.freight_volume_weight = infoResult.tweight.ObjToDecimal();
                 }
 
-                express.declared_value = sysResult.iprice.ObjToDecimal();
-                express.declared_currency = sysResult.cmoney;
-                express.contents = sysResult.cgoodsa;
-                express.dg_content_id = sysResult.cby2;
+                express.declared_value = infoResult.iprice.ObjToDecimal();
+                express.declared_currency = infoResult.cmoney;
+                express.contents = infoResult.cgoodsa;
+                express.dg_content_id = infoResult.cby2;
 
 
-                express.product_code = sysResult.product_code;
-                express.product_object = sysResult.product_object;
+                express.product_code = infoResult.product_code;
+                express.product_object = infoResult.product_object;
 
-                express.cargo_type = sysResult.nitemtype;
+                express.cargo_type = infoResult.nitemtype;
 
 
                 // 付款人类型, 选中后，如果为收件人，则增加付款账号
-                switch (sysResult.paymenttype)
+                switch (infoResult.paymenttype)
                 {
                     case "发件人":
                         express.bill_paymenttype = "S";
@@ -533,33 +532,33 @@ namespace xml.Express
 
                     case "收件人":
                         express.bill_paymenttype = "R";
-                        express.bill_account = sysResult.FaccountNumber;
+                        express.bill_account = infoResult.FaccountNumber;
                         break;
 
                     case "第三方":
                         express.bill_paymenttype = "T";
-                        express.bill_account = sysResult.FaccountNumber;
+                        express.bill_account = infoResult.FaccountNumber;
                         break;
                 }
 
                 // 关税付款人, 如果为收件人则增加关税帐号
-                switch (sysResult.tariff)
+                switch (infoResult.tariff)
                 {
                     case 1:
                         express.bill_duty_paymenttype = "S";
                         break;
                     case 2:
                         express.bill_duty_paymenttype = "R";
-                        express.bill_duty_account = sysResult.dutiesaccount;
+                        express.bill_duty_account = infoResult.dutiesaccount;
                         break;
                     case 3:
                         express.bill_duty_paymenttype = "T";
-                        express.bill_duty_account = sysResult.dutiesaccount;
+                        express.bill_duty_account = infoResult.dutiesaccount;
                         break;
                 }
 
                 // 签名类型
-                switch (sysResult.deliverytype)
+                switch (infoResult.deliverytype)
                 {
                     case 1:
                         express.delivery_confirm = "1";
@@ -570,17 +569,17 @@ namespace xml.Express
                 }
 
                 // 参考号，有可能为空
-                express.refno = sysResult.New_reference;
+                express.refno = infoResult.New_reference;
 
                 //单位
-                express.weight_unit = sysResult.unit;
+                express.weight_unit = infoResult.unit;
 
                 #region 分单信息
                 // Packages are replaced only when the order has at least one; otherwise the DTO
                 // keeps its own default.
-                if (sysResult?.Packages?.Any() == true)
+                if (infoResult?.Packages?.Any() == true)
                 {
-                    express.packages = sysResult.Packages.Select(x => new ffa_express_package()
+                    express.packages = infoResult.Packages.Select(x => new ffa_express_package()
                     {
                         length = x.Length,
                         width = x.Width,
@@ -590,8 +589,8 @@ namespace xml.Express
                 }
 
                 //渠道
-                express.channel_code = sysResult.channel_code;
-                express.channel_object = sysResult.channel_object;
+                express.channel_code = infoResult.channel_code;
+                express.channel_object = infoResult.channel_object;
 
                 //默认服务
                 if (!string.IsNullOrWhiteSpace((express.channel_object as ffa_sp_channel)?.default_api_service_code))
@@ -602,7 +601,7 @@ namespace xml.Express
 
 
                 //发件人赋值
-                switch (sysResult.isdefaultshipper)
+                switch (infoResult.isdefaultshipper)
                 {
                     case 0:
                         express.use_sys_sender = true;
@@ -613,7 +612,7 @@ namespace xml.Express
                         break;
                 }
                 //周六派送
-                switch (sysResult.saturday_Delivery)
+                switch (infoResult.saturday_Delivery)
                 {
                     case 1:
                         express.is_saturday_delivery = true;
@@ -625,26 +624,26 @@ namespace xml.Express
                 }
 
                 //客户发票赋值
-                if (sysResult.UseCustomerInvoice)
+                if (infoResult.UseCustomerInvoice)
                 {
-                    express.use_customer_invoice = sysResult.UseCustomerInvoice;
+                    express.use_customer_invoice = infoResult.UseCustomerInvoice;
                     express.use_sys_sender = false;
                 } 
                 #endregion
                 SetData(express, false);
-                ucOutputMessage1.Append(sysResult.outinfo +
-                                        " 托盘:" + sysResult.AccountNumber +
-                                        " 付款:" + sysResult.FaccountNumber +
-                                        " 付款类型:" + sysResult.paymenttype +
-                                        " 名称:" + sysResult.classname,
+                ucOutputMessage1.Append(infoResult.outinfo +
+                                        " 托盘:" + infoResult.AccountNumber +
+                                        " 付款:" + infoResult.FaccountNumber +
+                                        " 付款类型:" + infoResult.paymenttype +
+                                        " 名称:" + infoResult.classname,
                     Color.Blue, 15, "微软雅黑");
 
-                sysResult.Remarks?.ForEach(x =>
+                infoResult.Remarks?.ForEach(x =>
                 {
                     ucOutputMessage1.Append(x, Color.Blue, 15, "微软雅黑");
                 });
                 // The order data is kept only after SetData has succeeded.
-                _fenDanInfo = sysResult;
+                _fenDanInfo = infoResult;
             }
             catch (Exception ex)
             {

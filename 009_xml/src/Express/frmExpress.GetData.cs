@@ -218,11 +218,7 @@ namespace xml.Express
             bool canRotatePictures = CurrentSession.IsExistsRoleID("138");
             if (canRotatePictures)
             {
-                PictureViewer pictureViewer = this.pictureViewer;
-                if (pictureViewer != null)
-                {
-                    pictureViewer.SubmitPicRotate();
-                }
+                this.pictureViewer?.SubmitPicRotate();
             }
             if (isLoadImage)
             {

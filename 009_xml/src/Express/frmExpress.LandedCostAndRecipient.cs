@@ -441,15 +441,14 @@ namespace xml.Express
             this.txtdg_content_id.ProcessText = model.dg_content_id;
             //运费支付方式
             this.txtbill_paymenttype.EditValue = model.bill_paymenttype;
-            var commercial_mode = model.commercial_mode;
             this.txtcommercial_mode.EditValue = model.commercial_mode;
             // B2B and B2C are matched ignoring case. Any other mode leaves the label text
             // unchanged.
-            if (string.Equals(commercial_mode, "B2B", StringComparison.OrdinalIgnoreCase))
+            if (string.Equals(model.commercial_mode, "B2B", StringComparison.OrdinalIgnoreCase))
             {
                 this.lblreceiver_company_type.Text = "公司";
             }
-            else if (string.Equals(commercial_mode, "B2C", StringComparison.OrdinalIgnoreCase))
+            else if (string.Equals(model.commercial_mode, "B2C", StringComparison.OrdinalIgnoreCase))
             {
                 this.lblreceiver_company_type.Text = "个人";
             }
