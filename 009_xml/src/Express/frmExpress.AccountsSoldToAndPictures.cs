@@ -666,12 +666,12 @@ namespace xml.Express
                 frmSetScanQuery frmSetScanQuery = new frmSetScanQuery();
                 // Cancel unchecks the setting; OK fetches a barcode at once. Any other result
                 // leaves it checked without fetching.
-                var re = frmSetScanQuery.ShowDialog();
-                if (re == DialogResult.Cancel)
+                var dialogResult = frmSetScanQuery.ShowDialog();
+                if (dialogResult == DialogResult.Cancel)
                 {
                     chk_RefoSetting.Checked = false;
                 }
-                if (re == DialogResult.OK)
+                if (dialogResult == DialogResult.OK)
                 {
                     GetWherePic();
                 }
@@ -796,38 +796,38 @@ namespace xml.Express
                 return null;
             }
 
-            LandedCostRequest express = new LandedCostRequest();
+            LandedCostRequest request = new LandedCostRequest();
 
-            express.CurrencyCode = txtdeclared_currency.EditValue.ObjectToStr();
+            request.CurrencyCode = txtdeclared_currency.EditValue.ObjectToStr();
 
             // The "N" format gives 32 hex digits without hyphens; TransID keeps the first 12, and
             // the shipment Id keeps all 32.
-            express.TransID = Guid.NewGuid().ToString("N").Substring(0, 12);
-            express.Shipment.Id = Guid.NewGuid().ToString("N");
+            request.TransID = Guid.NewGuid().ToString("N").Substring(0, 12);
+            request.Shipment.Id = Guid.NewGuid().ToString("N");
 
             // The import country and province come from the receiver when it is also the importer,
             // and from the importer data otherwise.
             if (chksold_to_is_receiver.Checked)
             {
-                express.Shipment.ImportCountryCode = this.txtreceiver_countrycode.EditValue.ObjectToStr();
-                express.Shipment.ImportProvince = this.txtreceiver_province.EditValue.ObjectToStr();
+                request.Shipment.ImportCountryCode = this.txtreceiver_countrycode.EditValue.ObjectToStr();
+                request.Shipment.ImportProvince = this.txtreceiver_province.EditValue.ObjectToStr();
             }
             else
             {
-                express.Shipment.ImportCountryCode = this._soldToInfo.sold_to_countrycode.ObjectToStr();
-                express.Shipment.ImportProvince = this._soldToInfo.sold_to_provincecode.ObjectToStr();
+                request.Shipment.ImportCountryCode = this._soldToInfo.sold_to_countrycode.ObjectToStr();
+                request.Shipment.ImportProvince = this._soldToInfo.sold_to_provincecode.ObjectToStr();
             }
 
 
-            express.Shipment.Incoterms = txtterms_of_shipment.EditValue.ObjectToStr();
+            request.Shipment.Incoterms = txtterms_of_shipment.EditValue.ObjectToStr();
             var tmpCountryCode = txtsender_countrycode.EditValue.ObjectToStr();
             // A blank sender country falls back to "CN".
-            express.Shipment.ExportCountryCode = string.IsNullOrWhiteSpace(tmpCountryCode) ? "CN" : tmpCountryCode;
+            request.Shipment.ExportCountryCode = string.IsNullOrWhiteSpace(tmpCountryCode) ? "CN" : tmpCountryCode;
 
-            express.Shipment.TransModes = "";
-            express.Shipment.TransportCost = 0D;
+            request.Shipment.TransModes = "";
+            request.Shipment.TransportCost = 0D;
 
-            express.Shipment.ShipmentType = txtreason_for_export.EditValue.ObjectToStr();
+            request.Shipment.ShipmentType = txtreason_for_export.EditValue.ObjectToStr();
 
             for (var i = 0; i < rowCount; i++)
             {
@@ -835,30 +835,30 @@ namespace xml.Express
 
                 if (row != null)
                 {
-                    Request_ShipmentItems expressshipment = new Request_ShipmentItems();
+                    Request_ShipmentItems shipmentItem = new Request_ShipmentItems();
 
                     // Items without a merchant product id use their 1-based row position, e.g. the
                     // third row becomes "3".
-                    expressshipment.CommodityId = string.IsNullOrWhiteSpace(row.merchant_product_id) ? (i + 1).ToString() : row.merchant_product_id;
+                    shipmentItem.CommodityId = string.IsNullOrWhiteSpace(row.merchant_product_id) ? (i + 1).ToString() : row.merchant_product_id;
 
-                    expressshipment.GrossWeight = (double)row.weight;
+                    shipmentItem.GrossWeight = (double)row.weight;
                     // Every item takes the weight unit of the whole form, not one of its own.
-                    expressshipment.GrossWeightUnit = this.cmb_weightUnit.EditValue.ObjectToStr();
-                    expressshipment.PriceEach = (double)row.value;
-                    expressshipment.CommodityCurrencyCode = row.currency;
-                    expressshipment.Quantity = row.quantity;
-                    expressshipment.UOM = row.quantity_unit;
-                    expressshipment.HsCode = row.import_hscode;
-                    expressshipment.Description = Helpers.SanitizeInput(row.purpose);
-                    expressshipment.OriginCountryCode = row.origin_countrycode; ;
+                    shipmentItem.GrossWeightUnit = this.cmb_weightUnit.EditValue.ObjectToStr();
+                    shipmentItem.PriceEach = (double)row.value;
+                    shipmentItem.CommodityCurrencyCode = row.currency;
+                    shipmentItem.Quantity = row.quantity;
+                    shipmentItem.UOM = row.quantity_unit;
+                    shipmentItem.HsCode = row.import_hscode;
+                    shipmentItem.Description = Helpers.SanitizeInput(row.purpose);
+                    shipmentItem.OriginCountryCode = row.origin_countrycode; ;
 
-                    express.Shipment.ShipmentItems.Add(expressshipment);
+                    request.Shipment.ShipmentItems.Add(shipmentItem);
 
                     
                 }
             }
 
-            return express;
+            return request;
         }
     }
 }

@@ -453,10 +453,10 @@ namespace xml.Express
             ShipToAddress query = new ShipToAddress();
             // The pieces are copied into three address lines. When fewer than three pieces come
             // back, the missing lines are sent as empty strings.
-            List<string> address = Common.Text.StringUtils.CutOffs(35, express.receiver_address, 3);
-            query.AddressLine1 = address.Count > 0 ? address[0] : "";
-            query.AddressLine2 = address.Count > 1 ? address[1] : "";
-            query.AddressLine3 = address.Count > 2 ? address[2] : "";
+            List<string> addressLines = Common.Text.StringUtils.CutOffs(35, express.receiver_address, 3);
+            query.AddressLine1 = addressLines.Count > 0 ? addressLines[0] : "";
+            query.AddressLine2 = addressLines.Count > 1 ? addressLines[1] : "";
+            query.AddressLine3 = addressLines.Count > 2 ? addressLines[2] : "";
             query.City = express.receiver_city;
             query.CountryCode = express.receiver_countrycode;
             query.PostalCode = express.receiver_zipcode;

@@ -42,18 +42,18 @@ namespace xml.Express
             if (e.Control && e.KeyCode == Keys.F)
             {
                 Control focusedControl = Common.Win32.WindowAPI.GetFocusedControl();
-                Point p1 = layoutControl1.PointToScreen(lcgsender.Location);
-                Rectangle r1 = new Rectangle(p1.X, p1.Y, lcgsender.Size.Width, lcgsender.Height);
+                Point senderLocation = layoutControl1.PointToScreen(lcgsender.Location);
+                Rectangle senderBounds = new Rectangle(senderLocation.X, senderLocation.Y, lcgsender.Size.Width, lcgsender.Height);
                 // focusedControl can be null when focus is outside a managed control. The return
                 // keeps the receiver group from also being tested.
-                if (focusedControl != null && r1.Contains(focusedControl.PointToScreen(Point.Empty)))
+                if (focusedControl != null && senderBounds.Contains(focusedControl.PointToScreen(Point.Empty)))
                 {
                     btnSenderZip_Click(sender, e);
                     return;
                 }
-                Point p2 = layoutControl1.PointToScreen(lcgreceiver.Location);
-                Rectangle r2 = new Rectangle(p2.X, p2.Y, lcgreceiver.Size.Width, lcgreceiver.Height);
-                if (focusedControl != null && r2.Contains(focusedControl.PointToScreen(Point.Empty)))
+                Point receiverLocation = layoutControl1.PointToScreen(lcgreceiver.Location);
+                Rectangle receiverBounds = new Rectangle(receiverLocation.X, receiverLocation.Y, lcgreceiver.Size.Width, lcgreceiver.Height);
+                if (focusedControl != null && receiverBounds.Contains(focusedControl.PointToScreen(Point.Empty)))
                 {
                     btnReceiverZip_Click(sender, e);
                     return;

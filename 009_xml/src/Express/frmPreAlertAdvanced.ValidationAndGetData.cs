@@ -92,9 +92,9 @@ namespace xml.Express
 
                 if (payment_type == enum_payment_type.Third_Party.Key)
                 {
-                    var _thirdPartySelectedRow = Getbill_accountSelectedRow();
+                    var selectedAccount = Getbill_accountSelectedRow();
                     // No selected account row counts the same as an empty account.
-                    if (string.IsNullOrWhiteSpace(_thirdPartySelectedRow?.account))
+                    if (string.IsNullOrWhiteSpace(selectedAccount?.account))
                     {
                         context.SetError(txtbill_account, "请填写第三方账号");
                     }
@@ -111,8 +111,8 @@ namespace xml.Express
 
                 if (payment_type == enum_payment_type.Third_Party.Key)
                 {
-                    var _thirdPartySelectedRow = Getbill_duty_accountSelectedRow();
-                    if (string.IsNullOrWhiteSpace(_thirdPartySelectedRow?.account))
+                    var selectedAccount = Getbill_duty_accountSelectedRow();
+                    if (string.IsNullOrWhiteSpace(selectedAccount?.account))
                     {
                         context.SetError(txtbill_duty_account, "请填写第三方账号");
                     }
@@ -313,75 +313,75 @@ namespace xml.Express
         /// </summary>
         public ffa_express_dto GetData()
         {
-            ffa_express_dto _data = new ffa_express_dto();
-            _data.refno = txtrefno.Text.Trim();
-            _data.refno1 = txtrefno1.Text.Trim();
-            _data.use_sys_sender = chkuse_sys_sender.Checked;
-            _data.sender = txtsender.Text.Trim();
-            _data.sender_company = txtsender_company.Text.Trim();
-            _data.sender_countrycode = txtsender_countrycode.Text.Trim();
-            _data.sender_countryname = txtsender_country.Text.Trim();
-            _data.sender_address = txtsender_address.Text.Trim();
-            _data.sender_provincecode = (string)txtsender_province.EditValue;
-            _data.sender_city = txtsender_city.Text.Trim();
-            _data.sender_zipcode = txtsender_zipcode.Text.Trim();
-            _data.sender_phone = txtsender_phone.Text.Trim();
-            _data.sender_email = txtsender_email.Text.Trim();
-            _data.sender_ioss = txtsender_ioss.Text.Trim();
+            ffa_express_dto model = new ffa_express_dto();
+            model.refno = txtrefno.Text.Trim();
+            model.refno1 = txtrefno1.Text.Trim();
+            model.use_sys_sender = chkuse_sys_sender.Checked;
+            model.sender = txtsender.Text.Trim();
+            model.sender_company = txtsender_company.Text.Trim();
+            model.sender_countrycode = txtsender_countrycode.Text.Trim();
+            model.sender_countryname = txtsender_country.Text.Trim();
+            model.sender_address = txtsender_address.Text.Trim();
+            model.sender_provincecode = (string)txtsender_province.EditValue;
+            model.sender_city = txtsender_city.Text.Trim();
+            model.sender_zipcode = txtsender_zipcode.Text.Trim();
+            model.sender_phone = txtsender_phone.Text.Trim();
+            model.sender_email = txtsender_email.Text.Trim();
+            model.sender_ioss = txtsender_ioss.Text.Trim();
 
-            _data.receiver = txtreceiver.Text.Trim();
-            _data.receiver_company = txtreceiver_company.Text.Trim();
-            _data.receiver_countrycode = txtreceiver_countrycode.Text.Trim();
-            _data.receiver_address = txtreceiver_address.Text.Trim();
-            _data.receiver_provincecode = (string)txtreceiver_province.EditValue;
-            _data.receiver_city = txtreceiver_city.Text.Trim();
-            _data.receiver_suburb = txtreceiver_suburb.Text.Trim();
-            _data.receiver_zipcode = txtreceiver_zipcode.Text.Trim();
-            _data.receiver_phone = txtreceiver_phone.Text.Trim();
-            _data.receiver_email = txtreceiver_email.Text.Trim();
-            _data.receiver_taxno = txtreceiver_taxno.Text.Trim();
-            _data.receiver_eori = txtreceiver_eori.Text.Trim();
+            model.receiver = txtreceiver.Text.Trim();
+            model.receiver_company = txtreceiver_company.Text.Trim();
+            model.receiver_countrycode = txtreceiver_countrycode.Text.Trim();
+            model.receiver_address = txtreceiver_address.Text.Trim();
+            model.receiver_provincecode = (string)txtreceiver_province.EditValue;
+            model.receiver_city = txtreceiver_city.Text.Trim();
+            model.receiver_suburb = txtreceiver_suburb.Text.Trim();
+            model.receiver_zipcode = txtreceiver_zipcode.Text.Trim();
+            model.receiver_phone = txtreceiver_phone.Text.Trim();
+            model.receiver_email = txtreceiver_email.Text.Trim();
+            model.receiver_taxno = txtreceiver_taxno.Text.Trim();
+            model.receiver_eori = txtreceiver_eori.Text.Trim();
 
             // Unparsable quantity or weight becomes 0 here rather than failing.
-            _data.quantity = Utils.ObjToInt(txtquantity.EditValue, 0);
-            _data.weight = Utils.ObjToDecimal(txtweight.EditValue, 0);
-            _data.contents = txtcontents.Text.Trim();
-            _data.declared_value = (decimal)Utils.ObjToDecimal(txtdeclared_value.Text.Trim());
-            _data.declared_currency = txtdeclared_currency.Text.Trim();
-            _data.cargo_type = Utils.ObjToInt(txtcargo_type.EditValue, 0);
-            _data.dg_content_id = txtdg_content_id.Text.Trim();
-            _data.product_code = (string)txtproduct_code.EditValue;
-            _data.bill_paymenttype = txtbill_paymenttype.EditValue as string;
+            model.quantity = Utils.ObjToInt(txtquantity.EditValue, 0);
+            model.weight = Utils.ObjToDecimal(txtweight.EditValue, 0);
+            model.contents = txtcontents.Text.Trim();
+            model.declared_value = (decimal)Utils.ObjToDecimal(txtdeclared_value.Text.Trim());
+            model.declared_currency = txtdeclared_currency.Text.Trim();
+            model.cargo_type = Utils.ObjToInt(txtcargo_type.EditValue, 0);
+            model.dg_content_id = txtdg_content_id.Text.Trim();
+            model.product_code = (string)txtproduct_code.EditValue;
+            model.bill_paymenttype = txtbill_paymenttype.EditValue as string;
             // Third-party account details are filled only for a third-party payment type with a
             // selected row. Otherwise those fields keep their defaults.
-            if (_data.bill_paymenttype == enum_payment_type.Third_Party.Key)
+            if (model.bill_paymenttype == enum_payment_type.Third_Party.Key)
             {
-                var _thirdPartySelectedRow = Getbill_accountSelectedRow();
-                if (_thirdPartySelectedRow != null)
+                var selectedAccount = Getbill_accountSelectedRow();
+                if (selectedAccount != null)
                 {
-                    _data.bill_account = txtbill_account.Text.Trim();
-                    _data.bill_account_companyname = _thirdPartySelectedRow.companyname;
-                    _data.bill_account_countrycode = _thirdPartySelectedRow.countrycode;
-                    _data.bill_account_zipcode = _thirdPartySelectedRow.zipcode;
+                    model.bill_account = txtbill_account.Text.Trim();
+                    model.bill_account_companyname = selectedAccount.companyname;
+                    model.bill_account_countrycode = selectedAccount.countrycode;
+                    model.bill_account_zipcode = selectedAccount.zipcode;
                 }
             }
-            _data.bill_duty_paymenttype = txtbill_duty_paymenttype.EditValue as string;
+            model.bill_duty_paymenttype = txtbill_duty_paymenttype.EditValue as string;
             // Same rule as the freight account above, applied to the duty account.
-            if (_data.bill_duty_paymenttype == enum_payment_type.Third_Party.Key)
+            if (model.bill_duty_paymenttype == enum_payment_type.Third_Party.Key)
             {
-                var _thirdPartySelectedRow = Getbill_duty_accountSelectedRow();
-                if (_thirdPartySelectedRow != null)
+                var selectedAccount = Getbill_duty_accountSelectedRow();
+                if (selectedAccount != null)
                 {
-                    _data.bill_duty_account = txtbill_duty_account.Text.Trim();
-                    _data.bill_duty_account_companyname = _thirdPartySelectedRow.companyname;
-                    _data.bill_duty_account_countrycode = _thirdPartySelectedRow.countrycode;
-                    _data.bill_duty_account_zipcode = _thirdPartySelectedRow.zipcode;
+                    model.bill_duty_account = txtbill_duty_account.Text.Trim();
+                    model.bill_duty_account_companyname = selectedAccount.companyname;
+                    model.bill_duty_account_countrycode = selectedAccount.countrycode;
+                    model.bill_duty_account_zipcode = selectedAccount.zipcode;
                 }
             }
 
-            _data.channel_code = txtchannel_code.EditValue?.ToString().Trim();
-            _data.special_exception = chkspecial_exception.Checked;
-            _data.delivery_confirm = (string)rdgdelivery_confirm.EditValue;
+            model.channel_code = txtchannel_code.EditValue?.ToString().Trim();
+            model.special_exception = chkspecial_exception.Checked;
+            model.delivery_confirm = (string)rdgdelivery_confirm.EditValue;
 
             var dataSource = dgvCustomsItems.DataSource as BindingList<ffa_express_customsitem_dto>;
             // Customs info is attached only when the grid has at least one line. With no lines,
@@ -399,21 +399,21 @@ namespace xml.Express
                 _customsInfo.freight_charges = txtfreight_charges.Value;
                 _customsInfo.insurance_charges = txtinsurance_charges.Value;
                 _customsInfo.other_charges = txtother_charges.Value;
-                // Copies from _data rather than the controls, so the receiver fields above must be
+                // Copies from model rather than the controls, so the receiver fields above must be
                 // assigned before this block.
                 if (_customsInfo.sold_to_is_receiver)
                 {
-                    _customsInfo.sold_to_contact = _data.receiver;
-                    _customsInfo.sold_to_company = _data.receiver_company;
-                    _customsInfo.sold_to_address = _data.receiver_address;
-                    _customsInfo.sold_to_countrycode = _data.receiver_countrycode;
-                    _customsInfo.sold_to_zipcode = _data.receiver_zipcode;
-                    _customsInfo.sold_to_city = _data.receiver_city;
-                    _customsInfo.sold_to_provincecode = _data.receiver_provincecode;
-                    _customsInfo.sold_to_phone = _data.receiver_phone;
-                    _customsInfo.sold_to_taxno = _data.receiver_taxno;
-                    _customsInfo.sold_to_eori = _data.receiver_eori;
-                    _customsInfo.sold_to_ioss = _data.receiver_ioss;
+                    _customsInfo.sold_to_contact = model.receiver;
+                    _customsInfo.sold_to_company = model.receiver_company;
+                    _customsInfo.sold_to_address = model.receiver_address;
+                    _customsInfo.sold_to_countrycode = model.receiver_countrycode;
+                    _customsInfo.sold_to_zipcode = model.receiver_zipcode;
+                    _customsInfo.sold_to_city = model.receiver_city;
+                    _customsInfo.sold_to_provincecode = model.receiver_provincecode;
+                    _customsInfo.sold_to_phone = model.receiver_phone;
+                    _customsInfo.sold_to_taxno = model.receiver_taxno;
+                    _customsInfo.sold_to_eori = model.receiver_eori;
+                    _customsInfo.sold_to_ioss = model.receiver_ioss;
                 }
                 else
                 {
@@ -438,26 +438,26 @@ namespace xml.Express
                 // ToList takes a new list, so later changes to the grid's list do not alter it.
                 // The row objects themselves are shared.
                 _customsInfo.items = dataSource.ToList();
-                _data.customsInfo = _customsInfo;
+                model.customsInfo = _customsInfo;
             }
 
-            _data.label_file_type = (string)txtlabel_file_type.EditValue;
-            _data.label_size = (string)txtlabel_pagezise.EditValue;
+            model.label_file_type = (string)txtlabel_file_type.EditValue;
+            model.label_size = (string)txtlabel_pagezise.EditValue;
 
-            _data.PrintRequest = GetPrintRequest();
+            model.PrintRequest = GetPrintRequest();
 
-            _data.user_id = CurrentSession.uid;
-            _data.company_id = CurrentSession.company_id;
-            _data.create_user = CurrentSession.FullName;
+            model.user_id = CurrentSession.uid;
+            model.company_id = CurrentSession.company_id;
+            model.create_user = CurrentSession.FullName;
             // Local machine time, not UTC.
-            _data.create_time = DateTime.Now;
+            model.create_time = DateTime.Now;
 
             #region 物流专属
             // A missing freight class is stored as an empty string rather than null.
-            _data.freight_class = cmb_FreightClass.EditValue == null ? "" : cmb_FreightClass.EditValue.ToString().Trim();
-            _data.freight_volume_weight = Utils.ObjToDecimal(spin_DimWeight.EditValue, 0);
-            _data.weight_unit = cmb_weightUnit.EditValue.ToString();
-            _data.enable_paperless = chkenable_paperless.Checked;
+            model.freight_class = cmb_FreightClass.EditValue == null ? "" : cmb_FreightClass.EditValue.ToString().Trim();
+            model.freight_volume_weight = Utils.ObjToDecimal(spin_DimWeight.EditValue, 0);
+            model.weight_unit = cmb_weightUnit.EditValue.ToString();
+            model.enable_paperless = chkenable_paperless.Checked;
             #endregion
 
             #region 文档
@@ -491,11 +491,11 @@ namespace xml.Express
                 }
 
                 // Replaces any earlier document list with this single invoice.
-                _data.doc_images = new List<DocImage>() { docImage };
+                model.doc_images = new List<DocImage>() { docImage };
             };
 
             #endregion
-            return _data;
+            return model;
         }
 
     }
