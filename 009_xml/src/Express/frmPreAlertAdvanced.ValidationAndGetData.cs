@@ -388,32 +388,32 @@ namespace xml.Express
             // customsInfo stays unset even if the invoice header fields were filled.
             if (dataSource is not null && dataSource.Count > 0)
             {
-                ffa_express_customsinfo_dto _customsInfo = new ffa_express_customsinfo_dto();
-                _customsInfo.invoice_number = txtinvoice_number.Text.Trim();
-                _customsInfo.terms_of_shipment = (string)txtterms_of_shipment.EditValue;
-                _customsInfo.reason_for_export = txtreason_for_export.Text.Trim();
-                _customsInfo.declaration_statement = txtdeclaration_statement.Text;
-                _customsInfo.special_instructions = txtspecial_instructions.Text;
-                _customsInfo.sold_to_is_receiver = chksold_to_is_receiver.Checked;
-                _customsInfo.form_type = (string)radcustom_form_type.EditValue;
-                _customsInfo.freight_charges = txtfreight_charges.Value;
-                _customsInfo.insurance_charges = txtinsurance_charges.Value;
-                _customsInfo.other_charges = txtother_charges.Value;
+                ffa_express_customsinfo_dto customsInfo = new ffa_express_customsinfo_dto();
+                customsInfo.invoice_number = txtinvoice_number.Text.Trim();
+                customsInfo.terms_of_shipment = (string)txtterms_of_shipment.EditValue;
+                customsInfo.reason_for_export = txtreason_for_export.Text.Trim();
+                customsInfo.declaration_statement = txtdeclaration_statement.Text;
+                customsInfo.special_instructions = txtspecial_instructions.Text;
+                customsInfo.sold_to_is_receiver = chksold_to_is_receiver.Checked;
+                customsInfo.form_type = (string)radcustom_form_type.EditValue;
+                customsInfo.freight_charges = txtfreight_charges.Value;
+                customsInfo.insurance_charges = txtinsurance_charges.Value;
+                customsInfo.other_charges = txtother_charges.Value;
                 // Copies from model rather than the controls, so the receiver fields above must be
                 // assigned before this block.
-                if (_customsInfo.sold_to_is_receiver)
+                if (customsInfo.sold_to_is_receiver)
                 {
-                    _customsInfo.sold_to_contact = model.receiver;
-                    _customsInfo.sold_to_company = model.receiver_company;
-                    _customsInfo.sold_to_address = model.receiver_address;
-                    _customsInfo.sold_to_countrycode = model.receiver_countrycode;
-                    _customsInfo.sold_to_zipcode = model.receiver_zipcode;
-                    _customsInfo.sold_to_city = model.receiver_city;
-                    _customsInfo.sold_to_provincecode = model.receiver_provincecode;
-                    _customsInfo.sold_to_phone = model.receiver_phone;
-                    _customsInfo.sold_to_taxno = model.receiver_taxno;
-                    _customsInfo.sold_to_eori = model.receiver_eori;
-                    _customsInfo.sold_to_ioss = model.receiver_ioss;
+                    customsInfo.sold_to_contact = model.receiver;
+                    customsInfo.sold_to_company = model.receiver_company;
+                    customsInfo.sold_to_address = model.receiver_address;
+                    customsInfo.sold_to_countrycode = model.receiver_countrycode;
+                    customsInfo.sold_to_zipcode = model.receiver_zipcode;
+                    customsInfo.sold_to_city = model.receiver_city;
+                    customsInfo.sold_to_provincecode = model.receiver_provincecode;
+                    customsInfo.sold_to_phone = model.receiver_phone;
+                    customsInfo.sold_to_taxno = model.receiver_taxno;
+                    customsInfo.sold_to_eori = model.receiver_eori;
+                    customsInfo.sold_to_ioss = model.receiver_ioss;
                 }
                 else
                 {
@@ -421,24 +421,24 @@ namespace xml.Express
                     // stays empty.
                     if (_soldToInfo is not null)
                     {
-                        _customsInfo.sold_to_contact = _soldToInfo.sold_to_contact;
-                        _customsInfo.sold_to_company = _soldToInfo.sold_to_company;
-                        _customsInfo.sold_to_address = _soldToInfo.sold_to_address;
-                        _customsInfo.sold_to_countrycode = _soldToInfo.sold_to_countrycode;
-                        _customsInfo.sold_to_zipcode = _soldToInfo.sold_to_zipcode;
-                        _customsInfo.sold_to_city = _soldToInfo.sold_to_city;
-                        _customsInfo.sold_to_provincecode = _soldToInfo.sold_to_provincecode;
-                        _customsInfo.sold_to_phone = _soldToInfo.sold_to_phone;
-                        _customsInfo.sold_to_taxno = _soldToInfo.sold_to_taxno;
-                        _customsInfo.sold_to_eori = _soldToInfo.sold_to_eori;
-                        _customsInfo.sold_to_ioss = _soldToInfo.sold_to_ioss;
+                        customsInfo.sold_to_contact = _soldToInfo.sold_to_contact;
+                        customsInfo.sold_to_company = _soldToInfo.sold_to_company;
+                        customsInfo.sold_to_address = _soldToInfo.sold_to_address;
+                        customsInfo.sold_to_countrycode = _soldToInfo.sold_to_countrycode;
+                        customsInfo.sold_to_zipcode = _soldToInfo.sold_to_zipcode;
+                        customsInfo.sold_to_city = _soldToInfo.sold_to_city;
+                        customsInfo.sold_to_provincecode = _soldToInfo.sold_to_provincecode;
+                        customsInfo.sold_to_phone = _soldToInfo.sold_to_phone;
+                        customsInfo.sold_to_taxno = _soldToInfo.sold_to_taxno;
+                        customsInfo.sold_to_eori = _soldToInfo.sold_to_eori;
+                        customsInfo.sold_to_ioss = _soldToInfo.sold_to_ioss;
                     }
                 }
 
                 // ToList takes a new list, so later changes to the grid's list do not alter it.
                 // The row objects themselves are shared.
-                _customsInfo.items = dataSource.ToList();
-                model.customsInfo = _customsInfo;
+                customsInfo.items = dataSource.ToList();
+                model.customsInfo = customsInfo;
             }
 
             model.label_file_type = (string)txtlabel_file_type.EditValue;
