@@ -139,7 +139,7 @@ namespace xml.Express
                 // and (1 × 5) give 35. With a declared value of 30 the user is asked; Yes
                 // overwrites the declared value with 35.
                 var invoiceTotalAmount = dataSource.Sum(p => p.quantity * p.value);
-                var declaredValue = (decimal)Common.Utils.ObjToDecimal(txtdeclared_value.Text.Trim());
+                var declaredValue = Common.Utils.ObjToDecimal(txtdeclared_value.Text.Trim());
                 // Only an invoice total above the declared value is questioned; a lower total
                 // passes silently.
                 if (invoiceTotalAmount > declaredValue)
@@ -346,7 +346,7 @@ namespace xml.Express
             model.quantity = Utils.ObjToInt(txtquantity.EditValue, 0);
             model.weight = Utils.ObjToDecimal(txtweight.EditValue, 0);
             model.contents = txtcontents.Text.Trim();
-            model.declared_value = (decimal)Utils.ObjToDecimal(txtdeclared_value.Text.Trim());
+            model.declared_value = Utils.ObjToDecimal(txtdeclared_value.Text.Trim());
             model.declared_currency = txtdeclared_currency.Text.Trim();
             model.cargo_type = Utils.ObjToInt(txtcargo_type.EditValue, 0);
             model.dg_content_id = txtdg_content_id.Text.Trim();
