@@ -1,4 +1,4 @@
-// Stands in for DevExpress (WinForms suite): the members the FedEx account screens (issue 17) call beyond the rest of
+// Stands in for DevExpress (WinForms suite): the members the FedEx account screens call beyond the rest of
 // the stand-in.
 using System.ComponentModel;
 

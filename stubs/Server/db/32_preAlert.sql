@@ -1,4 +1,4 @@
--- Pre-alert and express audit (issue 13): the sender whitelist (op_sweden_shippers, also created by 61_biz.sql), the
+-- Pre-alert and express audit: the sender whitelist (op_sweden_shippers, also created by 61_biz.sql), the
 -- shipment records waiting for audit (client_rec) with their audit entries (ffa_express_audit), the audit filter lists
 -- (check_point stations, op_sell_className providers) and the receipt pictures of the audited shipments (the picture
 -- tables of 41_dhl.sql). Model tables carry all the properties of their model class.

@@ -1,4 +1,4 @@
--- FedEx single shipment (issue 16): services, packagings, shipping and third-party accounts and which user may use
+-- FedEx single shipment: services, packagings, shipping and third-party accounts and which user may use
 -- them, quantity units, HS codes, the pre-entries (预录) with their goods and packages, sent shipments with their
 -- label/invoice, and the scanned-reference allocations (分单) the form fills itself from.
 CREATE TABLE IF NOT EXISTS fedExService (Id INTEGER PRIMARY KEY AUTOINCREMENT, Ccode TEXT, Cname TEXT, Ccnname TEXT, Isstop INTEGER DEFAULT 0);

@@ -1,4 +1,4 @@
--- FedEx batch shipments, FedEx accounts / account groups / third-party accounts, UPS history query (issue 17).
+-- FedEx batch shipments, FedEx accounts / account groups / third-party accounts, UPS history query.
 -- The FedEx accounts and third-party accounts are the tables of 51_fedex.sql; here the account groups, the UPS
 -- package labels (a package's tracking number -> its shipment's IdentificationNumber) and the UPS shipment history
 -- (VW_UPS_History, with the columns of its model).

@@ -1,4 +1,4 @@
--- Business/Manage area (issue 18): service providers, product-channel rules, parcel classes and airport codes,
+-- Business/Manage area: service providers, product-channel rules, parcel classes and airport codes,
 -- DHL default shippers, grid layouts per user, paperless countries, customers (client_arc), sender accounts, the
 -- registered barcode numbers (op_scan_cnum: the stand-in's own table, no model). Model tables carry all the
 -- properties of their model class.

@@ -1,4 +1,4 @@
--- Restriction rules (issue 26): product restrictions (RestrictProductDo), declared-item rules, prompt rules and
+-- Restriction rules: product restrictions (RestrictProductDo), declared-item rules, prompt rules and
 -- automatic rules; each rule keeps its conditions as JSON in json. Model tables carry all the properties of their
 -- model class. The menu rows of the product and declared-item rule tabs (the prompt and automatic ones are 6103/6104).
 CREATE TABLE IF NOT EXISTS ffa_restriction (id INTEGER PRIMARY KEY AUTOINCREMENT, name TEXT, priority INTEGER NOT NULL DEFAULT 0, "type" TEXT, json TEXT, custom_message TEXT, create_user TEXT, create_time DATETIME);

@@ -1,4 +1,4 @@
-// Stand-in for the company server (not in the tree): the look-ups and checks the express entry screen (issue 12) calls.
+// Stand-in for the company server (not in the tree): the look-ups and checks the express entry screen calls.
 // Landed cost and translation are plain stand-ins: rules on the input, no outside service.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Stand-in for the company server (not in the tree): storage helpers of the Express area (issue 12).
+// Stand-in for the company server (not in the tree): storage helpers of the Express area.
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,4 +1,4 @@
-// Stand-in for the company server (not in the tree): the international express shipments (issue 12). Carrier calls are plain
+// Stand-in for the company server (not in the tree): the international express shipments. Carrier calls are plain
 // stand-ins: a shipment is stored, gets an order and a tracking number, and its documents are made from the input.
 using System;
 using System.Collections.Generic;

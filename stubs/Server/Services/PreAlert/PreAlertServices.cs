@@ -1,4 +1,4 @@
-// Stand-in for the company server (not in the tree): the pre-alert look-ups (issue 13): the sender whitelist and the
+// Stand-in for the company server (not in the tree): the pre-alert look-ups: the sender whitelist and the
 // channels a customer may choose for a product, and the audit filter lists (providers, stations).
 using System.Collections.Generic;
 using System.Linq;

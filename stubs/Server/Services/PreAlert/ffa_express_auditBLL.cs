@@ -1,4 +1,4 @@
-// Stand-in for the company server (not in the tree): Iffa_express_auditBLL (issue 13). The audit queue is ffa_express_audit
+// Stand-in for the company server (not in the tree): Iffa_express_auditBLL. The audit queue is ffa_express_audit
 // (status 0 waiting, 2 passed, -1 rejected) over the shipment records in client_rec. Taking an order holds it for the
 // auditor for three minutes; a held order is not given to another auditor until the hold runs out.
 using System;
