@@ -178,13 +178,11 @@ namespace GalvaDex.PrintClient.FedEx
         /// <returns>标签类型列表</returns>
         public List<FedExLabelTypeClient> GetLabelTypeList()
         {
-            List<FedExLabelTypeClient> labelInfo = new List<FedExLabelTypeClient>();
             try
             {
                 // The service returns JSON; any failure is rethrown to the caller unchanged.
                 string str_label = this.labelInterface.GetLabelType();
-                labelInfo = JsonHelper.DeserializeObject<List<FedExLabelTypeClient>>(str_label);
-                return labelInfo;
+                return JsonHelper.DeserializeObject<List<FedExLabelTypeClient>>(str_label);
             }
             catch (Exception)
             {

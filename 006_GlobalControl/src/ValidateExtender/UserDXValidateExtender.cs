@@ -211,8 +211,7 @@ namespace GlobalControl.ValidateExtender
 				{
 					if (!value.AllowEmpty)
 					{
-						bool flag = (value.RemoveSpace && text.Trim() == "") || text == "";
-						if (flag)
+						if ((value.RemoveSpace && text.Trim() == "") || text == "")
 						{
 							this.ShowErrorMessage(con, value, value.EmptyMsg);
 							value.Errors.Add(value.EmptyMsg);

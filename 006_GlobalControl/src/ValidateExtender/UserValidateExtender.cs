@@ -124,8 +124,7 @@ namespace GlobalControl.ValidateExtender
 			{
 				if (!regexContext.AllowEmpty)
 				{
-					bool flag = (regexContext.RemoveSpace && text.Trim() == "") || text == "";
-					if (flag)
+					if ((regexContext.RemoveSpace && text.Trim() == "") || text == "")
 					{
 						this.ShowErrorMessage(control, regexContext.ShowMethod, regexContext.EmptyMsg);
 						this._validated = false;

@@ -17,11 +17,10 @@ namespace Common.Encrypt
 
         protected string DeString(string encryptString)
         {
-            string sstring123 = encryptString;
-            int len = sstring123.Length;
-            int inde = sstring123.IndexOf("+");
-            string b = sstring123.Substring(0, inde);
-            string s = sstring123.Substring(inde + 1, len - inde - 1);
+            int len = encryptString.Length;
+            int inde = encryptString.IndexOf("+");
+            string b = encryptString.Substring(0, inde);
+            string s = encryptString.Substring(inde + 1, len - inde - 1);
 
             int i = Int32.Parse(b); string real = s.Substring(0, s.Length - i);
 

@@ -14,8 +14,7 @@ namespace GalvaDex.SQLite.DAL
             try
             {
                 string strSql = "Select [CurrencyCode],[CurrencyName] From MAIN.[Currency]";
-                DataSet _ds = SQLiteDBHelperFactory.ups_shiperdb.Query(strSql);
-                return _ds;
+                return SQLiteDBHelperFactory.ups_shiperdb.Query(strSql);
             }
             catch
             {
@@ -26,8 +25,7 @@ namespace GalvaDex.SQLite.DAL
         public IEnumerable<string> GetCurrencyCode()
         {
             const string sql = "Select [CurrencyCode] From MAIN.[Currency]";
-            var _ds = SQLiteDBHelperFactory.ups_shiperdb.DbConnection.Query<string>(sql);
-            return _ds;
+            return SQLiteDBHelperFactory.ups_shiperdb.DbConnection.Query<string>(sql);
         }
     }
 

@@ -15,8 +15,7 @@ namespace GalvaDex.SQLite.DAL
             try
             {
                 const string sql = "select id,name,note from DeclarationStatement";
-                var _dss = SQLiteDBHelperFactory.ups_shiperdb.Query(sql);
-                return _dss;
+                return SQLiteDBHelperFactory.ups_shiperdb.Query(sql);
             }
             catch
             {
@@ -29,8 +28,7 @@ namespace GalvaDex.SQLite.DAL
             try
             {
                 var sql = "select id,name,note from DeclarationStatement where 1=1 " + strWhewe;
-                var _dss = SQLiteDBHelperFactory.ups_shiperdb.Query(sql);
-                return _dss;
+                return SQLiteDBHelperFactory.ups_shiperdb.Query(sql);
             }
             catch
             {
