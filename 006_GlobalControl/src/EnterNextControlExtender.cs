@@ -79,7 +79,7 @@ namespace GlobalControl
             Control comp;
             if (items.ContainsKey(key))
             {
-                comp = (Control)key;
+                comp = key;
             }
             else
             {

@@ -61,7 +61,7 @@ namespace GlobalControl
         {
             // Tab and Enter are handled alike, and only without modifiers and only in the last
             // visible column of the new item row.
-            if ((Keys)e.KeyCode == Keys.Tab || (Keys)e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Tab || e.KeyCode == Keys.Return)
             {
                 GridControl gridControl = sender as GridControl;
                 GridView focusedView = gridControl.FocusedView as GridView;

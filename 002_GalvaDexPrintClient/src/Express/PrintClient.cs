@@ -467,10 +467,10 @@ namespace GalvaDex.PrintClient.Express
                         return false;
                 }
                 var pdfDocument = new Aspose.Pdf.Generator.Pdf();
-                pdfDocument.PageSetup.Margin.Bottom = (float)0;
-                pdfDocument.PageSetup.Margin.Left = (float)0;
-                pdfDocument.PageSetup.Margin.Top = (float)0;
-                pdfDocument.PageSetup.Margin.Right = (float)0;
+                pdfDocument.PageSetup.Margin.Bottom = 0;
+                pdfDocument.PageSetup.Margin.Left = 0;
+                pdfDocument.PageSetup.Margin.Top = 0;
+                pdfDocument.PageSetup.Margin.Right = 0;
                 foreach (var file in document.files)
                 {
                     var stream = new MemoryStream(file.Content);
