@@ -280,16 +280,16 @@ namespace GalvaDex.PrintClient.DHL
                 if (FileStreams.Count > 0)
                 {
 
-                    WinDrvPort.DOCINFOA @DocInfoA = new WinDrvPort.DOCINFOA();
+                    WinDrvPort.DOCINFOA docInfo = new WinDrvPort.DOCINFOA();
 
-                    @DocInfoA.pDocName = "Printer Command";
-                    @DocInfoA.pDataType = "RAW";
+                    docInfo.pDocName = "Printer Command";
+                    docInfo.pDataType = "RAW";
 
                     // When the printer cannot be opened, nothing is sent and the queued streams
                     // are simply disposed.
                     if (WinDrvPort.OpenPrinter(DefaultPrinterSettings.PrinterName, out var hPrinter, IntPtr.Zero))
                     {
-                        WinDrvPort.StartDocPrinter(hPrinter, 1, @DocInfoA);
+                        WinDrvPort.StartDocPrinter(hPrinter, 1, docInfo);
                         var bValue = WinDrvPort.StartPagePrinter(hPrinter);
                         Console.WriteLine(bValue);
 

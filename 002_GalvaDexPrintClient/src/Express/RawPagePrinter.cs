@@ -30,14 +30,14 @@ namespace GalvaDex.PrintClient.Express
             // page; later writes for that name reuse the open job.
             if (_htPrints[printerSettings.PrinterName] == null)
             {
-                WinDrvPort.DOCINFOA @DocInfoA = new WinDrvPort.DOCINFOA();
+                WinDrvPort.DOCINFOA docInfo = new WinDrvPort.DOCINFOA();
 
-                @DocInfoA.pDocName = "Printer Command";
-                @DocInfoA.pDataType = "RAW";
+                docInfo.pDocName = "Printer Command";
+                docInfo.pDataType = "RAW";
 
                 if (WinDrvPort.OpenPrinter(printerSettings.PrinterName, out var hPrinter, IntPtr.Zero))
                 {
-                    WinDrvPort.StartDocPrinter(hPrinter, 1, @DocInfoA);
+                    WinDrvPort.StartDocPrinter(hPrinter, 1, docInfo);
                     var bValue = WinDrvPort.StartPagePrinter(hPrinter);
                     _htPrints.Add(printerSettings.PrinterName, hPrinter);
                     // Each write looks up the handle for its own printer name below.

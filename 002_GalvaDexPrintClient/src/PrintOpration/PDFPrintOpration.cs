@@ -76,7 +76,7 @@ namespace GalvaDex.PrintClient.PrintOpration
                 PrintController pc = new StandardPrintController();
                 doc.PrintController = pc;
                 doc.PrinterSettings = printerSettings;
-                int m_BarCodePageIndex = 0;
+                int pageIndex = 0;
                 doc.PrintPage += (sender, e) =>
                 {
                     Aspose.Pdf.Devices.PngDevice pngDevice = new PngDevice(
@@ -85,7 +85,7 @@ namespace GalvaDex.PrintClient.PrintOpration
 
                     MemoryStream ms = new System.IO.MemoryStream();
                     // Aspose numbers pages from 1, so 1 is added to the zero-based counter.
-                    pngDevice.Process(pdfDocument.Pages[m_BarCodePageIndex + 1], ms);
+                    pngDevice.Process(pdfDocument.Pages[pageIndex + 1], ms);
                     var drawingPageSize = Common.Printer.PrintArea.Of(e);
                     var page = new System.Drawing.RectangleF(0f, 0f, drawingPageSize.Width, drawingPageSize.Height);
                     ms.Position = 0;
@@ -94,9 +94,9 @@ namespace GalvaDex.PrintClient.PrintOpration
                         e.Graphics.DrawImage(img, page);
                     }
                     ms.Close();
-                    m_BarCodePageIndex++;
+                    pageIndex++;
                     // The job continues until every page of the PDF has printed.
-                    e.HasMorePages = !(m_BarCodePageIndex >= pdfDocument.Pages.Count);
+                    e.HasMorePages = !(pageIndex >= pdfDocument.Pages.Count);
                     GC.WaitForPendingFinalizers();
                 };
                 doc.DefaultPageSettings.PaperSize = printerSettings.DefaultPageSettings.PaperSize;

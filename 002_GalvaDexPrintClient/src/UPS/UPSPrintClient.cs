@@ -235,7 +235,7 @@ namespace GalvaDex.PrintClient.UPS
         {
             // Image streams must stay open until Save reads them. They are collected here and
             // disposed in finally, together with the output file stream.
-            List<Stream> manifestAFileStream= new List<Stream>();
+            List<Stream> streams= new List<Stream>();
             try
             {
                 if (document.Images.Count <= 0)
@@ -264,7 +264,7 @@ namespace GalvaDex.PrintClient.UPS
                 foreach (byte[] bytes in document.Images)
                 {
                     var stream=new MemoryStream(bytes);
-                    manifestAFileStream.Add(stream);
+                    streams.Add(stream);
                     var section = new Aspose.Pdf.Generator.Section(_pdf);
                     // 设置页面大小
                     var bitmap = new Bitmap(stream);
@@ -284,14 +284,14 @@ namespace GalvaDex.PrintClient.UPS
 
                 Directory.CreateDirectory(Path.GetDirectoryName(fullFilePath));
                 var fsMerge = File.Create(fullFilePath);
-                manifestAFileStream.Add(fsMerge);
+                streams.Add(fsMerge);
                 _pdf.Save(fsMerge);
 
                 return true;
             }
             finally
             {
-                foreach (var stream in manifestAFileStream)
+                foreach (var stream in streams)
                 {
                     stream.Dispose();
                 }

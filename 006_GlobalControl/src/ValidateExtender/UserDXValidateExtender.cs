@@ -287,8 +287,8 @@ namespace GlobalControl.ValidateExtender
 							// The balloon is raised 18 pixels per message line. For example, a
 							// two-line message on a 21-pixel-high control gives a Y of -83.
 							ErrorMsg = ErrorMsg ?? "";
-							int num = ErrorMsg.Split(new string[] { "\r\n", "\r", "\n" }, StringSplitOptions.RemoveEmptyEntries).Length;
-							tip.Show(ErrorMsg, control, new Point(10, -47 - num * 18 + (control.Height - 21) / 2));
+							int lineCount = ErrorMsg.Split(new string[] { "\r\n", "\r", "\n" }, StringSplitOptions.RemoveEmptyEntries).Length;
+							tip.Show(ErrorMsg, control, new Point(10, -47 - lineCount * 18 + (control.Height - 21) / 2));
 						}
 						else
 						{

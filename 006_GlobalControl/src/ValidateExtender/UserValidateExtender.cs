@@ -188,8 +188,8 @@ namespace GlobalControl.ValidateExtender
 					{
 						// Each extra line raises the balloon by 18 pixels, so the message stays
 						// above the control.
-						int num = (ErrorMsg ?? "").Split(new string[] { "\r\n", "\r", "\n" }, StringSplitOptions.RemoveEmptyEntries).Length;
-						tip.Show(ErrorMsg ?? "", con, new Point(10, -47 - num * 18 + (con.Height - 21) / 2));
+						int lineCount = (ErrorMsg ?? "").Split(new string[] { "\r\n", "\r", "\n" }, StringSplitOptions.RemoveEmptyEntries).Length;
+						tip.Show(ErrorMsg ?? "", con, new Point(10, -47 - lineCount * 18 + (con.Height - 21) / 2));
 					}
 					else
 					{

@@ -18,9 +18,9 @@ namespace Common.Encrypt
         protected string DeString(string encryptString)
         {
             int len = encryptString.Length;
-            int inde = encryptString.IndexOf("+");
-            string b = encryptString.Substring(0, inde);
-            string s = encryptString.Substring(inde + 1, len - inde - 1);
+            int plusIndex = encryptString.IndexOf("+");
+            string b = encryptString.Substring(0, plusIndex);
+            string s = encryptString.Substring(plusIndex + 1, len - plusIndex - 1);
 
             int i = Int32.Parse(b); string real = s.Substring(0, s.Length - i);
 
