@@ -17,7 +17,7 @@ namespace GlobalControl.ValidateExtender.SpecialValidator { internal static clas
 namespace GlobalControl
 {
     /// <summary>
-    /// frmShipment.2.cs imports this class's static members (using static); it uses none of them.
+    /// frmShipment.InitializeComponentPart4.cs imports this class's static members (using static); it uses none of them.
     /// </summary>
     public static class ucMultiControl
     {
