@@ -355,17 +355,17 @@ namespace xml.FedEx
         {
             if (isMouseDown)
             {
-                GridHitInfo temp = gridView1.CalcHitInfo(e.X, e.Y);
-                if (temp.InRow)
+                GridHitInfo hitInfo = gridView1.CalcHitInfo(e.X, e.Y);
+                if (hitInfo.InRow)
                 {
                     if (!isSetStartRow)//如果没有设置过起始行
                     {
-                        StartRowHandle = temp.RowHandle;
+                        StartRowHandle = hitInfo.RowHandle;
                         isSetStartRow = true;
                         return;
                     }
 
-                    int nowRowHandle = temp.RowHandle;
+                    int nowRowHandle = hitInfo.RowHandle;
                     if (CurrentRowHandle != nowRowHandle)
                     {
                         CurrentRowHandle = nowRowHandle;
@@ -395,17 +395,17 @@ namespace xml.FedEx
 
         private void GridView1Del()
         {
-            var ints = gridView1.GetSelectedRows();
-            int[] intex = new int[ints.Count()];
-            for (int i = 0; i < ints.Count(); i++)
+            var selectedRows = gridView1.GetSelectedRows();
+            int[] ids = new int[selectedRows.Count()];
+            for (int i = 0; i < selectedRows.Count(); i++)
             {
-                int number = Convert.ToInt32(this.gridView1.GetRowCellValue(ints[i], "FedEx_Pre_id"));
-                intex[i] = number;
+                int number = Convert.ToInt32(this.gridView1.GetRowCellValue(selectedRows[i], "FedEx_Pre_id"));
+                ids[i] = number;
             }
             DialogResult result = XtraMessageBox.Show("\t请确定是否删除？", "提示", MessageBoxButtons.YesNo);
             if (result == DialogResult.Yes)
             {
-                _preService.Del_FedEx_Pre(intex);
+                _preService.Del_FedEx_Pre(ids);
 
                 GridView1Bind(bindsql);
             }
@@ -413,10 +413,10 @@ namespace xml.FedEx
 
         private void tabbedControlGroup1_Click(object sender, EventArgs e)
         {
-            if (tabbedControlGroup1.SelectedTabPage == layoutControlGroup_B && !sateTab)
+            if (tabbedControlGroup1.SelectedTabPage == layoutControlGroup_B && !savedListLoaded)
             {
                 this.gridView1_MouseMoveLoad();
-                sateTab = Pre_Load();
+                savedListLoaded = Pre_Load();
             }
         }
 
@@ -424,11 +424,11 @@ namespace xml.FedEx
         {
             this.dateEdit1.EditValue = DateTime.Now.ToString("yyyy-MM-dd");
             this.dateEdit2.EditValue = DateTime.Now.ToString("yyyy-MM-dd");
-            var strqw = " AddDate between '" + DateTime.Now.Date.ToString("yyyy-MM-dd") + "' and '" + DateTime.Now.Date.AddDays(1).ToString("yyyy-MM-dd") + "'" + " and ShipmentState=0 " + string.Format(" and Userid= '{0}' ", CurrentSession.uid);
+            var condition = " AddDate between '" + DateTime.Now.Date.ToString("yyyy-MM-dd") + "' and '" + DateTime.Now.Date.AddDays(1).ToString("yyyy-MM-dd") + "'" + " and ShipmentState=0 " + string.Format(" and Userid= '{0}' ", CurrentSession.uid);
             _customizeGridView.CustomGridViewList<GalvaDex.Model.FedExPre.FedEx_Pre>("xml.FedEx.FrmFedExShipment.gridView1", this.dvginfo2, this.pager1, this.gridView1);
             this.popupMenu1.ItemLinks.Add(new DevExpress.XtraBars.BarButtonItem(this.barManager1, "自定义列表")).Item.ItemClick += customizeGridView_ItemClick;
-            GridView1Bind(strqw);
-            this.bindsql = strqw;
+            GridView1Bind(condition);
+            this.bindsql = condition;
 
             return true;
         }

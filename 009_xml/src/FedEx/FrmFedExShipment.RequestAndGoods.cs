@@ -382,17 +382,17 @@ namespace xml.FedEx
         //输入验证事件
         private void usValExtEvent1_validateEvent(object value, GlobalControl.ValidateExtender.ValidateEventArgs e)
         {
-            decimal ld = 0;
+            decimal number = 0;
             // Text that is not a number and values of 0 or less are both rejected with the same
             // message.
-            if (!decimal.TryParse(value.ToString(), out ld))
+            if (!decimal.TryParse(value.ToString(), out number))
             {
                 e.Cancel = true;
                 e.Message = "大于0";
             }
             else
             {
-                if (ld <= 0)
+                if (number <= 0)
                 {
                     e.Cancel = true;
                     e.Message = "大于0";
@@ -423,12 +423,12 @@ namespace xml.FedEx
             }
             if (e.Column.FieldName.Equals("Quantity") || e.Column.FieldName.Equals("UnitPrice"))
             {
-                int num = 0;
+                int quantity = 0;
                 if (this.gridView2.GetFocusedRowCellValue("Quantity") != null)
                 {
                     // The Quantity cell is unboxed straight to int, so that column must hold int
                     // values.
-                    num = (int)this.gridView2.GetFocusedRowCellValue("Quantity");
+                    quantity = (int)this.gridView2.GetFocusedRowCellValue("Quantity");
                 }
                 decimal unit = 0;
                 if (this.gridView2.GetFocusedRowCellValue("UnitPrice") != null)
@@ -437,11 +437,11 @@ namespace xml.FedEx
                 }
                 // Amount is quantity times unit price. For example, 3 pieces at 2.50 give 7.50. A
                 // missing quantity or price counts as 0.
-                decimal num2 = num * unit;
+                decimal amount = quantity * unit;
                 // Writing Amount raises CellValueChanged again for the Amount column, and that
                 // second pass is what refreshes the customs total below. Removing this write also
                 // leaves num_Customs stale.
-                this.gridView2.SetRowCellValue(this.gridView2.FocusedRowHandle, this.gridView2.Columns["Amount"], num2);
+                this.gridView2.SetRowCellValue(this.gridView2.FocusedRowHandle, this.gridView2.Columns["Amount"], amount);
                 this.gridView2.SetRowCellValue(this.gridView2.FocusedRowHandle, this.gridView2.Columns["NumberOfPieces"],e.RowHandle + 1);
             }
             if (e.Column.FieldName.Equals("Amount"))
@@ -487,30 +487,30 @@ namespace xml.FedEx
                 e.Value = "";
             }
             // Only the focused column is checked, and at most one message applies to it.
-            var value = "";
+            var errorText = "";
             int intvalue = -1;
             decimal dvalue = -1;
             if (this.gridView2.FocusedColumn.FieldName == "Description" && string.IsNullOrWhiteSpace(e.Value.ToString()))
             {
-                value = "品名不能为空。";
+                errorText = "品名不能为空。";
             }
             // Weight only has to be numeric; zero and negative values pass here.
             if (this.gridView2.FocusedColumn.FieldName == "Weight" && !decimal.TryParse(e.Value.ToString(),out dvalue))
             {
-                value = "重量需要输入数字";
+                errorText = "重量需要输入数字";
             }
             if (this.gridView2.FocusedColumn.FieldName == "Quantity")
             {
                 // Quantity must be a whole number greater than 0.
                 if (!int.TryParse(e.Value.ToString(), out intvalue))
                 {
-                    value = "物品数量需要输入整数";
+                    errorText = "物品数量需要输入整数";
                 }
                 else
                 {
                     if(intvalue <= 0)
                     {
-                        value = "物品数量必须大于0";
+                        errorText = "物品数量必须大于0";
                     }
                 }
             }
@@ -519,13 +519,13 @@ namespace xml.FedEx
             {
                 if (!decimal.TryParse(e.Value.ToString(), out dvalue))
                 {
-                    value = "价格需要输入数字";
+                    errorText = "价格需要输入数字";
                 }
                 else
                 {
                     if (dvalue <= 0)
                     {
-                        value = "价格必须大于0";
+                        errorText = "价格必须大于0";
                     }
                 }
             }
@@ -534,20 +534,20 @@ namespace xml.FedEx
             {
                 if (!decimal.TryParse(e.Value.ToString(), out dvalue))
                 {
-                    value = "金额需要输入数字";
+                    errorText = "金额需要输入数字";
                 }
                 else
                 {
                     if (dvalue <= 0)
                     {
-                        value = "金额必须大于0";
+                        errorText = "金额必须大于0";
                     }
                 }
             }
 
-            if (!string.IsNullOrWhiteSpace(value))
+            if (!string.IsNullOrWhiteSpace(errorText))
             {
-                e.ErrorText = value.ToString();
+                e.ErrorText = errorText.ToString();
                 e.Valid = false;
             }
         }

@@ -34,58 +34,58 @@ namespace xml.FedEx
             // this same id.
             Fedex_id = Convert.ToInt32(gridView1.GetRowCellValue(index, "FedEx_Pre_id"));
 
-            GalvaDex.Model.FedExPre.FedEx_Pre mupsModel = _preService.GetFedEx_PresById(Fedex_id).FirstOrDefault();
+            GalvaDex.Model.FedExPre.FedEx_Pre saved = _preService.GetFedEx_PresById(Fedex_id).FirstOrDefault();
 
-            txt_rCompanyName.Text = mupsModel.rCompanyName;
-            txt_rPersonName.Text = mupsModel.rPersonName;
-            txt_rPhoneNumber.Text = mupsModel.rPhoneNumber;
-            txt_rStreetLines1.Text = mupsModel.rStreetLine1 + " " + mupsModel.rStreetLine2;
-            cmb_rCountryCode.EditValue = mupsModel.rCountryCode;
-            txt_rStateOrProvinceCode.Text = mupsModel.rStateOrProvinceCode;
-            txt_rCity.Text = mupsModel.rCity;
-            txt_rPostalCode.Text = mupsModel.rPostalCode;
-            txt_TinNumber.Text = mupsModel.TinNumber;
+            txt_rCompanyName.Text = saved.rCompanyName;
+            txt_rPersonName.Text = saved.rPersonName;
+            txt_rPhoneNumber.Text = saved.rPhoneNumber;
+            txt_rStreetLines1.Text = saved.rStreetLine1 + " " + saved.rStreetLine2;
+            cmb_rCountryCode.EditValue = saved.rCountryCode;
+            txt_rStateOrProvinceCode.Text = saved.rStateOrProvinceCode;
+            txt_rCity.Text = saved.rCity;
+            txt_rPostalCode.Text = saved.rPostalCode;
+            txt_TinNumber.Text = saved.TinNumber;
 
-            cmb_ServiceType.Text = mupsModel.ServiceType;
+            cmb_ServiceType.Text = saved.ServiceType;
             cmb_ServiceType.ClosePopup();
 
-            cmb_PackagingType.Text = mupsModel.PackagingType;
+            cmb_PackagingType.Text = saved.PackagingType;
             cmb_PackagingType.ClosePopup();
 
-            cmb_AccountNumber.Text = mupsModel.AccountNumber;
+            cmb_AccountNumber.Text = saved.AccountNumber;
             cmb_AccountNumber.ClosePopup();
 
-            num_PackageCount.EditValue = mupsModel.PackageCount;
-            num_Weight.EditValue = mupsModel.tWeight;
-            num_Customs.EditValue = mupsModel.tCustomsValue;
-            cmb_Currency.EditValue = mupsModel.Currency;
-            txtdg_content_id.ProcessText = mupsModel.dg_content_id;
-            num_Freight.EditValue = mupsModel.tFreightValue;
-            cmb_Purpose.EditValue = mupsModel.Purpose;
-            cmb_PaymentType.EditValue = mupsModel.PaymentType;
-            cmb_PaymentThAccount.EditValue = mupsModel.PaymentAccountNumber;
-            cmb_DutiesPayment.EditValue = mupsModel.DutiesPayment;
-            cmb_DutiesThAccount.EditValue = mupsModel.DutiesPaymentAccountNumber;
-            cmb_ReferenceType01.EditValue = mupsModel.ReferencesType01;
-            txt_Reference01.Text = mupsModel.References01;
-            cmb_ReferenceType02.EditValue = mupsModel.ReferencesType02;
-            txt_Reference02.Text = mupsModel.References02;
-            txt_SpecialInstructions.Text = mupsModel.SpecialInstructions;
-            txt_DeclarationStatement.Text = mupsModel.DeclarationStatement;
+            num_PackageCount.EditValue = saved.PackageCount;
+            num_Weight.EditValue = saved.tWeight;
+            num_Customs.EditValue = saved.tCustomsValue;
+            cmb_Currency.EditValue = saved.Currency;
+            txtdg_content_id.ProcessText = saved.dg_content_id;
+            num_Freight.EditValue = saved.tFreightValue;
+            cmb_Purpose.EditValue = saved.Purpose;
+            cmb_PaymentType.EditValue = saved.PaymentType;
+            cmb_PaymentThAccount.EditValue = saved.PaymentAccountNumber;
+            cmb_DutiesPayment.EditValue = saved.DutiesPayment;
+            cmb_DutiesThAccount.EditValue = saved.DutiesPaymentAccountNumber;
+            cmb_ReferenceType01.EditValue = saved.ReferencesType01;
+            txt_Reference01.Text = saved.References01;
+            cmb_ReferenceType02.EditValue = saved.ReferencesType02;
+            txt_Reference02.Text = saved.References02;
+            txt_SpecialInstructions.Text = saved.SpecialInstructions;
+            txt_DeclarationStatement.Text = saved.DeclarationStatement;
 
             mblst_FedExCommoditys = new BindingList<FedExCommodityModel>();
-            var rcl_list = _preService.GetFedEx_Pre_InvoiceDetailList(Fedex_id);
-            if (rcl_list != null)
+            var invoiceDetails = _preService.GetFedEx_Pre_InvoiceDetailList(Fedex_id);
+            if (invoiceDetails != null)
             {
-                foreach (var item in rcl_list)
+                foreach (var item in invoiceDetails)
                 {
-                    var add = new FedExCommodityModel()
+                    var commodity = new FedExCommodityModel()
                     {
                         Amount = item.fAmount,
                         CountryOfManufacture = item.CountryOfManufacture,
                         Currency = item.Currency,
                         Description = item.cDescription,
-                        DiscountWeight = mupsModel.discountWeight,
+                        DiscountWeight = saved.discountWeight,
                         HarmonizedCode = item.HarmonizedCode,
                         NumberOfPieces = item.NumberOfPieces,
                         Quantity = item.Quantity,
@@ -94,7 +94,7 @@ namespace xml.FedEx
                         Weight = item.fWeight
                     };
 
-                    mblst_FedExCommoditys.Add(add);
+                    mblst_FedExCommoditys.Add(commodity);
                 }
             }
             gridControl1.DataSource = mblst_FedExCommoditys;
@@ -112,30 +112,30 @@ namespace xml.FedEx
         }
         #endregion
 
-        internal void SetData(FedExRequestModel list, bool replacesPerson, int rid = 0, bool isLoadPicture = false)
+        internal void SetData(FedExRequestModel request, bool replacesPerson, int rid = 0, bool isLoadPicture = false)
         {
             // The form is reset first, so any field that the request does not fill keeps its reset
             // value.
             btn_Reset.PerformClick();
 
-            txt_rCompanyName.Text = list.rCompanyName;
-            txt_rPersonName.Text = list.rPersonName;
-            txt_rPhoneNumber.Text = list.rPhoneNumber;
-            txt_rStreetLines1.Text = list.rStreetLine1 + " " + list.rStreetLine2;
-            cmb_rCountryCode.EditValue = list.rCountryCode;
-            txt_rStateOrProvinceCode.Text = list.rStateOrProvinceCode;
-            txt_rCity.Text = list.rCity;
-            txt_rPostalCode.Text = list.rPostalCode;
-            txt_TinNumber.Text = list.TinNumber;
+            txt_rCompanyName.Text = request.rCompanyName;
+            txt_rPersonName.Text = request.rPersonName;
+            txt_rPhoneNumber.Text = request.rPhoneNumber;
+            txt_rStreetLines1.Text = request.rStreetLine1 + " " + request.rStreetLine2;
+            cmb_rCountryCode.EditValue = request.rCountryCode;
+            txt_rStateOrProvinceCode.Text = request.rStateOrProvinceCode;
+            txt_rCity.Text = request.rCity;
+            txt_rPostalCode.Text = request.rPostalCode;
+            txt_TinNumber.Text = request.TinNumber;
 
             string error_tips = "";
 
             // Service, packaging and account are matched by code against the loaded lists. A miss
             // leaves the combo as the reset left it and adds one line to error_tips.
-            var _FedExServiceModel = mienu_FedExServices.Where(w => w.Ccode == list.ServiceType).FirstOrDefault();
+            var _FedExServiceModel = mienu_FedExServices.Where(w => w.Ccode == request.ServiceType).FirstOrDefault();
             if (_FedExServiceModel != null)
             {
-                cmb_ServiceType.EditValue = mienu_FedExServices.Where(w => w.Ccode == list.ServiceType).FirstOrDefault().Id;
+                cmb_ServiceType.EditValue = mienu_FedExServices.Where(w => w.Ccode == request.ServiceType).FirstOrDefault().Id;
                 cmb_ServiceType.ClosePopup();
             }
             else
@@ -143,10 +143,10 @@ namespace xml.FedEx
                 error_tips += "无对应服务类型" + Environment.NewLine;
             }
 
-            var _FedExPackingModel = mienu_FedExPackings.Where(w => w.Ccode == list.PackagingType).FirstOrDefault();
+            var _FedExPackingModel = mienu_FedExPackings.Where(w => w.Ccode == request.PackagingType).FirstOrDefault();
             if (_FedExPackingModel != null)
             {
-                cmb_PackagingType.EditValue = mienu_FedExPackings.Where(w => w.Ccode == list.PackagingType).FirstOrDefault().Id;
+                cmb_PackagingType.EditValue = mienu_FedExPackings.Where(w => w.Ccode == request.PackagingType).FirstOrDefault().Id;
                 cmb_PackagingType.ClosePopup();
             }
             else
@@ -154,10 +154,10 @@ namespace xml.FedEx
                 error_tips += "无对应包裹类型" + Environment.NewLine;
             }
 
-            var _FedExAccountModel = mienu_FedExAccounts.Where(w => w.AccountNumber == list.AccountNumber).FirstOrDefault();
+            var _FedExAccountModel = mienu_FedExAccounts.Where(w => w.AccountNumber == request.AccountNumber).FirstOrDefault();
             if (_FedExAccountModel != null)
             {
-                cmb_AccountNumber.Text = list.AccountNumber;
+                cmb_AccountNumber.Text = request.AccountNumber;
                 cmb_AccountNumber.ClosePopup();
             }
             else
@@ -169,53 +169,53 @@ namespace xml.FedEx
             // otherwise the current sender stays.
             if (replacesPerson)
             {
-                txt_sPersonName.EditValue = list.sPersonName;
-                txt_sPhoneNumber.EditValue = list.sPhoneNumber;
+                txt_sPersonName.EditValue = request.sPersonName;
+                txt_sPhoneNumber.EditValue = request.sPhoneNumber;
             }
 
-            num_PackageCount.EditValue = list.PackageCount;
+            num_PackageCount.EditValue = request.PackageCount;
             // SetPackages also repaints the package button, so the badge shows the new count
             // straight away.
-            SetPackages(list.Packages);
-            num_Weight.EditValue = list.tWeight;
-            num_Customs.EditValue = list.tCustomsValue;
-            cmb_Currency.EditValue = list.Currency;
-            txtdg_content_id.ProcessText = list.dg_content_id;
-            num_Freight.EditValue = list.tFreightValue;
-            cmb_Purpose.EditValue = list.Purpose;
-            cmb_PaymentType.EditValue = list.PaymentType;
+            SetPackages(request.Packages);
+            num_Weight.EditValue = request.tWeight;
+            num_Customs.EditValue = request.tCustomsValue;
+            cmb_Currency.EditValue = request.Currency;
+            txtdg_content_id.ProcessText = request.dg_content_id;
+            num_Freight.EditValue = request.tFreightValue;
+            cmb_Purpose.EditValue = request.Purpose;
+            cmb_PaymentType.EditValue = request.PaymentType;
             // The third-party account is copied only when the payment type is exactly "第三方". Any
             // other type leaves the account combo at its reset value.
-            if (list.PaymentType == "第三方")
+            if (request.PaymentType == "第三方")
             {
-                cmb_PaymentThAccount.EditValue = list.PaymentAccountNumber;
+                cmb_PaymentThAccount.EditValue = request.PaymentAccountNumber;
             }
-            cmb_DutiesPayment.EditValue = list.DutiesPayment;
-            if (list.DutiesPayment == "第三方")
+            cmb_DutiesPayment.EditValue = request.DutiesPayment;
+            if (request.DutiesPayment == "第三方")
             {
-                cmb_DutiesThAccount.EditValue = list.DutiesPaymentAccountNumber;
+                cmb_DutiesThAccount.EditValue = request.DutiesPaymentAccountNumber;
             }
 
             // A blank reference type keeps the current selection, but the reference text is always
             // copied, even when it is empty.
-            if (!string.IsNullOrWhiteSpace(list.ReferencesType01))
+            if (!string.IsNullOrWhiteSpace(request.ReferencesType01))
             {
-                cmb_ReferenceType01.EditValue = list.ReferencesType01;
+                cmb_ReferenceType01.EditValue = request.ReferencesType01;
             }
-            txt_Reference01.Text = list.References01;
-            if (!string.IsNullOrWhiteSpace(list.ReferencesType02))
+            txt_Reference01.Text = request.References01;
+            if (!string.IsNullOrWhiteSpace(request.ReferencesType02))
             {
-                cmb_ReferenceType02.EditValue = list.ReferencesType02;
+                cmb_ReferenceType02.EditValue = request.ReferencesType02;
             }
-            txt_Reference02.Text = list.References02;
-            txt_SpecialInstructions.Text = list.SpecialInstructions;
-            txt_DeclarationStatement.Text = list.DeclarationStatement;
+            txt_Reference02.Text = request.References02;
+            txt_SpecialInstructions.Text = request.SpecialInstructions;
+            txt_DeclarationStatement.Text = request.DeclarationStatement;
 
             // A new list is bound each time, and a null Commoditys gives an empty grid.
             mblst_FedExCommoditys = new BindingList<FedExCommodityModel>();
-            if (list.Commoditys != null)
+            if (request.Commoditys != null)
             {
-                foreach (var item in list.Commoditys)
+                foreach (var item in request.Commoditys)
                 {
                     mblst_FedExCommoditys.Add(item);
                 }
@@ -224,9 +224,9 @@ namespace xml.FedEx
 
             // References01 is also used as the picture key, and only when loading was asked for
             // and the value is not blank.
-            if (isLoadPicture && !string.IsNullOrWhiteSpace(list.References01))
+            if (isLoadPicture && !string.IsNullOrWhiteSpace(request.References01))
             {
-                pictureViewer.GetImage(list.References01, false);
+                pictureViewer.GetImage(request.References01, false);
             }
         }
 
@@ -244,13 +244,13 @@ namespace xml.FedEx
             {
                 return;
             }
-            var uw = new GlobalControl.UserWaitingBox((object s, EventArgs arg) =>
+            var waitingBox = new GlobalControl.UserWaitingBox((object s, EventArgs arg) =>
             {
                 // GetData runs inside the waiting box callback, so it reads the form as it is when
                 // the call starts.
                 DevExpress.XtraEditors.XtraMessageBox.Show(_fedexService.GetRateWebService(GetData())?.ToString());
             });
-            uw.ShowDialog();
+            waitingBox.ShowDialog();
         }
 
         private void labelControl7_Click(object sender, EventArgs e)
@@ -259,11 +259,11 @@ namespace xml.FedEx
             {
                 return;
             }
-            var uw = new GlobalControl.UserWaitingBox((object s, EventArgs arg) =>
+            var waitingBox = new GlobalControl.UserWaitingBox((object s, EventArgs arg) =>
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(_fedexService.GetAddressValidationWebService(GetData())?.ToString());
             });
-            uw.ShowDialog();
+            waitingBox.ShowDialog();
         }
 
         #region 客户信息通讯录
@@ -316,12 +316,12 @@ namespace xml.FedEx
             var graph = e.Graphics;
             var f = new System.Drawing.Font("微软雅黑", 9, FontStyle.Bold);
             // A null or empty list draws an empty string, so no "0" badge appears.
-            var num = (_packages?.Count > 0) ? _packages.Count : 0;
-            var txt = num == 0 ? "" : num.ToString();
-            var sf = graph.MeasureString(txt, f);
+            var count = (_packages?.Count > 0) ? _packages.Count : 0;
+            var txt = count == 0 ? "" : count.ToString();
+            var textSize = graph.MeasureString(txt, f);
             // The number is right-aligned to the top-right corner of the painted area, e.g. a 12
             // px wide "3" starts 12 px left of the right edge.
-            graph.DrawString(txt, f, new SolidBrush(Color.Coral), new PointF(e.ClipRectangle.Right - sf.Width, e.ClipRectangle.Top));
+            graph.DrawString(txt, f, new SolidBrush(Color.Coral), new PointF(e.ClipRectangle.Right - textSize.Width, e.ClipRectangle.Top));
         }
 
         protected override void Dispose(bool disposing)

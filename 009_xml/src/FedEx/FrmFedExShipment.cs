@@ -94,7 +94,7 @@ namespace xml.FedEx
         /// </summary>
         private bool isMouseDown = false;
         private bool isSetStartRow = false;
-        private bool sateTab = false;
+        private bool savedListLoaded = false;
         /// <summary>
         /// Null until assigned.
         /// </summary>
