@@ -567,8 +567,6 @@ namespace xml.FedEx
                 return false;
             }
 
-            decimal cusVal = num_Customs.Value;
-            var commVal = mblst_FedExCommoditys.Sum(s => s.Amount);
             return true;
         }
 

@@ -201,7 +201,6 @@ namespace xml.FedEx
                 {
                     frmFedExProvince.CountryCode = str_CountryCode;
                     DialogResult dialogResult = frmFedExProvince.ShowDialog();
-                    string ProvinceCode = frmFedExProvince.ProvinceCode;
                     if (dialogResult == DialogResult.OK)
                     {
                         this.txt_rStateOrProvinceCode.Text = frmFedExProvince.ProvinceCode;

@@ -257,7 +257,7 @@ namespace xml.FedEx
                 // must always be chosen before packaging.
                 if (mi_ServiceId > 0)
                 {
-                    mi_PackagingId = ((object)this.cmb_PackagingType.EditValue).ObjToInt();
+                    mi_PackagingId = this.cmb_PackagingType.EditValue.ObjToInt();
                     if (mi_PackagingId > 0)
                     {
                         m_FedExPacking =
@@ -301,7 +301,7 @@ namespace xml.FedEx
                 {
                     if (mi_PackagingId > 0)
                     {
-                        mi_AccountId = ((object)this.cmb_AccountNumber.EditValue).ObjToInt();
+                        mi_AccountId = this.cmb_AccountNumber.EditValue.ObjToInt();
                         if (mi_AccountId > 0)
                         {
                             this.m_FedExAccount = this.mienu_FedExAccounts.Where(w => w.Id == mi_AccountId)
@@ -433,7 +433,7 @@ namespace xml.FedEx
                 decimal unit = 0;
                 if (this.gridView2.GetFocusedRowCellValue("UnitPrice") != null)
                 {
-                    unit = ((object)this.gridView2.GetFocusedRowCellValue("UnitPrice")).ObjToDecimal();
+                    unit = this.gridView2.GetFocusedRowCellValue("UnitPrice").ObjToDecimal();
                 }
                 // Amount is quantity times unit price. For example, 3 pieces at 2.50 give 7.50. A
                 // missing quantity or price counts as 0.
@@ -449,8 +449,7 @@ namespace xml.FedEx
                 // The customs value is the sum of Amount over every row in mblst_FedExCommoditys,
                 // not only the edited one. For example, rows of 7.50 and 12 give a customs value
                 // of 19.50.
-                var TaxAmount = this.mblst_FedExCommoditys.Sum(s => s.Amount);
-                num_Customs.Value = TaxAmount;
+                num_Customs.Value = this.mblst_FedExCommoditys.Sum(s => s.Amount);
             }
         }
         //行验证
@@ -555,7 +554,6 @@ namespace xml.FedEx
         //表格行显示状态
         private void gridView2_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
         {
-            var value2 = this.gridView2.GetRowCellValue(e.RowHandle, e.Column);
             // The new item row is never highlighted; only committed rows are marked.
             if (this.gridView2.IsNewItemRow(e.RowHandle))
             {
