@@ -224,11 +224,11 @@ namespace xml.FedEx
                 File.WriteAllBytes(labelPath, response.Label);
                 // Child labels are written in SequenceNumber order, each to a file named after its
                 // own tracking number. A tracking number that repeats overwrites the earlier file.
-                foreach (FedExLabelModel ob in response.ChildLabels.AsEnumerable().OrderBy((ob) => ob.SequenceNumber))
+                foreach (FedExLabelModel childLabel in response.ChildLabels.AsEnumerable().OrderBy((childLabel) => childLabel.SequenceNumber))
                 {
-                    var CtrackingNumber = ob.cTrackingNumber;
+                    var CtrackingNumber = childLabel.cTrackingNumber;
                     this.UpdateInfoLine($"第{index}条数据准备保存子标签,追踪号;{CtrackingNumber}");
-                    File.WriteAllBytes(Path.Combine(labelDir, $"{CtrackingNumber}.{"png"}"), ob.Label);
+                    File.WriteAllBytes(Path.Combine(labelDir, $"{CtrackingNumber}.{"png"}"), childLabel.Label);
                 }
 
                 string invoicePath = Path.Combine(invoiceDir, $"{TrackNumber}.{"png"}");

@@ -131,7 +131,7 @@ namespace xml.FedEx
                 fedexSenders.DeclarationStatement = dr["申明"].ToString().Trim();
 
                 #region 品名
-                List<FedExCommodityModel> commodityModell = new List<FedExCommodityModel>();
+                List<FedExCommodityModel> commodities = new List<FedExCommodityModel>();
                 // Commodity groups are read left to right. The first group with no description,
                 // quantity, unit price or weight ends the row, so any groups filled after a blank
                 // one are ignored.
@@ -175,15 +175,15 @@ namespace xml.FedEx
                     }
                     commodity.Currency = fedexSenders.Currency;
                     commodity.HarmonizedCode = HarmonizedCode;
-                    commodityModell.Add(commodity);
+                    commodities.Add(commodity);
 
                 }
 
                 //子表集合赋值 
-                fedexSenders.Commodities = commodityModell;
+                fedexSenders.Commodities = commodities;
                 // Both properties reference the same list contents. Commodities feeds the
                 // "Commodities" detail level of the grid, and Commoditys is what gets sent.
-                fedexSenders.Commoditys = commodityModell.ToArray();
+                fedexSenders.Commoditys = commodities.ToArray();
 
                 #endregion
                 mico_RequestAlls.Add(fedexSenders);
@@ -202,103 +202,103 @@ namespace xml.FedEx
         {
             // Every request in one submit shares this batch key: the local time to the second
             // followed by the user's batch tag, for example "20240101093000" + "A".
-            string IDATE = System.DateTime.Now.ToString("yyyyMMddHHmmss") + txt_batchInfo.Text.Trim(); //批次号存储规则 
-            foreach (RequestAll mModel in mico_RequestAlls)
+            string batchNumber = System.DateTime.Now.ToString("yyyyMMddHHmmss") + txt_batchInfo.Text.Trim(); //批次号存储规则 
+            foreach (RequestAll imported in mico_RequestAlls)
             {
-                FedExRequestModel m = new FedExRequestModel();
-                m.UserID = Utils.ObjToInt(CurrentSession.uid, 0);
-                m.UserKey = m_FedExAccount.UserKey;
-                m.UserPassworld = m_FedExAccount.UserPassworld;
-                m.MeterNumber = m_FedExAccount.MeterNumber;
-                m.AccountNumber = m_FedExAccount.AccountNumber;
-                m.IsElectronicInvoice = m_FedExAccount.IsETD;
-                m.IsTest = m_FedExAccount.IsTest;
+                FedExRequestModel request = new FedExRequestModel();
+                request.UserID = Utils.ObjToInt(CurrentSession.uid, 0);
+                request.UserKey = m_FedExAccount.UserKey;
+                request.UserPassworld = m_FedExAccount.UserPassworld;
+                request.MeterNumber = m_FedExAccount.MeterNumber;
+                request.AccountNumber = m_FedExAccount.AccountNumber;
+                request.IsElectronicInvoice = m_FedExAccount.IsETD;
+                request.IsTest = m_FedExAccount.IsTest;
 
                 //发件人信息
-                m.sPersonName = m_FedExAccount.PersonName;
-                if (!string.IsNullOrWhiteSpace(mModel.sPersonName))
+                request.sPersonName = m_FedExAccount.PersonName;
+                if (!string.IsNullOrWhiteSpace(imported.sPersonName))
                 {
-                    m.sPersonName = mModel.sPersonName;
+                    request.sPersonName = imported.sPersonName;
                 }
-                m.sCompanyName = m_FedExAccount.CompanyName;
-                m.sPhoneNumber = m_FedExAccount.PhoneNumber;
-                if (!string.IsNullOrWhiteSpace(mModel.sPhoneNumber))
+                request.sCompanyName = m_FedExAccount.CompanyName;
+                request.sPhoneNumber = m_FedExAccount.PhoneNumber;
+                if (!string.IsNullOrWhiteSpace(imported.sPhoneNumber))
                 {
-                    m.sPhoneNumber = mModel.sPhoneNumber;
+                    request.sPhoneNumber = imported.sPhoneNumber;
                 }
-                m.sStreetLine1 = m_FedExAccount.StreetLine1;
-                m.sStreetLine2 = m_FedExAccount.StreetLine2;
-                m.sCity = m_FedExAccount.City;
-                m.sStateOrProvinceCode = m_FedExAccount.StateOrProvinceCode;
-                m.sPostalCode = m_FedExAccount.PostalCode;
-                m.sCountryCode = m_FedExAccount.CountryCode;
+                request.sStreetLine1 = m_FedExAccount.StreetLine1;
+                request.sStreetLine2 = m_FedExAccount.StreetLine2;
+                request.sCity = m_FedExAccount.City;
+                request.sStateOrProvinceCode = m_FedExAccount.StateOrProvinceCode;
+                request.sPostalCode = m_FedExAccount.PostalCode;
+                request.sCountryCode = m_FedExAccount.CountryCode;
 
                 //收件人
-                m.rPersonName = mModel.rPersonName;
-                m.rCompanyName = mModel.rCompanyName;
-                m.rPhoneNumber = mModel.rPhoneNumber;
-                m.rStreetLine1 = mModel.rStreetLine1;
-                m.rStreetLine2 = mModel.rStreetLine2;
-                m.rCity = mModel.rCity;
-                m.rStateOrProvinceCode = mModel.rStateOrProvinceCode;
-                m.rPostalCode = mModel.rPostalCode;
-                m.rCountryCode = mModel.rCountryCode;
-                m.IsResidential = mModel.IsResidential;
-                m.TinNumber = mModel.TinNumber;
+                request.rPersonName = imported.rPersonName;
+                request.rCompanyName = imported.rCompanyName;
+                request.rPhoneNumber = imported.rPhoneNumber;
+                request.rStreetLine1 = imported.rStreetLine1;
+                request.rStreetLine2 = imported.rStreetLine2;
+                request.rCity = imported.rCity;
+                request.rStateOrProvinceCode = imported.rStateOrProvinceCode;
+                request.rPostalCode = imported.rPostalCode;
+                request.rCountryCode = imported.rCountryCode;
+                request.IsResidential = imported.IsResidential;
+                request.TinNumber = imported.TinNumber;
 
                 //支付方
-                m.PaymentType = cmb_PaymentType.Text.Trim();
-                m.PaymentAccountNumber = cmb_PaymentThAccount.Text.Trim();
-                m.DutiesPayment = cmb_DutiesPayment.Text.Trim();
-                m.DutiesPaymentAccountNumber = cmb_DutiesThAccount.Text.Trim();
+                request.PaymentType = cmb_PaymentType.Text.Trim();
+                request.PaymentAccountNumber = cmb_PaymentThAccount.Text.Trim();
+                request.DutiesPayment = cmb_DutiesPayment.Text.Trim();
+                request.DutiesPaymentAccountNumber = cmb_DutiesThAccount.Text.Trim();
 
 
                 //申报金额
-                m.tCustomsValue = mModel.tCustomsValue;
+                request.tCustomsValue = imported.tCustomsValue;
                 //运费
-                m.tFreightValue = mModel.tFreightValue;
+                request.tFreightValue = imported.tFreightValue;
                 //币种
-                m.Currency = mModel.Currency;
-                m.Purpose = mModel.Purpose;
+                request.Currency = imported.Currency;
+                request.Purpose = imported.Purpose;
                 //服务
-                m.ServiceType = m_FedExService.Ccode;
+                request.ServiceType = m_FedExService.Ccode;
                 //包裹
-                m.PackagingType = m_FedExPacking.Ccode;
+                request.PackagingType = m_FedExPacking.Ccode;
                 //包裹数
-                m.PackageCount = mModel.PackageCount;
+                request.PackageCount = imported.PackageCount;
                 //总重量
-                m.tWeight = mModel.tWeight;
+                request.tWeight = imported.tWeight;
                 //单位
-                m.tWeightUnits = "KG";
+                request.tWeightUnits = "KG";
                 //标识类型
-                m.ReferencesType01 = mModel.ReferencesType01;
-                m.ReferencesType02 = mModel.ReferencesType02;
-                m.References01 = mModel.References01;
-                m.References02 = mModel.References02;
-                m.SpecialInstructions = mModel.SpecialInstructions;
-                m.DeclarationStatement = mModel.DeclarationStatement;
+                request.ReferencesType01 = imported.ReferencesType01;
+                request.ReferencesType02 = imported.ReferencesType02;
+                request.References01 = imported.References01;
+                request.References02 = imported.References02;
+                request.SpecialInstructions = imported.SpecialInstructions;
+                request.DeclarationStatement = imported.DeclarationStatement;
 
                 #region 构建子表list//count>=1           
                     // This changes the imported commodity objects in place, so the units and
                     // currency end up the same on both the imported rows and the sent request.
-                    foreach (FedExCommodityModel nModel in mModel.Commoditys)//循环子表
+                    foreach (FedExCommodityModel commodity in imported.Commoditys)//循环子表
                     {
-                        nModel.Currency = m.Currency;
-                        nModel.QuantityUnits = "PCS";
-                        nModel.UnitPriceCurrency = m.Currency;
-                        nModel.WeightUnits = "KG";
+                        commodity.Currency = request.Currency;
+                        commodity.QuantityUnits = "PCS";
+                        commodity.UnitPriceCurrency = request.Currency;
+                        commodity.WeightUnits = "KG";
                     }
-                    m.Commoditys = mModel.Commoditys;
+                    request.Commoditys = imported.Commoditys;
                 #endregion
                 string localIp = Utils.GetClientInternetIP();
                 string localMAC = Utils.GetMacAddress();
-                m.LocalIP = localIp;
-                m.LocalMAC = localMAC;
-                m.BatchInsertIden = IDATE;
+                request.LocalIP = localIp;
+                request.LocalMAC = localMAC;
+                request.BatchInsertIden = batchNumber;
                 // Label formats are sent in lower case, for example "ZPLII" is sent as "zplii".
                 // EditValue is null until a format is chosen, but Load always selects one.
-                m.LabelType = cmb_LabelType.EditValue.ToString().ToLower();
-                mico_FedExRequests.Add(m);
+                request.LabelType = cmb_LabelType.EditValue.ToString().ToLower();
+                mico_FedExRequests.Add(request);
             }
         }
         /// <summary>
@@ -425,11 +425,11 @@ namespace xml.FedEx
                 XtraMessageBox.Show("没有导入任何数据，请检查模板");
                 return true;
             }
-            foreach (FedExRequestModel n1 in mico_RequestAlls)
+            foreach (FedExRequestModel request in mico_RequestAlls)
             {
                 string msg = "";
                 #region 收件人
-                if (string.IsNullOrWhiteSpace(n1.rCompanyName))
+                if (string.IsNullOrWhiteSpace(request.rCompanyName))
                 {
                     msg = msg + "收件公司: 字段不能为空；";
                     isMistake = true;
@@ -437,74 +437,74 @@ namespace xml.FedEx
                 // These length checks run right after the null-or-blank checks. They rely on the
                 // importer never leaving these strings null, because ToString() on a cell always
                 // yields a string.
-                if (n1.rCompanyName.Length > 35)
+                if (request.rCompanyName.Length > 35)
                 {
                     msg = msg + "收件公司:字符不能超过35个；";
                     isMistake = true;
                 }
-                if (string.IsNullOrWhiteSpace(n1.rPersonName))
+                if (string.IsNullOrWhiteSpace(request.rPersonName))
                 {
                     msg = msg + "收件人:字段不能为空；";
                     isMistake = true;
                 }
-                if (n1.rPersonName.Length > 35)
+                if (request.rPersonName.Length > 35)
                 {
                     msg = msg + "收件人:字符不能超过25个；";
                     isMistake = true;
                 }
-                if (string.IsNullOrWhiteSpace(n1.rStreetLine1))
+                if (string.IsNullOrWhiteSpace(request.rStreetLine1))
                 {
                     msg = msg + "地址一:字段不能为空；";
                     isMistake = true;
                 }
-                if (n1.rStreetLine1.Length > 35)
+                if (request.rStreetLine1.Length > 35)
                 {
                     msg = msg + "地址一:字符不能超过35个；";
                     isMistake = true;
                 }
-                if ((n1.rStreetLine2.Length > 35))
+                if ((request.rStreetLine2.Length > 35))
                 {
                     msg = msg + "地址二:字符不能超过35个；";
                     isMistake = true;
                 }
-                if (string.IsNullOrWhiteSpace(n1.rPhoneNumber))
+                if (string.IsNullOrWhiteSpace(request.rPhoneNumber))
                 {
                     msg = msg + "电话:字段不能为空；";
                     isMistake = true;
                 }
-                if (string.IsNullOrWhiteSpace(n1.rCountryCode))
+                if (string.IsNullOrWhiteSpace(request.rCountryCode))
                 {
                     msg = msg + "国家代码:字段不能为空；";
                     isMistake = true;
                 }
-                if (n1.rCountryCode.Length > 2)
+                if (request.rCountryCode.Length > 2)
                 {
                     msg = msg + "国家代码:字符不能超过2个；";
                     isMistake = true;
                 }
-                if (n1.rStateOrProvinceCode.Length > 5)
+                if (request.rStateOrProvinceCode.Length > 5)
                 {
                     msg = msg + "省州代码:字符不能超过5个；";
                     isMistake = true;
                 }
-                if (string.IsNullOrWhiteSpace(n1.rCity))
+                if (string.IsNullOrWhiteSpace(request.rCity))
                 {
                     msg = msg + "城市(收件):字段不能为空；";
                     isMistake = true;
                 }
-                if (n1.PackageCount <= 0)
+                if (request.PackageCount <= 0)
                 {
                     msg += "件数：至少为 1 ";
                     isMistake = true;
                 }
-                if (n1.tWeight <= 0)
+                if (request.tWeight <= 0)
                 {
                     msg += "重量：为大于0的数字； ";
                     isMistake = true;
                 }
 
                 //子表是否为空
-                if (n1.Commoditys == null || n1.Commoditys.Count() == 0)
+                if (request.Commoditys == null || request.Commoditys.Count() == 0)
                 {
                     msg += "明细：至少有一条明细； ";
                     isMistake = true;
@@ -515,7 +515,7 @@ namespace xml.FedEx
                     decimal totalWeight = 0;
                     decimal totalAmount = 0;
                     int s = 0;
-                    foreach (FedExCommodityModel ch in n1.Commoditys)
+                    foreach (FedExCommodityModel ch in request.Commoditys)
                     {
                         s++;
 
@@ -532,7 +532,7 @@ namespace xml.FedEx
                     }
                     // Only the total of line weights is compared against the row's total weight.
                     // Line amounts are summed but never compared with the customs value.
-                    if (totalWeight > n1.tWeight)
+                    if (totalWeight > request.tWeight)
                     {
                         msg += "明细：明细重量之和大于总重量； ";
                         isMistake = true;
@@ -874,10 +874,10 @@ namespace xml.FedEx
             }
             int n = 0;
             string location = "";
-            // The 25 fixed headers checked below occupy columns 1 to 25 (A to Y). pcCount is the
+            // The 25 fixed headers checked below occupy columns 1 to 25 (A to Y). groupColumns is the
             // width of one commodity group.
-            int pcColumn = 25;
-            int pcCount = 7;
+            int fixedColumns = 25;
+            int groupColumns = 7;
             #region 前字段
 
             n++;
@@ -1063,69 +1063,69 @@ namespace xml.FedEx
             // MaxDataColumn is zero-based, so a sheet ending at column AG (index 32) gives 32 - 25
             // + 1 = 8, which fails the check, while one ending at AF (index 31) gives 7, one
             // group.
-            if ((cells.MaxDataColumn - pcColumn + 1) % pcCount != 0)
+            if ((cells.MaxDataColumn - fixedColumns + 1) % groupColumns != 0)
             {
-                XtraMessageBox.Show("导入文件非标准模板,("+ pcColumn.ToString()+"+"+ pcCount.ToString()+ "X模式：请参照实例中的说明)");
+                XtraMessageBox.Show("导入文件非标准模板,("+ fixedColumns.ToString()+"+"+ groupColumns.ToString()+ "X模式：请参照实例中的说明)");
                 return true;
             }
             // Number of commodity groups. For example, a last column at index 38 gives (38 - 25 +
             // 1) / 7 = 2, so 品名1..HS编码1 and 品名2..HS编码2 are expected. AddFedExSendersList reads
             // exactly this many groups per row.
-            mi_InvoiceGroupNum = (cells.MaxDataColumn - pcColumn + 1) / pcCount;
+            mi_InvoiceGroupNum = (cells.MaxDataColumn - fixedColumns + 1) / groupColumns;
             //品名，原产地，重量，单价，数量，金额，HS编码
             for (int i = 0; i < mi_InvoiceGroupNum; i++)
             {
-                int num = i + 1; 
+                int groupNumber = i + 1; 
                 // Group i starts right after the fixed columns. n is incremented before each
                 // lookup, so group 0 checks columns 26 to 32 (Z to AF) and group 1 checks 33 to
                 // 39.
-                n = pcColumn + pcCount * i;
+                n = fixedColumns + groupColumns * i;
 
                 n++;
                 location = ToNumberSystem26(n) + "1";
-                if (cells[location].Value.ToString().Trim() != "品名" + num.ToString())
+                if (cells[location].Value.ToString().Trim() != "品名" + groupNumber.ToString())
                 {
                     XtraMessageBox.Show("导入文件非标准模板,异常列：" + location);
                     return true;
                 }
                 n++;
                 location = ToNumberSystem26(n) + "1"; 
-                if (cells[location].Value.ToString().Trim() != "原产地" + num.ToString())
+                if (cells[location].Value.ToString().Trim() != "原产地" + groupNumber.ToString())
                 {
                     XtraMessageBox.Show("导入文件非标准模板,异常列：" + location);
                     return true;
                 }
                 n++;
                 location = ToNumberSystem26(n) + "1"; 
-                if (cells[location].Value.ToString().Trim() != "重量" + num.ToString())
+                if (cells[location].Value.ToString().Trim() != "重量" + groupNumber.ToString())
                 {
                     XtraMessageBox.Show("导入文件非标准模板,异常列：" + location);
                     return true;
                 }
                 n++;
                 location = ToNumberSystem26(n) + "1"; 
-                if (cells[location].Value.ToString().Trim() != "单价" + num.ToString())
+                if (cells[location].Value.ToString().Trim() != "单价" + groupNumber.ToString())
                 {
                     XtraMessageBox.Show("导入文件非标准模板,异常列：" + location);
                     return true;
                 }
                 n++;
                 location = ToNumberSystem26(n) + "1"; 
-                if (cells[location].Value.ToString().Trim() != "数量" + num.ToString())
+                if (cells[location].Value.ToString().Trim() != "数量" + groupNumber.ToString())
                 {
                     XtraMessageBox.Show("导入文件非标准模板,异常列：" + location);
                     return true;
                 }
                 n++;
                 location = ToNumberSystem26(n) + "1";
-                if (cells[location].Value.ToString().Trim() != "金额" + num.ToString())
+                if (cells[location].Value.ToString().Trim() != "金额" + groupNumber.ToString())
                 {
                     XtraMessageBox.Show("导入文件非标准模板,异常列：" + location);
                     return true;
                 }
                 n++;
                 location = ToNumberSystem26(n) + "1";
-                if (cells[location].Value.ToString().Trim() != "HS编码" + num.ToString())
+                if (cells[location].Value.ToString().Trim() != "HS编码" + groupNumber.ToString())
                 {
                     XtraMessageBox.Show("导入文件非标准模板,异常列：" + location);
                     return true;

@@ -89,11 +89,11 @@ namespace xml.FedEx
                 var tracks = new List<string> { track };
                 File.WriteAllBytes(Path.Combine(labelDir, $"{track}.png"), Response.Label);
                 UpdateInfoLine("保存主标签:" + Path.Combine(labelDir, $"{track}.png"));
-                foreach (FedExLabelModel ob in (Response.ChildLabels ?? new FedExLabelModel[0]).OrderBy(ob => ob.SequenceNumber))
+                foreach (FedExLabelModel childLabel in (Response.ChildLabels ?? new FedExLabelModel[0]).OrderBy(childLabel => childLabel.SequenceNumber))
                 {
-                    File.WriteAllBytes(Path.Combine(labelDir, $"{ob.cTrackingNumber}.png"), ob.Label);
-                    tracks.Add(ob.cTrackingNumber);
-                    UpdateInfoLine("保存子标签,追踪号:" + ob.cTrackingNumber);
+                    File.WriteAllBytes(Path.Combine(labelDir, $"{childLabel.cTrackingNumber}.png"), childLabel.Label);
+                    tracks.Add(childLabel.cTrackingNumber);
+                    UpdateInfoLine("保存子标签,追踪号:" + childLabel.cTrackingNumber);
                 }
 
                 bool hasInvoice = Response.Invoice != null && Response.Invoice.Length > 0;
