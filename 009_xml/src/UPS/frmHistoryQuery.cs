@@ -95,7 +95,7 @@ namespace xml.UPS
         private void btn_OK_Click(object sender, EventArgs e)
         {
             #region  转查询执行Sql语句
-            List<string> lselect = new List<string>();
+            List<string> conditions = new List<string>();
 
             // When the company picker is hidden, the search is scoped to the session company. A
             // value of 0 (nothing selected) adds no company clause.
@@ -110,7 +110,7 @@ namespace xml.UPS
             }
             if (company_id > 0)
             {
-                lselect.Add(string.Format("EXISTS(SELECT id FROM tb_users WHERE company_id={0} AND id=Userid)", company_id));
+                conditions.Add(string.Format("EXISTS(SELECT id FROM tb_users WHERE company_id={0} AND id=Userid)", company_id));
             }
 
             // When the sub-account picker is hidden, only the current user's shipments match. If
@@ -126,97 +126,97 @@ namespace xml.UPS
             }
             if (user_id > 0)
             {
-                lselect.Add(string.Format("Userid={0}", user_id));
+                conditions.Add(string.Format("Userid={0}", user_id));
             }
 
             if (!string.IsNullOrWhiteSpace(txt_AccountNumber.Text.Trim()))
-                lselect.Add(string.Format(" AccountNumber ='{0}' ", SqlQuote(txt_AccountNumber.Text.Trim())));
+                conditions.Add(string.Format(" AccountNumber ='{0}' ", SqlQuote(txt_AccountNumber.Text.Trim())));
 
             // BETWEEN includes both ends, and the upper bound is the day after the end date at
             // midnight, so the whole end day is covered. For example, start and end both on day D
             // give D 00:00 to D+1 00:00. This clause is always added, so strSql is never empty.
-            lselect.Add(string.Format(" Creadate BETWEEN '{0}' AND '{1}' ", date_Start.DateTime.Date.ToString("yyyy-MM-dd"), date_End.DateTime.Date.AddDays(1).ToString("yyyy-MM-dd")));
+            conditions.Add(string.Format(" Creadate BETWEEN '{0}' AND '{1}' ", date_Start.DateTime.Date.ToString("yyyy-MM-dd"), date_End.DateTime.Date.AddDays(1).ToString("yyyy-MM-dd")));
             if (!string.IsNullOrWhiteSpace(txt_CompanyName.Text.Trim()))
-                lselect.Add(string.Format(" [R_Name] ='{0}' ", SqlQuote(txt_CompanyName.Text.Trim())));
+                conditions.Add(string.Format(" [R_Name] ='{0}' ", SqlQuote(txt_CompanyName.Text.Trim())));
             if (!string.IsNullOrWhiteSpace(txt_PersonName.Text.Trim()))
-                lselect.Add(string.Format(" [R_AttentionName] ='{0}' ", SqlQuote(txt_PersonName.Text.Trim())));
+                conditions.Add(string.Format(" [R_AttentionName] ='{0}' ", SqlQuote(txt_PersonName.Text.Trim())));
             if (!string.IsNullOrWhiteSpace(txt_PhoneNumber.Text.Trim()))
-                lselect.Add(string.Format(" [R_Phone] ='{0}' ", SqlQuote(txt_PhoneNumber.Text.Trim())));
+                conditions.Add(string.Format(" [R_Phone] ='{0}' ", SqlQuote(txt_PhoneNumber.Text.Trim())));
             if (!string.IsNullOrWhiteSpace(gltxtCountryCode.Text.Trim()))
-                lselect.Add(string.Format(" [R_CountryCode] ='{0}' ", SqlQuote(gltxtCountryCode.Text.Trim())));
+                conditions.Add(string.Format(" [R_CountryCode] ='{0}' ", SqlQuote(gltxtCountryCode.Text.Trim())));
             if (!string.IsNullOrWhiteSpace(txt_StateOrProvinceCode.Text.Trim()))
-                lselect.Add(string.Format(" [R_StateProvinceCode] ='{0}' ", SqlQuote(txt_StateOrProvinceCode.Text.Trim())));
+                conditions.Add(string.Format(" [R_StateProvinceCode] ='{0}' ", SqlQuote(txt_StateOrProvinceCode.Text.Trim())));
             if (!string.IsNullOrWhiteSpace(txt_City.Text.Trim()))
-                lselect.Add(string.Format(" [R_City] ='{0}' ", SqlQuote(txt_City.Text.Trim())));
+                conditions.Add(string.Format(" [R_City] ='{0}' ", SqlQuote(txt_City.Text.Trim())));
             if (!string.IsNullOrWhiteSpace(txt_PostalCode.Text.Trim()))
-                lselect.Add(string.Format(" [R_PostalCode] ='{0}' ", SqlQuote(txt_PostalCode.Text.Trim())));
+                conditions.Add(string.Format(" [R_PostalCode] ='{0}' ", SqlQuote(txt_PostalCode.Text.Trim())));
             if (!string.IsNullOrWhiteSpace(txt_StreetLine1.Text.Trim()))
-                lselect.Add(string.Format(" [R_AddressLine1] ='{0}' ", SqlQuote(txt_StreetLine1.Text.Trim())));
+                conditions.Add(string.Format(" [R_AddressLine1] ='{0}' ", SqlQuote(txt_StreetLine1.Text.Trim())));
             if (!string.IsNullOrWhiteSpace(txt_StreetLine2.Text.Trim()))
-                lselect.Add(string.Format(" [R_AddressLine2] ='{0}' ", SqlQuote(txt_StreetLine2.Text.Trim())));
+                conditions.Add(string.Format(" [R_AddressLine2] ='{0}' ", SqlQuote(txt_StreetLine2.Text.Trim())));
             // These case texts must match the item texts in the designer. "全部" matches no case and
             // so adds no state clause.
             switch (cmb_ShipmentState.Text)
             {
                 case "已删除":
-                    lselect.Add(" ShipmentState = 0 ");
+                    conditions.Add(" ShipmentState = 0 ");
                     break;
                 case "正常":
-                    lselect.Add(" ShipmentState = 1 ");
+                    conditions.Add(" ShipmentState = 1 ");
                     break;
             }
             switch (cmb_Testdata.Text)
             {
                 case "正式数据":
-                    lselect.Add(" IsTest = 0 ");
+                    conditions.Add(" IsTest = 0 ");
                     break;
                 case "测试数据":
-                    lselect.Add(" IsTest = 1 ");
+                    conditions.Add(" IsTest = 1 ");
                     break;
             }
             //追踪号
-            List<string> lllss = new List<string>();
+            List<string> trackingNumbers = new List<string>();
             foreach (var item in txt_TrackingNumber.Lines)
             {
                 if (!string.IsNullOrWhiteSpace(item))
                 {
                     // Each value is wrapped as ('x'), with single quotes doubled by SqlQuote.
-                    lllss.Add(string.Format("('{0}')", SqlQuote(item.Trim())));
+                    trackingNumbers.Add(string.Format("('{0}')", SqlQuote(item.Trim())));
                 }
             }
-            string astt = string.Join(",", lllss);
+            string trackingNumberList = string.Join(",", trackingNumbers);
             // A child tracking number replaces the whole tracking list with the single number
             // looked up for it. The sort order below still uses the typed list.
             if (!string.IsNullOrWhiteSpace(txt_ChildTrackingNumber.Text))
             {
-                var im = bllReceipt.GetHistoryIdentificationNumber(txt_ChildTrackingNumber.Text.Trim());
-                astt = string.Format("('{0}')", SqlQuote(im));
+                var identificationNumber = bllReceipt.GetHistoryIdentificationNumber(txt_ChildTrackingNumber.Text.Trim());
+                trackingNumberList = string.Format("('{0}')", SqlQuote(identificationNumber));
             }
             // The IN clause is added only when at least one number was given, because an empty IN
             // list is not valid.
-            if (!string.IsNullOrEmpty(astt))
+            if (!string.IsNullOrEmpty(trackingNumberList))
             {
-                lselect.Add(string.Format(" [IdentificationNumber] IN ({0}) ", astt));
+                conditions.Add(string.Format(" [IdentificationNumber] IN ({0}) ", trackingNumberList));
             }
             //参考号
-            List<string> lashs = new List<string>();
+            List<string> references = new List<string>();
             foreach (var item in txt_References.Lines)
             {
                 if (!string.IsNullOrWhiteSpace(item))
                 {
-                    lashs.Add(string.Format("('{0}')", SqlQuote(item.Trim())));
+                    references.Add(string.Format("('{0}')", SqlQuote(item.Trim())));
                 }
             }
-            string as01 = string.Join(",", lashs);
-            if (!string.IsNullOrEmpty(as01))
+            string referenceList = string.Join(",", references);
+            if (!string.IsNullOrEmpty(referenceList))
             {
-                lselect.Add(string.Format(" ReferenceNumber01 IN ({0}) ", as01));
+                conditions.Add(string.Format(" ReferenceNumber01 IN ({0}) ", referenceList));
             }
             // These are conditions only, joined by AND, without a WHERE keyword.
-            strSql = string.Join(" AND ", lselect);
+            strSql = string.Join(" AND ", conditions);
             #endregion
             #region  【Field Order By】
-            var barray = new List<string>();
+            var orderBy = new List<string>();
             // Sorts rows by where their number appears in the comma-joined input. For input "A,B",
             // a row with B gives CHARINDEX(",B,", ",A,B,") = 3 and a row with A gives 1, so rows
             // come back in input order. Only the first 2000 non-blank lines are used.
@@ -224,17 +224,17 @@ namespace xml.UPS
             {
                 var array = (from p in txt_TrackingNumber.Lines.Where(p => !string.IsNullOrWhiteSpace(p)).Take(2000) select Utils.SqlFilter(p.Trim()));
                 var order = string.Join(",", array);
-                barray.Add(@"CHARINDEX(',' + IdentificationNumber + ',', '," + order + ",')");
+                orderBy.Add(@"CHARINDEX(',' + IdentificationNumber + ',', '," + order + ",')");
             }
             if (txt_References.Lines.Length > 0)
             {
                 var array = (from p in txt_References.Lines.Where(p => !string.IsNullOrWhiteSpace(p)).Take(2000) select Utils.SqlFilter(p.Trim()));
                 var order = string.Join(",", array);
-                barray.Add(@"CHARINDEX(',' + ReferenceNumber01 + ',', '," + order + ",')");
+                orderBy.Add(@"CHARINDEX(',' + ReferenceNumber01 + ',', '," + order + ",')");
             }
             // This stays empty when neither memo box has any lines. It is only set when OK is
             // clicked.
-            FieldOrder = string.Join(",", barray);
+            FieldOrder = string.Join(",", orderBy);
             #endregion
             this.DialogResult = DialogResult.OK;
         }

@@ -79,11 +79,11 @@ namespace xml.SystemManage.FedExAccountManager
 		{
 			try
 			{
-				if (!validate())
+				if (!HasInputErrors())
 				{
 					// Copies the trimmed editor values into the group before the add or update
 					// call; without it the service would receive the values shown on load.
-					GetKindGroup();
+					ReadGroupFromForm();
 					if (m_accountgroup.FedEx_AccountGroup_id > 0)
 					{
 						m_bll.UpdateFedEx_AccountGroup(m_accountgroup);
@@ -105,9 +105,9 @@ namespace xml.SystemManage.FedExAccountManager
 
 		/// <summary>
 		/// Returns true when saving must stop: a required field is empty or the code is already
-		/// taken. The inverted sense is why the caller saves on false.
+		/// taken, so the caller saves on false.
 		/// </summary>
-		private bool validate()
+		private bool HasInputErrors()
 		{
 			if (!userDXValidateExtender1.Validated)
 			{
@@ -132,7 +132,7 @@ namespace xml.SystemManage.FedExAccountManager
 			return false;
 		}
 
-		private void GetKindGroup()
+		private void ReadGroupFromForm()
 		{
 			m_accountgroup.FedExGroupCode = txt_FedExGroupCode.Text.Trim();
 			m_accountgroup.FedExDescription = memo_Description.Text.Trim();

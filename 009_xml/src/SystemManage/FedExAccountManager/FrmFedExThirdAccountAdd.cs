@@ -184,8 +184,8 @@ namespace xml.SystemManage.FedExAccountManager
 		{
 			// A null or blank country stops here, since the city picker needs a country to search
 			// in.
-			string text = cmb_CountryCode.EditValue?.ToString();
-			if (string.IsNullOrWhiteSpace(text))
+			string countryCode = cmb_CountryCode.EditValue?.ToString();
+			if (string.IsNullOrWhiteSpace(countryCode))
 			{
 				XtraMessageBox.Show("请选择国家");
 				return;
@@ -196,7 +196,7 @@ namespace xml.SystemManage.FedExAccountManager
 				// province, city and postal code in the same model.
 				frmCity.mfedExCity = new FedExCityModel
 				{
-					CountryCode = text
+					CountryCode = countryCode
 				};
 				// On any other result the address fields keep their current values.
 				if (frmCity.ShowDialog() == DialogResult.OK)
