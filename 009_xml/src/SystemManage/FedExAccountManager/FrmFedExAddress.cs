@@ -94,12 +94,10 @@ namespace xml.SystemManage.FedExAccountManager
 
         private void gridView1_ColumnFilterChanged(object sender, EventArgs e)
         {
-            string s = string.Empty;
             // Every "StartsWith" in the active filter text becomes "Contains", so text typed in
             // the auto-filter row matches anywhere in a cell. The rewritten string has no
             // "StartsWith" left, so a second pass changes nothing.
-            s = gridView1.ActiveFilterString.Replace("StartsWith", "Contains");
-            gridView1.ActiveFilterString = s;
+            gridView1.ActiveFilterString = gridView1.ActiveFilterString.Replace("StartsWith", "Contains");
         }
 
 
