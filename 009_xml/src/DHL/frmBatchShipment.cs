@@ -295,10 +295,10 @@ namespace xml.DHL
             this._importData.CompanyAccount = _ffa_CompanyBLL.GetCaccountByUserId(this._importData.UserId);
             #endregion
 
-            using (var dig = new frmBatchSumbit(this._importData))
+            using (var dialog = new frmBatchSumbit(this._importData))
             {
-                dig.StartPosition = FormStartPosition.CenterParent;
-                dig.ShowDialog();
+                dialog.StartPosition = FormStartPosition.CenterParent;
+                dialog.ShowDialog();
                 // The grid is refreshed after the dialog closes, so any changes made to the same
                 // list objects show up.
                 gridView1.RefreshData();
@@ -473,11 +473,11 @@ namespace xml.DHL
                     // A detail line is built when any one of its eight cells holds text; a group
                     // with every cell blank is skipped, so it adds no required-field errors to the
                     // shipment.
-                    var flag = !String.IsNullOrWhiteSpace(dataRowHelper.GetValue<string>(dhlSender, data, ColDescribe + indexNumber + ")")) || !String.IsNullOrWhiteSpace(dataRowHelper.GetValue<string>(dhlSender, data, UnitType + indexNumber + ")"))
+                    var hasAnyValue = !String.IsNullOrWhiteSpace(dataRowHelper.GetValue<string>(dhlSender, data, ColDescribe + indexNumber + ")")) || !String.IsNullOrWhiteSpace(dataRowHelper.GetValue<string>(dhlSender, data, UnitType + indexNumber + ")"))
                             || !String.IsNullOrWhiteSpace(dataRowHelper.GetValue<string>(dhlSender, data, PackageCount + indexNumber + ")")) || !String.IsNullOrWhiteSpace(dataRowHelper.GetValue<string>(dhlSender, data, UnitCount + indexNumber + ")"))
                             || !String.IsNullOrWhiteSpace(dataRowHelper.GetValue<string>(dhlSender, data, UnitPrice + indexNumber + ")")) || !String.IsNullOrWhiteSpace(dataRowHelper.GetValue<string>(dhlSender, data, GrossWeight + indexNumber + ")"))
                             || !String.IsNullOrWhiteSpace(dataRowHelper.GetValue<string>(dhlSender, data, MakeCountry + indexNumber + ")")) || !String.IsNullOrWhiteSpace(dataRowHelper.GetValue<string>(dhlSender, data, CommodityCode + indexNumber + ")"));
-                    if (flag)
+                    if (hasAnyValue)
                     {
                         var invoiceDetail = new DHLInvoiceDetail();
                         // Id is the parent shipment's row number, which links the line to its
@@ -666,10 +666,10 @@ namespace xml.DHL
                     this.txt_thirdAccountNumber.Focus();
                     return true;
                 }
-                Int64 chartVar = 0;
-                // If parsing fails, chartVar stays 0, which then fails the range check below.
-                Int64.TryParse(this.txt_thirdAccountNumber.Text.Trim(), out chartVar);
-                if (chartVar < 100000000 || chartVar > 9999999999)
+                Int64 accountNumber = 0;
+                // If parsing fails, accountNumber stays 0, which then fails the range check below.
+                Int64.TryParse(this.txt_thirdAccountNumber.Text.Trim(), out accountNumber);
+                if (accountNumber < 100000000 || accountNumber > 9999999999)
                 {
                     XtraMessageBox.Show("第三方账号必须在100000000~9999999999之间");
                     this.txt_thirdAccountNumber.Focus();

@@ -68,16 +68,16 @@ namespace xml.DHL
 
             AirwayBillNumberList.Add(str_AirwayBillNumber);
 
-            var lable = _dhlService.GetLabel_Print(str_AirwayBillNumber);
+            var label = _dhlService.GetLabel_Print(str_AirwayBillNumber);
 
             // A missing label or one without a positive id ends the scan silently, with nothing
             // logged beyond the scan line itself.
-            if (lable == null || lable.Id <= 0)
+            if (label == null || label.Id <= 0)
             {
                 return;
             }
 
-            var requestData = SetData(lable.Id);
+            var requestData = SetData(label.Id);
             if (requestData == null)
             {
                 return;
@@ -90,9 +90,9 @@ namespace xml.DHL
             // A fresh message reference per scan, a 32-character hex string from a GUID with
             // dashes removed.
             requestData.Request.ServiceHeader.MessageReference = Guid.NewGuid().ToString().Replace("-", "");
-            requestData.ShipmentDetails.GlobalProductCode = lable.ShipmentDetail_GlobalProductCode;
-            requestData.ShipmentDetails.LocalProductCode = lable.ShipmentDetail_GlobalProductCode; //本地产品，同全球产品代码一样
-            string account = lable.Account;
+            requestData.ShipmentDetails.GlobalProductCode = label.ShipmentDetail_GlobalProductCode;
+            requestData.ShipmentDetails.LocalProductCode = label.ShipmentDetail_GlobalProductCode; //本地产品，同全球产品代码一样
+            string account = label.Account;
             requestData.Billing.ShipperAccountNumber = account; //WorldWide Account
             requestData.Shipper.ShipperID = account; //Account Number
 
@@ -106,10 +106,10 @@ namespace xml.DHL
             //reference
 
             requestData.Reference = new List<_Reference>();
-            if (!string.IsNullOrWhiteSpace(lable.ReferenceID))
+            if (!string.IsNullOrWhiteSpace(label.ReferenceID))
             {
                 var reference = new _Reference();
-                reference.ReferenceID = lable.ReferenceID + "#" + lable.AirwayBillNumber;
+                reference.ReferenceID = label.ReferenceID + "#" + label.AirwayBillNumber;
 
                 // With several items checked, each pass overwrites the reference, so only the last
                 // checked type survives; the list is set to single-check mode in the designer,
@@ -127,24 +127,24 @@ namespace xml.DHL
                 requestData.Reference.Add(reference);
             }
 
-            if (!string.IsNullOrWhiteSpace(lable.ReferenceID2))
+            if (!string.IsNullOrWhiteSpace(label.ReferenceID2))
             {
                 var reference = new _Reference();
-                reference.ReferenceID = lable.ReferenceID2;
+                reference.ReferenceID = label.ReferenceID2;
                 reference.ReferenceType = "St";
                 requestData.Reference.Add(reference);
             }
 
-            if (!string.IsNullOrWhiteSpace(lable.ReferenceID3))
+            if (!string.IsNullOrWhiteSpace(label.ReferenceID3))
             {
                 var reference = new _Reference();
-                reference.ReferenceID = lable.ReferenceID3;
+                reference.ReferenceID = label.ReferenceID3;
                 reference.ReferenceType = "St";
                 requestData.Reference.Add(reference);
             }
 
-            requestData.ShipmentDetails.CurrencyCode = lable.ShipmentDetail_CurrencyCode;
-            requestData.ShipmentDetails.DimensionUnit = lable.ShipmentDetail_DimensionUnit;
+            requestData.ShipmentDetails.CurrencyCode = label.ShipmentDetail_CurrencyCode;
+            requestData.ShipmentDetails.DimensionUnit = label.ShipmentDetail_DimensionUnit;
 
             requestData.ShipmentDetails.Date = DateTime.Now.ToString("yyy-MM-dd"); //出货日期
 
@@ -157,7 +157,7 @@ namespace xml.DHL
             }
 
             //add task
-            var tm = new TaskModel();
+            var taskModel = new TaskModel();
 
             // Print flags are read from the check boxes at the moment of scanning; changing them
             // later does not affect tasks already queued.
@@ -165,10 +165,10 @@ namespace xml.DHL
             requestData.TorravioAdditional.printLabel = chkprintLabel.Checked;
             requestData.TorravioAdditional.printInvoice = chkPrintInvoice.Checked;
 
-            tm.Request = requestData;
+            taskModel.Request = requestData;
             // Queues the request for the task list, which does the label and invoice printing;
             // this method itself sends nothing.
-            taskList1.Add(tm);
+            taskList1.Add(taskModel);
         }
         #endregion
 

@@ -70,10 +70,10 @@ namespace xml.DHL
             // in one has a matching row in the other.
             DataTable dt = DHL_ESDbll.GetAllCountryName();
             // A blank first row lets staff clear the country or code by picking it.
-            DataRow nr = dt.NewRow();
-            nr[0] = "";
-            nr[1] = "";
-            dt.Rows.InsertAt(nr, 0);
+            DataRow blankRow = dt.NewRow();
+            blankRow[0] = "";
+            blankRow[1] = "";
+            dt.Rows.InsertAt(blankRow, 0);
 
             cbcncountry.Properties.DataSource = dt;
             cbcncountry.Properties.DisplayMember = "Col002";
@@ -89,10 +89,10 @@ namespace xml.DHL
         private void frmShipmentAudit_Load(object sender, EventArgs e)
         {
             // A plain List raises no change events, so the grid only shows added rows after
-            // refsushgridview1dada runs.
+            // RefreshGrid runs.
             gridControl1.DataSource = mlst_DhlAuditInfos;
             gridView1.OptionsSelection.MultiSelect = true;
-            // Index 1 is "收件人" in the duty list, the same fallback SetCoutrol and GetBilling use.
+            // Index 1 is "收件人" in the duty list, the same fallback ShowShipment and GetBilling use.
             cmb_DutyType.SelectedIndex = 1;
             // The third-party account is only editable while duty type index 2 ("第三方") is
             // selected.
@@ -144,7 +144,7 @@ namespace xml.DHL
             {
                 // The form is cleared before every scan, so a failed lookup leaves it empty, not
                 // showing the previous parcel.
-                RestCoutrol();//重置按钮
+                ResetControls();//重置按钮
                 // The counter goes up on every non-blank scan, including duplicates and unknown
                 // numbers.
                 mi_scanNum++;
@@ -159,7 +159,7 @@ namespace xml.DHL
                         mstr_cnum = cnum;
                         lbl_ScanInfo.Text = scaninfo + "单号：" + cnum;
                         SetDhlShipment();//查询数据库 赋值字段
-                        SetCoutrol(); //赋值控件
+                        ShowShipment(); //赋值控件
                     }
                     else
                     {
@@ -191,7 +191,7 @@ namespace xml.DHL
             ShipmentValidateRequestAP request = new ShipmentValidateRequestAP();
             // Must run before SetFormToModel: the request is built from mdhlShipment, not from the
             // controls.
-            GetCoutrol();//获取控件信息 更新scan表单值
+            ReadControls();//获取控件信息 更新scan表单值
             SetFormToModel(request); //request实体赋值
             // ErrType comes from the record loaded at scan time; a non-zero value blocks sending
             // and shows subinfo.
@@ -210,9 +210,9 @@ namespace xml.DHL
             model.Request = request;
             // Sending runs off the UI thread so the desk can scan the next parcel while the
             // carrier call is pending.
-            Task Flow = new Task(() => { SubmitDHL(model); });
-            Flow.Start();
-            RestCoutrol();
+            Task submitTask = new Task(() => { SubmitDHL(model); });
+            submitTask.Start();
+            ResetControls();
         }
         /// <summary>
         /// 验证窗口数据
@@ -264,7 +264,7 @@ namespace xml.DHL
                 {
                     mlst_DhlAuditInfos.RemoveAt(0);
                 }
-                refsushgridview1dada();
+                RefreshGrid();
                 }));
                 model.ActionNote = ActionNoteType.Running;
 
@@ -327,7 +327,7 @@ namespace xml.DHL
             {
             auditInfo.substate = shipment.substate;
             auditInfo.subinfo = shipment.subinfo;
-            refsushgridview1dada();
+            RefreshGrid();
             }));
 
         }
@@ -336,7 +336,7 @@ namespace xml.DHL
         /// </summary>
         private void btnRest_Click(object sender, EventArgs e)
         {
-            RestCoutrol();
+            ResetControls();
         }
         /// <summary>
         /// 重新扫描 查询数据库 获取最新值 赋值/更新 mdhlShipment
@@ -349,7 +349,7 @@ namespace xml.DHL
         /// <summary>
         /// 重置控件
         /// </summary>
-        private void RestCoutrol()
+        private void ResetControls()
         {
                 txtcncompany.Text = "";
                 txtcnname.Text = "";
@@ -378,7 +378,7 @@ namespace xml.DHL
         /// <summary>
         /// 扫描赋值 控件
         /// </summary>
-        private void SetCoutrol()
+        private void ShowShipment()
         {
             txtcncompany.Text = mdhlShipment.cunitname;
             txtcnname.Text = mdhlShipment.creceiver;
@@ -420,7 +420,7 @@ namespace xml.DHL
         /// <summary>
         /// 控件赋值 model
         /// </summary>
-        private void GetCoutrol()
+        private void ReadControls()
         {
             mdhlShipment.cunitname = txtcncompany.Text.Trim();
             mdhlShipment.creceiver = txtcnname.Text.Trim();
@@ -666,7 +666,7 @@ namespace xml.DHL
         /// <summary>
         /// 刷新gridview
         /// </summary>
-        private void refsushgridview1dada()
+        private void RefreshGrid()
         {
             // Any exception from the grid refresh is ignored, so a refresh failure never stops a
             // send.

@@ -43,9 +43,9 @@ namespace xml.DHL
         /// </summary>
         private void LoadAclassInfo()
         {
-            var dicaclass = _dhlService.GetAccontClassByUserId(CurrentSession.uid);
+            var accountClasses = _dhlService.GetAccontClassByUserId(CurrentSession.uid);
 
-            foreach (var aclass in dicaclass.Values)
+            foreach (var aclass in accountClasses.Values)
             {
                 cb_aclass.Properties.Items.Add(aclass);
             }
@@ -64,27 +64,27 @@ namespace xml.DHL
             txt_Info.Append(string.Format("开始提交{0}条数据！", TaskModels.Count));
 
             int idx = 0;
-            foreach (var tm in TaskModels)
+            foreach (var taskModel in TaskModels)
             {
                 idx += 1;
-                tm.Request.TorravioAdditional.uid = CurrentSession.uid;
-                var sr = tm.Request;
+                taskModel.Request.TorravioAdditional.uid = CurrentSession.uid;
+                var request = taskModel.Request;
                 // The timestamp always carries a fixed -08:00 offset, whatever the local time zone
                 // is.
-                sr.Request.ServiceHeader.MessageTime = DateTime.Now.ToString("yyy-MM-ddTHH:mm:ss.fff-08:00", System.Globalization.CultureInfo.InvariantCulture);
+                request.Request.ServiceHeader.MessageTime = DateTime.Now.ToString("yyy-MM-ddTHH:mm:ss.fff-08:00", System.Globalization.CultureInfo.InvariantCulture);
                 // A GUID with its dashes removed, so every request gets a new 32-character
                 // reference.
-                sr.Request.ServiceHeader.MessageReference = System.Guid.NewGuid().ToString().Replace("-", "");
+                request.Request.ServiceHeader.MessageReference = System.Guid.NewGuid().ToString().Replace("-", "");
 
                 // These fixed values override whatever the imported shipment carried, for every
                 // item.
-                sr.Billing.ShippingPaymentType = "S";
-                sr.ShipmentDetails.DimensionUnit = "C";
-                sr.ShipmentDetails.WeightUnit = "K";
-                sr.ShipmentDetails.CurrencyCode = "USD";
-                sr.ShipmentDetails.PackageType = "EE";
+                request.Billing.ShippingPaymentType = "S";
+                request.ShipmentDetails.DimensionUnit = "C";
+                request.ShipmentDetails.WeightUnit = "K";
+                request.ShipmentDetails.CurrencyCode = "USD";
+                request.ShipmentDetails.PackageType = "EE";
                 // The shipper division code is set to the country code.
-                sr.Shipper.DivisionCode = sr.Shipper.CountryCode;
+                request.Shipper.DivisionCode = request.Shipper.CountryCode;
 
                 #region 获得账号
                 var account = "";
@@ -93,20 +93,20 @@ namespace xml.DHL
                 // name directly.
                 if (aclass == "系统选择")
                 {
-                    var lpmodel = new DHLMinPriceAccountRequest();
+                    var priceRequest = new DHLMinPriceAccountRequest();
                     // Piece weights are summed with zero as the fallback value. For example,
                     // weights "1.5" and "2" give 3.5.
-                    lpmodel.Fweight = sr.ShipmentDetails.Pieces.piece.Sum(p => Common.Utils.ObjToDecimal(p.Weight, decimal.Zero));
-                    lpmodel.Nitemtype = sr.TorravioAdditional.cargotype;
-                    lpmodel.CountryCode = sr.Consignee.CountryCode;
-                    lpmodel.Dsysdate = DateTime.Now;
-                    lpmodel.UserId = CurrentSession.uid;
-                    lpmodel.Electrtype = sr.TorravioAdditional.ElectriInfo;
+                    priceRequest.Fweight = request.ShipmentDetails.Pieces.piece.Sum(p => Common.Utils.ObjToDecimal(p.Weight, decimal.Zero));
+                    priceRequest.Nitemtype = request.TorravioAdditional.cargotype;
+                    priceRequest.CountryCode = request.Consignee.CountryCode;
+                    priceRequest.Dsysdate = DateTime.Now;
+                    priceRequest.UserId = CurrentSession.uid;
+                    priceRequest.Electrtype = request.TorravioAdditional.ElectriInfo;
 
-                    var dt = _dhlService.GetMinPriceAccount(lpmodel);
+                    var minPriceAccount = _dhlService.GetMinPriceAccount(priceRequest);
 
-                    account = dt.AccountNumber;
-                    aclass = dt.Classname;
+                    account = minPriceAccount.AccountNumber;
+                    aclass = minPriceAccount.Classname;
                     if (string.IsNullOrWhiteSpace(account))
                     {
                         XtraMessageBox.Show("账号不存在");
@@ -120,7 +120,7 @@ namespace xml.DHL
                 {
                     var userid = CurrentSession.uid.ToString();
                     // The first reference's ReferenceID, as GetShipper reads it.
-                    var refno = sr.Reference.FirstOrDefault()?.ReferenceID;
+                    var refno = request.Reference.FirstOrDefault()?.ReferenceID;
                     var fdInfo = _dhlService.GetAccontFenDanClass(userid, refno, "DHL");
 
                     account = fdInfo.AccountNumber;
@@ -148,43 +148,43 @@ namespace xml.DHL
                 #region 赋值账号信息
                 var model = new DHLAccountRequest()
                 {
-                    CountryCode = sr.Consignee.CountryCode,
-                    Weight = sr.ShipmentDetails.Pieces.piece.Sum(p => Common.Utils.ObjToDouble(p.Weight, 0d)),
+                    CountryCode = request.Consignee.CountryCode,
+                    Weight = request.ShipmentDetails.Pieces.piece.Sum(p => Common.Utils.ObjToDouble(p.Weight, 0d)),
                     classid = aclassid.ToString(),
-                    cargoType = sr.TorravioAdditional.cargotype.ToString(),
-                    Ref = sr.Reference.FirstOrDefault()?.ReferenceID
+                    cargoType = request.TorravioAdditional.cargotype.ToString(),
+                    Ref = request.Reference.FirstOrDefault()?.ReferenceID
                 };
-                var dc = _dhlService.GetDHLAccountInfo(model);
-                sr.Request.ServiceHeader.SiteID = dc.SiteID;
-                sr.Request.ServiceHeader.Password = dc.Password;
-                sr.ShipmentDetails.GlobalProductCode = dc.GlobalProductCode;
-                sr.ShipmentDetails.LocalProductCode = dc.LocalProductCode;
-                sr.Billing.ShipperAccountNumber = dc.ShipperAccountNumber;
-                sr.Shipper.ShipperID = dc.ShipperAccountNumber;
+                var accountInfo = _dhlService.GetDHLAccountInfo(model);
+                request.Request.ServiceHeader.SiteID = accountInfo.SiteID;
+                request.Request.ServiceHeader.Password = accountInfo.Password;
+                request.ShipmentDetails.GlobalProductCode = accountInfo.GlobalProductCode;
+                request.ShipmentDetails.LocalProductCode = accountInfo.LocalProductCode;
+                request.Billing.ShipperAccountNumber = accountInfo.ShipperAccountNumber;
+                request.Shipper.ShipperID = accountInfo.ShipperAccountNumber;
                 #endregion
 
                 #region 使用系统默认发件人
                 if (chk_UseSysShipper.Checked)
                 {
                     // This must come after the billing block, because GetShipper looks up the
-                    // sender by sr.Billing.ShipperAccountNumber. Running it earlier would query
+                    // sender by request.Billing.ShipperAccountNumber. Running it earlier would query
                     // with the imported account. An exception from GetShipper is not caught here,
                     // so it leaves the handler and stops the rest of the batch.
-                    tm.Request.Shipper = GetShipper(sr);
+                    taskModel.Request.Shipper = GetShipper(request);
                 }
                 #endregion
 
                 #region 原单号赋值到参考号1
                 if (check_Tracking.Checked)
                 {
-                    if (sr.Reference.Count == 0)
+                    if (request.Reference.Count == 0)
                     {
-                        sr.Reference.Add(new _Reference());
+                        request.Reference.Add(new _Reference());
                     }
                     // The old airwaybill is read here before line 167 replaces it with the new
                     // one. This runs after GetShipper, so the sender lookup sees the references as
                     // imported.
-                    sr.Reference[0].ReferenceID = tm.airwaybill;
+                    request.Reference[0].ReferenceID = taskModel.airwaybill;
                 }
                 #endregion
 
@@ -193,40 +193,40 @@ namespace xml.DHL
                 {
                     // Error stays in place unless the service returns. Each catch below replaces
                     // it with its own state.
-                    tm.ActionNote = ActionNoteType.Error;
-                    tm.Request = sr;
-                    var responseData = _dhlService.ShippingV10(tm.Request);
-                    tm.ActionNote = responseData.ActionNote;
-                    tm.cemo = responseData.cemo;
-                    tm.airwaybill = responseData.airwaybill;
-                    tm.labelprintID = responseData.labelprintID;
+                    taskModel.ActionNote = ActionNoteType.Error;
+                    taskModel.Request = request;
+                    var responseData = _dhlService.ShippingV10(taskModel.Request);
+                    taskModel.ActionNote = responseData.ActionNote;
+                    taskModel.cemo = responseData.cemo;
+                    taskModel.airwaybill = responseData.airwaybill;
+                    taskModel.labelprintID = responseData.labelprintID;
                     // A positive labelprintID is treated as success, whatever ActionNote the
                     // service returned.
-                    if (tm.labelprintID > 0)
+                    if (taskModel.labelprintID > 0)
                     {
-                        tm.ActionNote = ActionNoteType.Yes;
+                        taskModel.ActionNote = ActionNoteType.Yes;
                     }
                 }
                 catch (System.Net.WebException web)//服务器连接错误信息
                 {
-                    tm.ActionNote = ActionNoteType.Exception;
-                    tm.cemo = string.Format("服务器连接失败,请稍后重试。异常信息：{0}", web.Message);
+                    taskModel.ActionNote = ActionNoteType.Exception;
+                    taskModel.cemo = string.Format("服务器连接失败,请稍后重试。异常信息：{0}", web.Message);
                 }
-                catch (TimeoutException tout)
+                catch (TimeoutException timeout)
                 {
-                    tm.ActionNote = ActionNoteType.Wait;
-                    tm.cemo = string.Format("处理超时,请重试：{0}", tout.Message);
+                    taskModel.ActionNote = ActionNoteType.Wait;
+                    taskModel.cemo = string.Format("处理超时,请重试：{0}", timeout.Message);
                 }
                 catch (Exception ex)
                 {
-                    tm.ActionNote = ActionNoteType.Exception;
-                    tm.cemo = string.Format("异常：{0}", ex.Message);
+                    taskModel.ActionNote = ActionNoteType.Exception;
+                    taskModel.cemo = string.Format("异常：{0}", ex.Message);
                 }
                 finally
                 {
                     // This runs for every shipment, including failures, so the log has one line
                     // per item, numbered from 1.
-                    txt_Info.Append(string.Format("第{0}条数据处理完成：", idx) + tm.ActionNote.ToString() + "---" + tm.cemo + (tm.labelprintID > 0 ? " 运单号：" + tm.airwaybill : ""));
+                    txt_Info.Append(string.Format("第{0}条数据处理完成：", idx) + taskModel.ActionNote.ToString() + "---" + taskModel.cemo + (taskModel.labelprintID > 0 ? " 运单号：" + taskModel.airwaybill : ""));
                 }
                 #endregion
             }
@@ -235,7 +235,7 @@ namespace xml.DHL
         /// <summary>
         /// 获取系统默认发件人
         /// </summary>
-        private _Shipper GetShipper(ShipmentValidateRequestAP sr)
+        private _Shipper GetShipper(ShipmentValidateRequestAP request)
         {
             var shipper = new _Shipper();
 
@@ -246,25 +246,25 @@ namespace xml.DHL
                 var mfilter = new DHLShipperCondition()
                 {
                     user_id = CurrentSession.uid,
-                    refno = sr?.Reference?.FirstOrDefault()?.ReferenceID,
-                    refno1 = sr?.Reference?.Skip(1)?.FirstOrDefault()?.ReferenceID,
-                    AccountNumber = sr.Billing.ShipperAccountNumber,
-                    Shippment_Man = sr.Consignee.Contact.PersonName,
-                    Shippment_Company = sr.Consignee.CountryName,
-                    Shippment_CountryCode = sr.Consignee.CountryCode,
-                    Shippment_PostalCode = sr.Consignee.PostalCode,
-                    Electrtype = sr.TorravioAdditional.ElectriInfo
+                    refno = request?.Reference?.FirstOrDefault()?.ReferenceID,
+                    refno1 = request?.Reference?.Skip(1)?.FirstOrDefault()?.ReferenceID,
+                    AccountNumber = request.Billing.ShipperAccountNumber,
+                    Shippment_Man = request.Consignee.Contact.PersonName,
+                    Shippment_Company = request.Consignee.CountryName,
+                    Shippment_CountryCode = request.Consignee.CountryCode,
+                    Shippment_PostalCode = request.Consignee.PostalCode,
+                    Electrtype = request.TorravioAdditional.ElectriInfo
                 };
 
                 var defaultShipper = _dhlService.GetDHLBatchShiper(mfilter);
                 if (defaultShipper == null || string.IsNullOrWhiteSpace(defaultShipper.CompanyName))
                 {
-                    throw new ApplicationException("发件人未创建,账号:" + sr.Billing.ShipperAccountNumber);
+                    throw new ApplicationException("发件人未创建,账号:" + request.Billing.ShipperAccountNumber);
 
                 }
 
                 // ShipperID matches the billing account that was chosen earlier.
-                shipper.ShipperID = sr.Billing.ShipperAccountNumber;
+                shipper.ShipperID = request.Billing.ShipperAccountNumber;
                 shipper.CompanyName = defaultShipper.CompanyName;
                 shipper.CountryName = defaultShipper.CountryName;
                 shipper.AddressLine1 = defaultShipper.Address1;
@@ -298,19 +298,19 @@ namespace xml.DHL
         private void simpleButton2_Click(object sender, EventArgs e)
         {
             var path = "";
-            using (SaveFileDialog SF = new SaveFileDialog())
+            using (SaveFileDialog dialog = new SaveFileDialog())
             {
-                SF.Filter = "文本文件|*.txt";
-                if (SF.ShowDialog() == DialogResult.Cancel)
+                dialog.Filter = "文本文件|*.txt";
+                if (dialog.ShowDialog() == DialogResult.Cancel)
                 {
                     return;
                 }
-                path += SF.FileName;
+                path += dialog.FileName;
             }
-            StreamWriter sw = File.CreateText(path);
-            sw.WriteLine(txt_Info.Text);
-            sw.Close();
-            sw.Dispose();
+            StreamWriter writer = File.CreateText(path);
+            writer.WriteLine(txt_Info.Text);
+            writer.Close();
+            writer.Dispose();
         }
         protected override void Dispose(bool disposing)
         {
