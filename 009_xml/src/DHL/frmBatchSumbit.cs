@@ -56,7 +56,7 @@ namespace xml.DHL
                 //从开始到添加列头
                 int copyStartIndex = 0;//复制开始列
                 int excelCellStartIndex = 0;//另存为时开始位置
-                int rowCount = 1;//另存为时复制开始列
+                int pasteStartColumn = 1;//另存为时复制开始列
                 string logListTitle = "失败原因";
                 //已有失败原因列,从第二列开始复制
                 if (Convert.ToString(sheet[0, copyStartIndex].Value) == logListTitle)
@@ -72,7 +72,7 @@ namespace xml.DHL
                 // Source columns start at copyStartIndex and land from column 1, which shifts
                 // everything right by one to make room for the reasons.
                 Range copyRange = sheet.CreateRange(0, copyStartIndex, 1, sheet.MaxColumn + 1 - copyStartIndex);
-                excelCells.CreateRange(excelCellStartIndex, rowCount, 1, sheet.MaxColumn + 1 - copyStartIndex).Copy(copyRange);
+                excelCells.CreateRange(excelCellStartIndex, pasteStartColumn, 1, sheet.MaxColumn + 1 - copyStartIndex).Copy(copyRange);
 
 
                 // Failed rows are packed one after another under the header, whatever their
@@ -94,7 +94,7 @@ namespace xml.DHL
 
                         //复制原行的值和样式
                         copyRange = sheet.CreateRange(dhlSender.ExcelRowIndex, copyStartIndex, 1, sheet.MaxColumn + 1 - copyStartIndex);
-                        Range createRange = excelCells.CreateRange(excelCellStartIndex, rowCount, 1, sheet.MaxColumn + 1 - copyStartIndex);
+                        Range createRange = excelCells.CreateRange(excelCellStartIndex, pasteStartColumn, 1, sheet.MaxColumn + 1 - copyStartIndex);
                         createRange.Copy(copyRange);
                         createRange.CopyStyle(copyRange);
                     }

@@ -205,11 +205,11 @@ namespace xml.DHL
         /// </summary>
         private void focusHandle(object sender, EventArgs e)
         {
-            TextEdit text = (sender as TextEdit);
-            if (text != null)
+            TextEdit edit = (sender as TextEdit);
+            if (edit != null)
             {
                 // Puts the caret at the end instead of selecting the whole text on entry.
-                text.SelectionStart = text.Text.Length;
+                edit.SelectionStart = edit.Text.Length;
             }
         }
 
