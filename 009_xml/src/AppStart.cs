@@ -146,10 +146,7 @@ namespace xml
             // process bitness.
             path = Path.Combine(path, IntPtr.Size == 4 ? "x86" : "x64");
             path = Path.Combine(path, library);
-            bool result = false;
-            if (File.Exists(path) && AppStart.LoadLibrary(path) != IntPtr.Zero)
-                result = true;
-            return result;
+            return File.Exists(path) && AppStart.LoadLibrary(path) != IntPtr.Zero;
         }
     }
 }

@@ -51,8 +51,7 @@ namespace xml.Controls.PictureViewer
             if (control == null) return null;
 
             control.MouseWheel += OnMouseWheel;
-            control = Recursion(control.Parent);
-            return control;
+            return Recursion(control.Parent);
         }
 
         public new Image Image

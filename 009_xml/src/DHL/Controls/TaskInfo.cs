@@ -87,8 +87,7 @@ namespace xml.DHL.Controls
                 return null;
             }
 
-            var result = JsonHelper.DeserializeObject<TaskModel>(File.ReadAllText(_dataPath));
-            return result;
+            return JsonHelper.DeserializeObject<TaskModel>(File.ReadAllText(_dataPath));
         }
 
         public void Save(TaskModel model)

@@ -331,8 +331,7 @@ GalvaDex.WebService.Utility.Hessian.Create<IDHLController>();
 		{
 			string result = "";
 			// An empty or whitespace-only box means no battery filter and yields "".
-			bool flag = this.cmbelectrInfo.Text != string.Empty && this.cmbelectrInfo.Text.Trim() != "";
-			if (flag)
+			if (this.cmbelectrInfo.Text != string.Empty && this.cmbelectrInfo.Text.Trim() != "")
 			{
 				// Reads the "type" field of the selected row. The row is looked up by ValueMember,
 				// which is cmemo.
@@ -359,8 +358,7 @@ GalvaDex.WebService.Utility.Hessian.Create<IDHLController>();
 
 		protected override void Dispose(bool disposing)
 		{
-			bool flag = disposing && this.components != null;
-			if (flag)
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}

@@ -168,8 +168,7 @@ namespace xml.Utility.LabelPrint
 
         private GalvaDex.Model.Garmerex.op_scan_cnum_dto GetBarcodeData(string barcode, int iitem, string fullName)
         {
-            var result = _op_scan_cnumBLL.InsertTodb(barcode, iitem, fullName);
-            return result;
+            return _op_scan_cnumBLL.InsertTodb(barcode, iitem, fullName);
         }
 
 

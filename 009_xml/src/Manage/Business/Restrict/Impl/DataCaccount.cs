@@ -20,12 +20,11 @@ namespace xml.Manage.Business.Restrict.Impl
         public override Caccount ToDomainModelCore(CaccountVo viewModel)
         {
             // Only the account numbers are stored; the rest of each customer record is dropped.
-            Caccount model = new Caccount
+            return new Caccount
             {
                 Include = viewModel.Include,
                 Caccounts = viewModel.Caccounts.Select(x => x.caccount).ToList()
             };
-            return model;
         }
 
         public override CaccountVo ToViewModelCore(Caccount domainModel)
