@@ -17,7 +17,7 @@ namespace xml.Business
 {
     public partial class frmProvider : DevExpress.XtraEditors.XtraForm
     {
-        readonly Iffa_sp_providerBLL _ffa_api_serviceBLL = Hessian.Create<Iffa_sp_providerBLL>();
+        readonly Iffa_sp_providerBLL _ffa_sp_providerBLL = Hessian.Create<Iffa_sp_providerBLL>();
         readonly Iffa_sp_channelBLL _ffa_sp_channelBLL = Hessian.Create<Iffa_sp_channelBLL>();
         public frmProvider()
         {
@@ -70,7 +70,7 @@ namespace xml.Business
         }
         private int pager1_EventPaging(GlobalControl.PageSize.EventPagingArg e)
         {
-            PagedList<GalvaDex.Model.Business.ffa_sp_provider> list = _ffa_api_serviceBLL.GetList(pager1.PageIndex, pager1.PageSize, pager1.QueryCondition, pager1.FiledOrder);
+            PagedList<GalvaDex.Model.Business.ffa_sp_provider> list = _ffa_sp_providerBLL.GetList(pager1.PageIndex, pager1.PageSize, pager1.QueryCondition, pager1.FiledOrder);
             // A new BindingList is made for each page, which is what the DataSource getter expects
             // to find.
             dgvInfo.DataSource = new BindingList<GalvaDex.Model.Business.ffa_sp_provider>(list.DataSource.ToList());
@@ -82,24 +82,24 @@ namespace xml.Business
         }
         private void bbiDel_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            var lstsp = gridView1.GetSelectedRows().Select((intex) => gridView1.GetRow(intex) as ffa_sp_provider).ToList();
-            if (lstsp.Count <= 0)
+            var providers = gridView1.GetSelectedRows().Select((rowHandle) => gridView1.GetRow(rowHandle) as ffa_sp_provider).ToList();
+            if (providers.Count <= 0)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("请您至少选择一项。", "提示");
                 return;
             }
-            if (DevExpress.XtraEditors.XtraMessageBox.Show($"你是否要删除{lstsp.Count}项且无法恢复？", "删除", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) != DialogResult.OK)
+            if (DevExpress.XtraEditors.XtraMessageBox.Show($"你是否要删除{providers.Count}项且无法恢复？", "删除", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) != DialogResult.OK)
             {
                 return;
             }
             // The ids are sent as one comma-separated string, e.g. "3,7". Grid rows are removed
             // only after the server reports success.
-            if (!_ffa_api_serviceBLL.DeleteList(string.Join(",", lstsp.Select(p => p.id))))
+            if (!_ffa_sp_providerBLL.DeleteList(string.Join(",", providers.Select(p => p.id))))
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("删除失败。", "提示");
                 return;
             }
-            lstsp.ForEach(p =>
+            providers.ForEach(p =>
             {
                 DataSource.Remove(p);
             });
@@ -248,7 +248,7 @@ namespace xml.Business
         private void btnDeleteChannel_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             var chGridView = gridView3;
-            var lst = chGridView.GetSelectedRows().Select((intex) => chGridView.GetRow(intex) as ffa_sp_channel_dto).ToList();
+            var lst = chGridView.GetSelectedRows().Select((rowHandle) => chGridView.GetRow(rowHandle) as ffa_sp_channel_dto).ToList();
             
             if (lst.Count <= 0)
             {

@@ -25,7 +25,7 @@ namespace xml.Business
             InitializeComponent();
             _spid = spid;
 
-            var combons = new List<object>
+            var zoneTypes = new List<object>
             {
                 new { code = 0, name = "国家" },
                 new { code = 1, name = "邮编" },
@@ -34,13 +34,13 @@ namespace xml.Business
                 new { code = 4, name = "区域" },
                 new { code = 5, name = "亚马逊仓库代码" },
             };
-            txtprice_zone_type.Properties.DataSource = combons;
+            txtprice_zone_type.Properties.DataSource = zoneTypes;
             txtprice_zone_type.Properties.DisplayMember = "name";
             txtprice_zone_type.Properties.ValueMember= "code";
             txtprice_zone_type.Properties.NullText = "";
             // Anonymous types can't be named here, so dynamic reads the first entry's code, making
             // zone type 0 the default for a new channel.
-            txtprice_zone_type.EditValue = ((dynamic)combons.First()).code;
+            txtprice_zone_type.EditValue = ((dynamic)zoneTypes.First()).code;
 
             var labelsizes = EnumBase<enum_page_size,page_zise>.ALL();
             // Display and value are both Key, so the Key string is what gets stored.
@@ -73,13 +73,13 @@ namespace xml.Business
             // filled the first blank one gets the error.
             this.userDXValidateExtender1.Custom(context =>
             {
-                var iteam = new TextEdit[]{txtdefault_api_service_code, txtdefault_api_service_name };
-                if (iteam.Any(x => !string.IsNullOrWhiteSpace(x.Text))) 
+                var serviceFields = new TextEdit[]{txtdefault_api_service_code, txtdefault_api_service_name };
+                if (serviceFields.Any(x => !string.IsNullOrWhiteSpace(x.Text))) 
                 {
-                    var iteamempty = iteam.FirstOrDefault(x => string.IsNullOrWhiteSpace(x.Text));
-                    if (iteamempty != null)
+                    var emptyField = serviceFields.FirstOrDefault(x => string.IsNullOrWhiteSpace(x.Text));
+                    if (emptyField != null)
                     {
-                        context.SetError(iteamempty, "不能为空");
+                        context.SetError(emptyField, "不能为空");
                     }
                 }
             });

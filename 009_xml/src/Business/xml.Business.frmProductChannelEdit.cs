@@ -198,13 +198,13 @@ namespace xml.Business
                     var list = new List<string>();
                     if (Clipboard.ContainsText())
                     {
-                        using (StringReader mystringreader = new StringReader(Clipboard.GetText()))
+                        using (StringReader reader = new StringReader(Clipboard.GetText()))
                         {
                             // Reads line by line until Peek reports end of text. Each line is
                             // trimmed, and blank lines are skipped.
-                            while (mystringreader.Peek() > 0)
+                            while (reader.Peek() > 0)
                             {
-                                var txt = (mystringreader.ReadLine() ?? "").Trim();
+                                var txt = (reader.ReadLine() ?? "").Trim();
                                 if (!string.IsNullOrWhiteSpace(txt))
                                 {
                                     list.Add(txt);
@@ -242,7 +242,7 @@ namespace xml.Business
             var fileName = files[0];
             if (fileName.EndsWith(".xls", StringComparison.OrdinalIgnoreCase) || fileName.EndsWith(".xlsx", StringComparison.OrdinalIgnoreCase))
             {
-                if (rigcountry_code.DataSource is List<sys_place> priceList)
+                if (rigcountry_code.DataSource is List<sys_place> places)
                 {
                     var list = new List<string>();
                     var provider = ProviderFactory.Instance(fileName,ProviderType.OLEDB);
@@ -270,7 +270,7 @@ namespace xml.Business
         /// </summary>
         private void AddCountry(List<string> countryCodes)
         {
-            if(!(rigcountry_code.DataSource is List<sys_place> priceList))
+            if(!(rigcountry_code.DataSource is List<sys_place> places))
             {
                 return;
             }
@@ -281,7 +281,7 @@ namespace xml.Business
                 {
                     // Codes must equal ccode exactly, case included. Unknown codes are dropped
                     // silently.
-                    var area = priceList.FirstOrDefault(p => p.ccode == countryCode);
+                    var area = places.FirstOrDefault(p => p.ccode == countryCode);
                     // A code repeated in the input is added once.
                     if (area != null && datas.All(p => p.country_code != countryCode))
                     {

@@ -72,13 +72,13 @@ namespace xml.Controls.OCR
 
             // An entry added by EnsurePropertiesExists holds null, which reads as the default of
             // true.
-            bool? iconName = _items[control] as bool?;
-            if (!iconName.HasValue)
+            bool? pasteText = _items[control] as bool?;
+            if (!pasteText.HasValue)
             {
                 return true;
             }
 
-            return iconName.Value;
+            return pasteText.Value;
         }
 
         /// <summary>

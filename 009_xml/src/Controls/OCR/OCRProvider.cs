@@ -159,17 +159,17 @@ namespace xml.Controls.OCR
         /// </summary>
         private static string FindClipboardProcessName()
         {
-            int iwpid;
+            int processId;
             // Returns the window that has the clipboard open; if none does, the lookup below may
             // fail and throw inside the catch block.
             IntPtr hwnd = WindowAPI.GetOpenClipboardWindow();
-            WindowAPI.GetWindowThreadProcessId(hwnd, out iwpid);
+            WindowAPI.GetWindowThreadProcessId(hwnd, out processId);
 
-            Process recentProcesses;
+            Process process;
             // Throws if the id no longer belongs to a running process.
-            recentProcesses = Process.GetProcessById(iwpid);
+            process = Process.GetProcessById(processId);
 
-            return recentProcesses.ProcessName;
+            return process.ProcessName;
         }
     }
 }

@@ -39,19 +39,19 @@ namespace xml.Controls.PictureViewer
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
-            Recursion(this);
+            SubscribeMouseWheel(this);
         }
 
         /// <summary>
         /// Subscribes this control and every ancestor to MouseWheel, because wheel messages go to
         /// the focused control. _mouseEnter makes sure only wheel turns over this box take effect.
         /// </summary>
-        private Control Recursion(Control control)
+        private Control SubscribeMouseWheel(Control control)
         {
             if (control == null) return null;
 
             control.MouseWheel += OnMouseWheel;
-            return Recursion(control.Parent);
+            return SubscribeMouseWheel(control.Parent);
         }
 
         public new Image Image
