@@ -100,7 +100,7 @@ namespace xml.Manage
         /// </summary>
         private void btn_save_Click(object sender, EventArgs e)
         {
-            var getItems = new List<Role> { };
+            var checkedRoles = new List<Role> { };
             for (int i = 0; i < box_checks.Items.Count; i++)
             {
                 if (box_checks.GetItemChecked(i))
@@ -108,12 +108,12 @@ namespace xml.Manage
                     Role role = new Role();
                     role.DisplayName = box_checks.Items[i].Description;
                     role.Value = box_checks.Items[i].Value.ToString();
-                    getItems.Add(role);
+                    checkedRoles.Add(role);
                 }
             }           
 
             // An empty choice is refused, matching the load rule that discards an empty config.
-            if (getItems.Count == 0)
+            if (checkedRoles.Count == 0)
             {
                 XtraMessageBox.Show("请您至少选择一项。", "提示");
                 return;
@@ -122,7 +122,7 @@ namespace xml.Manage
             ffa_gridview_config gridview_Config = new ffa_gridview_config();
             gridview_Config.user_id = CurrentSession.uid.ToString();
             gridview_Config.key = gridkey;
-            gridview_Config.json = JsonConvert.SerializeObject(getItems);
+            gridview_Config.json = JsonConvert.SerializeObject(checkedRoles);
 
             // The old row is removed first, so at most one config exists per key and user.
             if (_gridViewConfigBLL.Exists(gridkey, CurrentSession.uid))
@@ -135,7 +135,7 @@ namespace xml.Manage
                 // displayRoles changes only after a successful save, and the grid uses it at its
                 // next DataSourceChanged.
                 displayRoles.Clear();
-                displayRoles.AddRange(getItems);
+                displayRoles.AddRange(checkedRoles);
                 DialogResult = DialogResult.OK;
                 return;
             }
@@ -316,15 +316,15 @@ namespace xml.Manage
                 // among the grid's visible columns. Otherwise the saved config is deleted and
                 // every column shown, which keeps each entry in displayRoles a key of kvColumn.
                 var displayRoles = JsonConvert.DeserializeObject<List<Role>>(gridViewConfig.json);
-                var getDisplayField = displayRoles.Select(a => a.Value);
-                var gridFileld = gridRoles.Select(a => a.Value);
+                var displayFields = displayRoles.Select(a => a.Value);
+                var gridFields = gridRoles.Select(a => a.Value);
                 // All returns true on an empty list, so an empty saved config passes here and is
                 // caught by the Count check below.
-                bool result = getDisplayField.All(a => gridFileld.Any(b => b == a));
+                bool allFieldsKnown = displayFields.All(a => gridFields.Any(b => b == a));
                 if (displayRoles.Count>0)
                 {
                     this.displayRoles = displayRoles;
-                    if (!result)
+                    if (!allFieldsKnown)
                     {
                         _gridViewConfigBLL.Delete(gridkey, CurrentSession.uid);
                         this.displayRoles = gridRoles.DeepCopyByExpressionTree();

@@ -80,9 +80,9 @@ namespace xml.Manage.Paperless
             }
 
             int i;
-            bool undefined;
+            bool hasFileErrors;
             List<ValidationRow<ffa_paperless_country>> validationRows;
-            undefined = false;
+            hasFileErrors = false;
             validationRows = new List<ValidationRow<ffa_paperless_country>>();
             for (i = 0; i < dt.Rows.Count; i++)
             {
@@ -106,10 +106,10 @@ namespace xml.Manage.Paperless
                     continue;
                 }
 
-                undefined = true;
+                hasFileErrors = true;
                 break;
             }
-            if (undefined)
+            if (hasFileErrors)
             {
                 validationRows.ForEach((x) => result.Add(x));
                 return result;

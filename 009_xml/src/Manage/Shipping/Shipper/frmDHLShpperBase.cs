@@ -46,12 +46,12 @@ namespace xml.Manage.Shipping.Shipper
                 txtfkey.Properties.ValueMember = "pkey";
 
                 DataTable countryTable = DHL_ESDbll.GetAllCountryName();
-                DataRow dr1 = countryTable.NewRow();
-                dr1[0] = "";
-                dr1[1] = "";
+                DataRow blankRow = countryTable.NewRow();
+                blankRow[0] = "";
+                blankRow[1] = "";
                 // The blank row goes in at index 0 before either combo binds. Both country combos
                 // share this one table, so this single insert gives each of them an empty choice.
-                countryTable.Rows.InsertAt(dr1, 0);
+                countryTable.Rows.InsertAt(blankRow, 0);
                 cbshccode.Properties.DataSource = countryTable;
                 cbshccode.Properties.DisplayMember = "Col002";
                 cbshccode.Properties.ValueMember = "Col002";

@@ -316,11 +316,11 @@ namespace xml.Manage.Shipping.Shipper
         {
             foreach (var item in this.mlst_shippers)
             {
-                string ctrytext = item.shctrycode;
-                string ctrycode = "";
-                if (this.mdic_AllCountry.ContainsKey(ctrytext))
-                    ctrycode = this.mdic_AllCountry[ctrytext].ToString();
-                item.shccode = ctrycode;
+                string countryCode = item.shctrycode;
+                string countryName = "";
+                if (this.mdic_AllCountry.ContainsKey(countryCode))
+                    countryName = this.mdic_AllCountry[countryCode].ToString();
+                item.shccode = countryName;
             }
         }
 
@@ -336,86 +336,86 @@ namespace xml.Manage.Shipping.Shipper
             }
             foreach (var item in this.mlst_shippers)
             {
-                string giterrstr = "";
+                string rowErrors = "";
                 if (string.IsNullOrWhiteSpace(item.shname))
                 {
-                    giterrstr += "公司名(收件): 字段不能为空；";
+                    rowErrors += "公司名(收件): 字段不能为空；";
                     hasError = true;
                 }
                 // This runs even when the blank check above failed. If shname were null it would
                 // throw, and the exception is shown by the catch in BatchImportExcel.
                 if (item.shname.Length > 60)
                 {
-                    giterrstr += "公司名(收件):字符不能超过60个；";
+                    rowErrors += "公司名(收件):字符不能超过60个；";
                     hasError = true;
                 }
                 // One backend call is made per row. A failed call counts as not blacklisted, so a
                 // service outage lets every company through.
-                if (this.Bblacklist(item.shname))
+                if (this.IsShipperBlacklisted(item.shname))
                 {
-                    giterrstr += "公司名(收件):已被列入黑名单；";
+                    rowErrors += "公司名(收件):已被列入黑名单；";
                     hasError = true;
                 }
                 if (string.IsNullOrWhiteSpace(item.contact))
                 {
-                    giterrstr += "名字(收件):字段不能为空；";
+                    rowErrors += "名字(收件):字段不能为空；";
                     hasError = true;
                 }
                 if (item.contact.Length > 35)
                 {
-                    giterrstr += "经手人(收件):字符不能超过35个；";
+                    rowErrors += "经手人(收件):字符不能超过35个；";
                     hasError = true;
                 }
                 if (string.IsNullOrWhiteSpace(item.shaddr1))
                 {
-                    giterrstr += "地址一(收件):字段不能为空；";
+                    rowErrors += "地址一(收件):字段不能为空；";
                     hasError = true;
                 }
                 if ((item.shaddr1?.Trim() +item.shaddr2?.Trim()+ item.shaddr3?.Trim()).Length > 135)
                 {
-                    giterrstr += "地址(收件):字符不能超过135个；";
+                    rowErrors += "地址(收件):字符不能超过135个；";
                     hasError = true;
                 }
                 if (string.IsNullOrWhiteSpace(item.shphone))
                 {
-                    giterrstr += "电话(收件):字段不能为空；";
+                    rowErrors += "电话(收件):字段不能为空；";
                     hasError = true;
                 }
                 if (item.shphone.Length > 35)
                 {
-                    giterrstr += "电话(收件):字符不能超过35个；";
+                    rowErrors += "电话(收件):字符不能超过35个；";
                     hasError = true;
                 }
                 if (string.IsNullOrWhiteSpace(item.shctrycode))
                 {
-                    giterrstr += "国家代码(收件):字段不能为空；";
+                    rowErrors += "国家代码(收件):字段不能为空；";
                     hasError = true;
                 }
                 if (item.shctrycode.Length > 2)
                 {
-                    giterrstr += "国家代码(收件):字符不能超过2个；";
+                    rowErrors += "国家代码(收件):字符不能超过2个；";
                     hasError = true;
                 }
                 // Codes are matched against the dictionary keys, the trimmed values from col001.
                 // An empty code fails here as well as in the blank check.
                 if (!this.mdic_AllCountry.Keys.Contains(item.shctrycode.ToUpper().Trim()))
                 {
-                    giterrstr += "国家代码(收件):不是标准的国家代码；";
+                    rowErrors += "国家代码(收件):不是标准的国家代码；";
                     hasError = true;
                 }
                 if (item.shProvince.Length > 35)
                 {
-                    giterrstr += "州/省代码(收件):字符不能超过35个；";
+                    rowErrors += "州/省代码(收件):字符不能超过35个；";
                     hasError = true;
                 }
                 if (string.IsNullOrWhiteSpace(item.shcity))
                 {
-                    giterrstr += "城市(收件):字段不能为空；";
+                    rowErrors += "城市(收件):字段不能为空；";
                     hasError = true;
                 }
                 if (item.shcity.Length > 35)
                 {
-                    giterrstr += "城市(收件):字符不能超过35个；";
+                    rowErrors += "城市(收件):字符不能超过35个；";
                     hasError = true;
                 }
 
@@ -423,17 +423,17 @@ namespace xml.Manage.Shipping.Shipper
                 // exactly, including case, after trimming.
                 if (!string.IsNullOrWhiteSpace(item.Electrtype) && !Celltype.Contains(item.Electrtype.Trim()))
                 {
-                    giterrstr += "电池类型(收件):字符不符合规范；";
+                    rowErrors += "电池类型(收件):字符不符合规范；";
                     hasError = true;
                 }
 
-                if (!string.IsNullOrEmpty(giterrstr))
+                if (!string.IsNullOrEmpty(rowErrors))
                 {
                     // Rows without errors add nothing, so the output lists only the failing rows,
                     // each on its own line.
-                    giterrstr = "第" + i.ToString() + "行数据:" + giterrstr + Environment.NewLine;
+                    rowErrors = "第" + i.ToString() + "行数据:" + rowErrors + Environment.NewLine;
                 }
-                errstr += giterrstr;
+                errstr += rowErrors;
                 i++;
             }
             if (hasError)
@@ -445,7 +445,7 @@ namespace xml.Manage.Shipping.Shipper
             return hasError;
         }
 
-        private bool Bblacklist(string companyName)
+        private bool IsShipperBlacklisted(string companyName)
         {
             try
             {

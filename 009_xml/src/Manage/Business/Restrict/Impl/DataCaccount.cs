@@ -35,12 +35,12 @@ namespace xml.Manage.Business.Restrict.Impl
             // empty string.
             if (domainModel.Caccounts != null)
             {
-                List<client_arc> modelClist = _Iclient_arcBLL.GetCustomerByCaccounts(domainModel.Caccounts);
+                List<client_arc> customers = _Iclient_arcBLL.GetCustomerByCaccounts(domainModel.Caccounts);
                 // Reorders the service results to match the stored account list, since the
                 // service's return order isn't relied on. An account missing from the stored list
                 // gets index -1 and sorts first.
-                modelClist = modelClist.OrderBy(x => domainModel.Caccounts.IndexOf(x.caccount)).ToList();
-                viewModel.Caccounts = modelClist;
+                customers = customers.OrderBy(x => domainModel.Caccounts.IndexOf(x.caccount)).ToList();
+                viewModel.Caccounts = customers;
             }
             return viewModel;
         }

@@ -31,12 +31,12 @@ namespace xml.Manage.Business.Restrict.Impl
             {
                 // Loads the full place list on every conversion and keeps the places whose code
                 // appears in the stored codes.
-                var dlist = _sys_placeBLL.GetList().Where(x => domainModel.CountryCodes.Any(p => p == x.ccode)).ToList();
+                var countries = _sys_placeBLL.GetList().Where(x => domainModel.CountryCodes.Any(p => p == x.ccode)).ToList();
                 // Re-sort the records into the stored code order, because the place list comes
                 // back in its own order. For example, stored codes C, A give C then A. Codes with
                 // no matching place are dropped, so the list can be shorter than the stored codes.
-                dlist = dlist.OrderBy(x => domainModel.CountryCodes.IndexOf(x.ccode)).ToList();
-                vo.Countrys = dlist;
+                countries = countries.OrderBy(x => domainModel.CountryCodes.IndexOf(x.ccode)).ToList();
+                vo.Countrys = countries;
 
             }
             return vo;

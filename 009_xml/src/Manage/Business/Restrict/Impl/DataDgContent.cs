@@ -27,19 +27,19 @@ namespace xml.Manage.Business.Restrict.Impl
 
         public override DgContentVo ToViewModelCore(DgContent domainModel)
         {
-            var @new = new DgContentVo();
-            @new.Include = domainModel.Include;
-            @new.HasDgContent = domainModel.HasDgContent;
+            var vo = new DgContentVo();
+            vo.Include = domainModel.Include;
+            vo.HasDgContent = domainModel.HasDgContent;
             if (domainModel.DgContents != null)
             {
-                var res = _tb_celltypeBLL.GetList(true).Where(x => domainModel.DgContents.Any(p => p == x.type)).ToList();
+                var cellTypes = _tb_celltypeBLL.GetList(true).Where(x => domainModel.DgContents.Any(p => p == x.type)).ToList();
                 // Keeps the records in the order the codes were stored, not the order the list
                 // returns them. A stored code with no matching record is dropped, and a duplicate
                 // code yields only one entry.
-                res = res.OrderBy(x => domainModel.DgContents.IndexOf(x.type)).ToList();
-                @new.DgContents = res;
+                cellTypes = cellTypes.OrderBy(x => domainModel.DgContents.IndexOf(x.type)).ToList();
+                vo.DgContents = cellTypes;
             }
-            return @new;
+            return vo;
         }
 
         public override string ToHtmlCore(DgContentVo vo)

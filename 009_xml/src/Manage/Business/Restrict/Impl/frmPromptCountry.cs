@@ -23,8 +23,8 @@ namespace xml.Manage.Business.Restrict.Impl
     public class frmPromptCountry : XtraForm, IRestrictView
     {
         private const String CACHE_ALLCOUNTRY_KEY = "CACHE_ALLCOUNTRY_KEY";
-        private readonly Timer2 _leftQuery;
-        private readonly Timer2 _rightQuery;
+        private readonly DebounceTimer _leftQuery;
+        private readonly DebounceTimer _rightQuery;
 
         private System.ComponentModel.IContainer components;
         private LayoutControl layoutControl1;
@@ -69,12 +69,12 @@ namespace xml.Manage.Business.Restrict.Impl
             dgvLeft.DataSource = new BindingList<sys_place>(data.ToList());
             dgvRight.DataSource = new BindingList<sys_place>();
             // Both timers are added to components, so they are disposed together with the form.
-            _leftQuery = new Timer2(components, () =>
+            _leftQuery = new DebounceTimer(components, () =>
             {
                 var values = txtcaccountLeft.Lines;
                 gridView1.ActiveFilterCriteria = CreateCriteria(values);
             });
-            _rightQuery = new Timer2(components, () =>
+            _rightQuery = new DebounceTimer(components, () =>
             {
                 var values = txtcaccountRight.Lines;
                 gridView2.ActiveFilterCriteria = CreateCriteria(values);
@@ -88,9 +88,9 @@ namespace xml.Manage.Business.Restrict.Impl
         private CriteriaOperator CreateCriteria(String[] values)
         {
             if (values == null || values.Length == 0) { return null; }
-            var inOperator = new InOperator("ccode", values);
-            var inOperator2 = new InOperator("carea", values);
-            return new GroupOperator(GroupOperatorType.Or, inOperator, inOperator2);
+            var codeIn = new InOperator("ccode", values);
+            var areaIn = new InOperator("carea", values);
+            return new GroupOperator(GroupOperatorType.Or, codeIn, areaIn);
         }
 
         private List<sys_place> GetALLCountry()
@@ -168,10 +168,10 @@ namespace xml.Manage.Business.Restrict.Impl
 
         private void gridView1_MouseDown(object sender, MouseEventArgs e)
         {
-            GridHitInfo hi = gridView1.CalcHitInfo(new System.Drawing.Point(e.X, e.Y));
+            GridHitInfo hitInfo = gridView1.CalcHitInfo(new System.Drawing.Point(e.X, e.Y));
             // Only a left double-click on a data row moves it, so clicks on headers or the
             // auto-filter row are ignored.
-            if (e.Button == MouseButtons.Left && e.Clicks == 2 && hi.InRow)
+            if (e.Button == MouseButtons.Left && e.Clicks == 2 && hitInfo.InRow)
             {
                 btnToRight.PerformClick();
             }
@@ -179,8 +179,8 @@ namespace xml.Manage.Business.Restrict.Impl
 
         private void gridView2_MouseDown(object sender, MouseEventArgs e)
         {
-            GridHitInfo hi = gridView2.CalcHitInfo(new System.Drawing.Point(e.X, e.Y));
-            if (e.Button == MouseButtons.Left && e.Clicks == 2 && hi.InRow)
+            GridHitInfo hitInfo = gridView2.CalcHitInfo(new System.Drawing.Point(e.X, e.Y));
+            if (e.Button == MouseButtons.Left && e.Clicks == 2 && hitInfo.InRow)
             {
                 btnToLeft.PerformClick();
             }
@@ -604,11 +604,11 @@ namespace xml.Manage.Business.Restrict.Impl
         /// ms, the tick at 300 ms is skipped because only 100 ms have passed, and the tick at 600
         /// ms runs the action.
         /// </summary>
-        private class Timer2 : Timer
+        private class DebounceTimer : Timer
         {
             private DateTime _lastTime = DateTime.Now;
 
-            public Timer2(System.ComponentModel.IContainer components, Action action) : base(components)
+            public DebounceTimer(System.ComponentModel.IContainer components, Action action) : base(components)
             {
                 Interval = 300;
                 Tick += (obj, ev) =>
@@ -625,7 +625,7 @@ namespace xml.Manage.Business.Restrict.Impl
 
             /// <summary>
             /// This hides Timer.Start rather than overriding it, so the reset happens only when the
-            /// call is made through a Timer2 reference.
+            /// call is made through a DebounceTimer reference.
             /// </summary>
             public new void Start()
             {
