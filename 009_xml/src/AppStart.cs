@@ -79,7 +79,7 @@ namespace xml
                 try
                 {
                     string logsDir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "logs\\");
-                    Recursive(1, Directory.GetDirectories(logsDir));
+                    DeleteOldLogFolders(1, Directory.GetDirectories(logsDir));
                 }
                 catch
                 {
@@ -93,28 +93,28 @@ namespace xml
         /// age, only when every child folder was removed; returns true when all of the given
         /// folders were deleted.
         /// </summary>
-        public static bool Recursive(int deep, string[] dirs)
+        public static bool DeleteOldLogFolders(int depth, string[] dirs)
         {
-            if (deep > 2) return false;
-            int j = 0;
+            if (depth > 2) return false;
+            int deletedCount = 0;
             foreach (string dir in dirs)
             {
                 DateTime time = Directory.GetLastAccessTime(dir);
                 // 37 days is the retention window; the check uses the last access time, not the
                 // creation time.
-                if ((DateTime.Now - time).TotalDays > 37 && deep > 1)
+                if ((DateTime.Now - time).TotalDays > 37 && depth > 1)
                 {
                     Directory.Delete(dir, true);
-                    j++;
+                    deletedCount++;
                 }
-                else if (Recursive(deep + 1, Directory.GetDirectories(dir)))
+                else if (DeleteOldLogFolders(depth + 1, Directory.GetDirectories(dir)))
                 {
                     Directory.Delete(dir, true);
-                    j++;
+                    deletedCount++;
                 }
             }
             // An empty array returns true, so a level-1 folder with no subfolders is deleted.
-            return dirs.Length == j;
+            return dirs.Length == deletedCount;
         }
 
         private static void LoadNativeLibrary()

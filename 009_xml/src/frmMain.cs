@@ -90,11 +90,11 @@ namespace xml
 		{
 			// The lunar, zodiac and constellation captions are derived from today's local date.
 			var today = tyme.solar.SolarDay.FromYmd(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-			var td = today.GetLunarDay();
-			var tz = td.GetSixtyCycleDay().SixtyCycleMonth.SixtyCycleYear.SixtyCycle.EarthBranch.GetZodiac();
-			var tc = today.Constellation.GetName();
-			var tw = today.Week;
-			dsLunar.Caption = $"{td} {tz}年 {tc}座 星期{tw}";
+			var lunarDay = today.GetLunarDay();
+			var zodiac = lunarDay.GetSixtyCycleDay().SixtyCycleMonth.SixtyCycleYear.SixtyCycle.EarthBranch.GetZodiac();
+			var constellation = today.Constellation.GetName();
+			var week = today.Week;
+			dsLunar.Caption = $"{lunarDay} {zodiac}年 {constellation}座 星期{week}";
 			bsDate.Caption = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 		}
 
@@ -334,16 +334,16 @@ namespace xml
 
 		private void bbiModifyPassword_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			var temp = new PasswordBox();
+			var dialog = new PasswordBox();
 
-			temp.ShowDialog();
+			dialog.ShowDialog();
 		}
 
 		private void bbiElectronicScales_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			var temp = new frmElectronicScales();
+			var dialog = new frmElectronicScales();
 
-			temp.ShowDialog();
+			dialog.ShowDialog();
 		}
 
 		private void bbiDownloadVoice_ItemClick(object sender, ItemClickEventArgs e)
@@ -583,13 +583,13 @@ namespace xml
 		/// <summary>
 		/// 恢复窗体设定
 		/// </summary>
-		/// <param name="formType"></param>
-		public void LayoutRestore(Form formType)
+		/// <param name="form"></param>
+		public void LayoutRestore(Form form)
 		{
 			tabbedView1.DocumentGroupProperties.ShowTabHeader = true;
 			barMainMenu.Visible = true;
 			bar6.Visible = true;
-			Form frm = formType;
+			Form frm = form;
 			//以下解决嵌入Panel，遮盖住菜单栏的
 			frm.TopLevel = false;
 			tabbedView1.BeginUpdate();
@@ -597,7 +597,7 @@ namespace xml
 			// bars, and tags it by its runtime type.
 			var doc = tabbedView1.AddDocument(frm);
 			doc.Footer = Directory.GetCurrentDirectory();
-			doc.Tag = formType.GetType();
+			doc.Tag = form.GetType();
 			tabbedView1.Controller.Activate(doc);
 			tabbedView1.EndUpdate();
 			this.Text = "发件系统";
@@ -628,8 +628,8 @@ namespace xml
 		void DebugStyle()
 		{
 			Text = $"{Text}-Debug";
-			var bitmap = Icon.ToBitmap().Inverse().GetHicon();
-			Icon = Icon.FromHandle(bitmap);
+			var iconHandle = Icon.ToBitmap().Inverse().GetHicon();
+			Icon = Icon.FromHandle(iconHandle);
 		}
 	}
 }

@@ -54,7 +54,7 @@ namespace xml.DHL.Controls
 
 
                     string[] childDirs = Directory.GetDirectories(tempPath);
-                    Recursive(todayPath, childDirs);
+                    DeleteFoldersOutsideToday(todayPath, childDirs);
                 }
                 catch
                 {
@@ -67,11 +67,11 @@ namespace xml.DHL.Controls
         /// only if its path is a substring of todayPath, so the year and month folders above
         /// today's folder are kept along with it.
         /// </summary>
-        public static void Recursive(string todayPath, string[] childDirs)
+        public static void DeleteFoldersOutsideToday(string todayPath, string[] childDirs)
         {
             foreach (string item in childDirs)
             {
-                Recursive(todayPath, Directory.GetDirectories(item));
+                DeleteFoldersOutsideToday(todayPath, Directory.GetDirectories(item));
                 if (!todayPath.Contains(item))
                 {
                     Directory.Delete(item, true);

@@ -38,13 +38,13 @@ namespace xml.Utility.LabelPrint
                 groupBox2.Location.Y + groupBox2.Height / 2 - picBarcode.Height / 2);
         }
 
-        public System.Data.DataTable ExcelDataSouce(string vsnewname)
+        public System.Data.DataTable ExcelDataSouce(string fileName)
         {
-            Common.DataProvider.IProvider dbo = Common.DataProvider.ProviderFactory.Instance(vsnewname, Common.DataProvider.ProviderType.Excel);
-            System.Data.DataSet dt = dbo.GetTableName();
+            Common.DataProvider.IProvider provider = Common.DataProvider.ProviderFactory.Instance(fileName, Common.DataProvider.ProviderType.Excel);
+            System.Data.DataSet tableNames = provider.GetTableName();
             // Only the first sheet is read. Column 0 holds the number and column 1 holds the piece
             // count.
-            System.Data.DataTable table = dbo.Query(dt.Tables[0].Rows[0]["TABLE_NAME"].ToString()).Tables[0];
+            System.Data.DataTable table = provider.Query(tableNames.Tables[0].Rows[0]["TABLE_NAME"].ToString()).Tables[0];
 
             return table;
         }
@@ -100,9 +100,9 @@ namespace xml.Utility.LabelPrint
             openFileDialog1.Title = "请选择一个文件";
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                string str = openFileDialog1.FileName; //文件路径
+                string fileName = openFileDialog1.FileName; //文件路径
 
-                System.Data.DataTable dtimport = ExcelDataSouce(str);
+                System.Data.DataTable dtimport = ExcelDataSouce(fileName);
                 foreach (System.Data.DataRow drimport in dtimport.Rows)
                 {
                     // Each row's values are written into the text boxes because PrintBarcode reads
@@ -273,7 +273,7 @@ namespace xml.Utility.LabelPrint
                         // "ab1".
                         displayText = displayText.Substring(0, displayText.LastIndexOf("*", StringComparison.Ordinal));
 
-                        DrawMataImage(ev.Graphics, pageSize, barcode, displayText, zoom);
+                        DrawBarcodePage(ev.Graphics, pageSize, barcode, displayText, zoom);
 
                         // The page index is shared by the PrintPage handler, so it advances once
                         // per page; printing continues until every returned row has produced a
@@ -298,7 +298,7 @@ namespace xml.Utility.LabelPrint
                     var pageSize = new Rectangle(0, 0, (int)printableArea.Width, (int)printableArea.Height);
 
                     var barcode = txtBarcode + "-" + (invoicePageIndex + 1);
-                    DrawMataImage(ev.Graphics, pageSize, barcode, barcode, zoom);
+                    DrawBarcodePage(ev.Graphics, pageSize, barcode, barcode, zoom);
                     ev.HasMorePages = ++invoicePageIndex < invoicePageCount; //还有页数
                 };
                 DoPrint(printDocument, printSetting);
@@ -317,7 +317,7 @@ namespace xml.Utility.LabelPrint
                     var pageSize = new Rectangle(0, 0, (int)printableArea.Width, (int)printableArea.Height);
                     var barcode = printData.inv;
                     var displayText = txtBarcode + "\n" + barcode;
-                    DrawMataImage(ev.Graphics, pageSize, barcode, displayText, zoom);
+                    DrawBarcodePage(ev.Graphics, pageSize, barcode, displayText, zoom);
                 };
                 DoPrint(printDocument, printSetting);
             }
@@ -335,23 +335,23 @@ namespace xml.Utility.LabelPrint
             return new System.Drawing.RectangleF(area.X * 0.72f, area.Y * 0.72f, area.Width * 0.72f, area.Height * 0.72f);
         }
 
-        private void DrawMataImage(System.Drawing.Graphics graphics, System.Drawing.Rectangle pageSize, string barcode, string displayText, bool zoomBarcode)
+        private void DrawBarcodePage(System.Drawing.Graphics graphics, System.Drawing.Rectangle pageSize, string barcode, string displayText, bool zoomBarcode)
         {
             // The label is drawn twice: once to the printer graphics, and once to an offscreen
             // bitmap of the same size so the preview shows the last printed page.
-            DrawMataImageCore(graphics, pageSize, barcode, displayText, zoomBarcode);
+            DrawBarcodePageCore(graphics, pageSize, barcode, displayText, zoomBarcode);
 
             using (var bitmap = new Bitmap(pageSize.Width, pageSize.Height))
             {
                 using (var g = System.Drawing.Graphics.FromImage(bitmap))
                 {
-                    DrawMataImageCore(g, pageSize, barcode, displayText, zoomBarcode);
+                    DrawBarcodePageCore(g, pageSize, barcode, displayText, zoomBarcode);
                 }
                 SetPicBox(bitmap);
             }
         }
 
-        private void DrawMataImageCore(System.Drawing.Graphics g, System.Drawing.Rectangle pageSize, string barcode, string displayText, bool zoomBarcode)
+        private void DrawBarcodePageCore(System.Drawing.Graphics g, System.Drawing.Rectangle pageSize, string barcode, string displayText, bool zoomBarcode)
         {
             g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighSpeed;
             g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.High;
@@ -371,35 +371,34 @@ namespace xml.Utility.LabelPrint
 
             format.Alignment = StringAlignment.Center;
             var strHeight = (int)g.MeasureString(displayText, stdFont, rec.Width).Height;
-            int displayTextX;
-            int displayTextY;
+            int barcodeWidth;
+            int barcodeLeft;
             if (zoomBarcode)
             {
                 // With zoom the barcode is stretched to the page width minus 40, and its left
                 // offset is a fixed 20.
-                displayTextX = rec.Width - 40;
-                displayTextY = 20;
+                barcodeWidth = rec.Width - 40;
+                barcodeLeft = 20;
             }
             else
             {
                 // Without zoom the barcode keeps its natural encoded width, capped at the page
                 // width and kept at least 40 pixels narrower than the page, so a 20-pixel margin
                 // remains on each side.
-                displayTextX = Math.Min(bitmap.Width, rec.Width);
+                barcodeWidth = Math.Min(bitmap.Width, rec.Width);
                 // 增加保护，防止条码过长
-                if (rec.Width - displayTextX < 40)
-                    displayTextX = rec.Width - 40;
+                if (rec.Width - barcodeWidth < 40)
+                    barcodeWidth = rec.Width - 40;
 
                 // This centres the barcode horizontally. Example: on a 400-wide page with a
                 // 300-wide bitmap, the left offset is (400 - 300) / 2 = 50.
-                displayTextY = (rec.Width - displayTextX) / 2;
+                barcodeLeft = (rec.Width - barcodeWidth) / 2;
             }
             var beginDisplayTextY = beginRecY - strHeight;
 
-            // The barcode is drawn from x = displayTextY, y = 2, with width displayTextX and
-            // height reaching up to the text block. The names are swapped relative to their roles:
-            // the "X" value is a width and the "Y" value is a left offset.
-            g.DrawImage(bitmap, displayTextY, 2, displayTextX, beginDisplayTextY);
+            // The barcode is drawn from x = barcodeLeft, y = 2, with width barcodeWidth and
+            // height reaching up to the text block.
+            g.DrawImage(bitmap, barcodeLeft, 2, barcodeWidth, beginDisplayTextY);
             g.DrawString(displayText, stdFont, new SolidBrush(ForeColor), rec.Width / 2, beginRecY + 3 - strHeight, format);
             bitmap.Dispose();
         }
@@ -441,13 +440,13 @@ namespace xml.Utility.LabelPrint
                 }
             };
             var result = writer.Encode(barcode);
-            var array = result.getEnclosingRectangle();
-            return new System.Drawing.Size(array[2], array[3]);
+            var rectangle = result.getEnclosingRectangle();
+            return new System.Drawing.Size(rectangle[2], rectangle[3]);
         }
 
-        public void DoPrint(System.Drawing.Printing.PrintDocument printDocument, BarcodePrint lp)
+        public void DoPrint(System.Drawing.Printing.PrintDocument printDocument, BarcodePrint printSetting)
         {
-            var printerSetting = GetPrintSetting(lp);
+            var printerSetting = GetPrintSetting(printSetting);
             printDocument.PrinterSettings = printerSetting;
             // The document's default paper size is copied separately so the custom size also
             // applies to its pages.
@@ -455,19 +454,19 @@ namespace xml.Utility.LabelPrint
             printDocument.Print();
         }
 
-        public System.Drawing.Printing.PrinterSettings GetPrintSetting(BarcodePrint lp)
+        public System.Drawing.Printing.PrinterSettings GetPrintSetting(BarcodePrint printSetting)
         {
             System.Drawing.Printing.PrinterSettings printerSetting = new System.Drawing.Printing.PrinterSettings();
-            if (lp != null)
+            if (printSetting != null)
             {
-                printerSetting.PrinterName = lp.Printer;
+                printerSetting.PrinterName = printSetting.Printer;
                 // A custom paper size is used only when a width or height is configured. RawKind
                 // 256 marks it as a custom size, and its name is the form name, falling back to
                 // the printer setting's name.
-                if (lp.PageWith != 0 || lp.PageHeight != 0)
+                if (printSetting.PageWith != 0 || printSetting.PageHeight != 0)
                 {
                     int rawKind = 256;
-                    System.Drawing.Printing.PaperSize paperSize = new System.Drawing.Printing.PaperSize(string.IsNullOrWhiteSpace(lp.PrintForm) ? lp.PrintName : lp.PrintForm, lp.PageWith, lp.PageHeight);
+                    System.Drawing.Printing.PaperSize paperSize = new System.Drawing.Printing.PaperSize(string.IsNullOrWhiteSpace(printSetting.PrintForm) ? printSetting.PrintName : printSetting.PrintForm, printSetting.PageWith, printSetting.PageHeight);
                     paperSize.RawKind = rawKind;
                     printerSetting.DefaultPageSettings.PaperSize = paperSize;
                 }
