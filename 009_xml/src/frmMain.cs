@@ -417,7 +417,7 @@ namespace xml
 			alertControl1.BeforeFormShow += (b, c) =>
 			{
 				// The alert is 280 wide, and 100 high with AutoHeight or 160 without it.
-				c.AlertForm.Size = new Size(Convert.ToInt32("280"), alertControl1.AutoHeight ? 100 : Convert.ToInt32("160"));
+				c.AlertForm.Size = new Size(280, alertControl1.AutoHeight ? 100 : 160);
 			};
 			alertControl1.AppearanceCaption.Options.UseForeColor = true;
 			alertControl1.AppearanceCaption.Font = new Font("宋体", 15F, FontStyle.Bold, GraphicsUnit.Point, 0);
@@ -589,13 +589,12 @@ namespace xml
 			tabbedView1.DocumentGroupProperties.ShowTabHeader = true;
 			barMainMenu.Visible = true;
 			bar6.Visible = true;
-			Form frm = form;
 			//以下解决嵌入Panel，遮盖住菜单栏的
-			frm.TopLevel = false;
+			form.TopLevel = false;
 			tabbedView1.BeginUpdate();
 			// Restoring adds the form back as a tabbed document so it no longer covers the menu
 			// bars, and tags it by its runtime type.
-			var doc = tabbedView1.AddDocument(frm);
+			var doc = tabbedView1.AddDocument(form);
 			doc.Footer = Directory.GetCurrentDirectory();
 			doc.Tag = form.GetType();
 			tabbedView1.Controller.Activate(doc);

@@ -177,8 +177,7 @@ namespace xml.Business
             if (_update == null)
             {
                 // Add returns the new id, and any id of zero or less counts as failure.
-                var new_id = _ffa_sp_channelBLL.Add(model);
-                model.id = new_id;
+                model.id = _ffa_sp_channelBLL.Add(model);
                 ret = model.id > 0;
             }
             else

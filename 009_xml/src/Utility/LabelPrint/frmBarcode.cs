@@ -44,9 +44,7 @@ namespace xml.Utility.LabelPrint
             System.Data.DataSet tableNames = provider.GetTableName();
             // Only the first sheet is read. Column 0 holds the number and column 1 holds the piece
             // count.
-            System.Data.DataTable table = provider.Query(tableNames.Tables[0].Rows[0]["TABLE_NAME"].ToString()).Tables[0];
-
-            return table;
+            return provider.Query(tableNames.Tables[0].Rows[0]["TABLE_NAME"].ToString()).Tables[0];
         }
 
         private bool ExistsCum(string strCnum)

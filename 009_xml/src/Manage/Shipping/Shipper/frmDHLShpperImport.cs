@@ -319,7 +319,7 @@ namespace xml.Manage.Shipping.Shipper
                 string countryCode = item.shctrycode;
                 string countryName = "";
                 if (this.mdic_AllCountry.ContainsKey(countryCode))
-                    countryName = this.mdic_AllCountry[countryCode].ToString();
+                    countryName = this.mdic_AllCountry[countryCode];
                 item.shccode = countryName;
             }
         }
