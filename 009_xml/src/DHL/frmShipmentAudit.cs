@@ -505,7 +505,7 @@ namespace xml.DHL
         {
             var shipmentDetail = new ShipmentDetails();
             // Documents map to product code "D"; every other cargo type maps to "P".
-            if (0 == mdhlShipment.nitemtype)//文件=》D
+            if ((int)GalvaDex.Model.Garmerex.ItemType.文件 == mdhlShipment.nitemtype)//文件=》D
             {
                 shipmentDetail.GlobalProductCode = "D";
                 shipmentDetail.LocalProductCode = "D";
