@@ -281,9 +281,9 @@ namespace xml.FedEx
 
             // Only the first two pieces from CutOffs are used. Missing pieces become empty
             // strings, so the street lines are never null.
-            var adrs = Common.Text.StringUtils.CutOffs(35, fendan.caddr, 2);
-            request.rStreetLine1 = adrs.Count > 0 ? adrs[0] : "";
-            request.rStreetLine2 = adrs.Count > 1 ? adrs[1] : "";
+            var addressLines = Common.Text.StringUtils.CutOffs(35, fendan.caddr, 2);
+            request.rStreetLine1 = addressLines.Count > 0 ? addressLines[0] : "";
+            request.rStreetLine2 = addressLines.Count > 1 ? addressLines[1] : "";
 
             request.rPhoneNumber = fendan.cphone;
 
@@ -473,10 +473,10 @@ namespace xml.FedEx
             ShipToAddress toAddress = new ShipToAddress();
             // Three pieces are taken from the recipient street box itself, not from the request,
             // and missing pieces become empty.
-            var ads = Common.Text.StringUtils.CutOffs(35, txt_rStreetLines1.Text.Trim(), 3);
-            toAddress.AddressLine1 = ads.Count > 0 ? ads[0] : "";
-            toAddress.AddressLine2 = ads.Count > 1 ? ads[1] : "";
-            toAddress.AddressLine3 = ads.Count > 2 ? ads[2] : "";
+            var addressLines = Common.Text.StringUtils.CutOffs(35, txt_rStreetLines1.Text.Trim(), 3);
+            toAddress.AddressLine1 = addressLines.Count > 0 ? addressLines[0] : "";
+            toAddress.AddressLine2 = addressLines.Count > 1 ? addressLines[1] : "";
+            toAddress.AddressLine3 = addressLines.Count > 2 ? addressLines[2] : "";
 
             toAddress.City = request.rCity;
             toAddress.CountryCode = request.rCountryCode;
