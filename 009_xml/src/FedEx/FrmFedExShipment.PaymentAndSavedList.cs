@@ -127,9 +127,9 @@ namespace xml.FedEx
                 mienu_FedExPaymentThirdAccounts = _fedexService.GetThirdpartAccountList(p_UserId, mi_AccountId, 3);
                 if (mienu_FedExPaymentThirdAccounts.Count() > 0)
                 {
-                    foreach (string str in mienu_FedExPaymentThirdAccounts.Select(s => s.AccountNumber))
+                    foreach (string accountNumber in mienu_FedExPaymentThirdAccounts.Select(s => s.AccountNumber))
                     {
-                        cmb_PaymentThAccount.Properties.Items.Add(str);
+                        cmb_PaymentThAccount.Properties.Items.Add(accountNumber);
                     }
                     cmb_PaymentThAccount.SelectedIndex = 0;
                 }
@@ -158,9 +158,9 @@ namespace xml.FedEx
                 mienu_FedExDutiesThirdAccounts = _fedexService.GetThirdpartAccountList(p_UserId, mi_AccountId, 4);
                 if (mienu_FedExDutiesThirdAccounts.Count() > 0)
                 {
-                    foreach (string str in mienu_FedExDutiesThirdAccounts.Select(s => s.AccountNumber))
+                    foreach (string accountNumber in mienu_FedExDutiesThirdAccounts.Select(s => s.AccountNumber))
                     {
-                        cmb_DutiesThAccount.Properties.Items.Add(str);
+                        cmb_DutiesThAccount.Properties.Items.Add(accountNumber);
                     }
                     cmb_DutiesThAccount.SelectedIndex = 0;
                 }
@@ -382,9 +382,9 @@ namespace xml.FedEx
             this.isSetStartRow = false;
         }
 
-        private void GridView1Bind(string str)
+        private void GridView1Bind(string condition)
         {
-            this.pager1.QueryCondition = str.ToString();
+            this.pager1.QueryCondition = condition.ToString();
             this.pager1.FiledOrder = " FedEx_Pre_id DESC";
             this.pager1.PageSize = 500;
             this.pager1.Query();
