@@ -1,29 +1,33 @@
+using System.Collections.Generic;
+
 namespace GalvaDex.Model.Express
 {
     /// <summary>
-    /// One returned document image with its type and format.
+    /// 返回结果
     /// </summary>
-    public class DocImage
+    public class documents_response
     {
-        public string Type { get; set; }
-        public byte[] Image { get; set; }
+        /// <summary>
+        /// Errors and documents start as empty lists.
+        /// </summary>
+        public documents_response()
+        {
+            Errors = new List<Error>();
+            documents = new List<ffa_express_document_dto>();
+        }
 
         /// <summary>
-        /// EPL2（仅在票据为Label时生效，票据为Form时，无论请求为何值，响应报文都将强制返回PDF格式）。
-        /// ZPL2（仅在票据为Label时生效，票据为Form时，无论请求为何值，响应报文都将强制返回PDF格式）。
-        /// PDF
+        /// 是否处理成功
         /// </summary>
-        public string ImageFormat { get; set; }
+        public bool Ack
+        {
+            // Success when Errors is null or empty.
+            get { return Errors == null || Errors.Count == 0; }
+        }
 
-    }
-
-    /// <summary>
-    /// String keys for document image types.
-    /// </summary>
-    public class DocImageType
-    {
-        public const string INVOICE = "INVOICE";
-        public const string PAYMENT = "PAYMENT";
-        public const string LICENCE = "LICENCE";
+        public List<Error> Errors { get; set; }
+        public string orderno { get; set; }
+        public string trackingno { get; set; }
+        public List<ffa_express_document_dto> documents { get; set; }
     }
 }

@@ -20,12 +20,11 @@ namespace xml.Manage.Business.Restrict.Impl
         public override Caccount ToDomainModelCore(CaccountVo viewModel)
         {
             // Only the account numbers are stored; the rest of each customer record is dropped.
-            Caccount model = new Caccount
+            return new Caccount
             {
                 Include = viewModel.Include,
                 Caccounts = viewModel.Caccounts.Select(x => x.caccount).ToList()
             };
-            return model;
         }
 
         public override CaccountVo ToViewModelCore(Caccount domainModel)
@@ -36,12 +35,12 @@ namespace xml.Manage.Business.Restrict.Impl
             // empty string.
             if (domainModel.Caccounts != null)
             {
-                List<client_arc> modelClist = _Iclient_arcBLL.GetCustomerByCaccounts(domainModel.Caccounts);
+                List<client_arc> customers = _Iclient_arcBLL.GetCustomerByCaccounts(domainModel.Caccounts);
                 // Reorders the service results to match the stored account list, since the
                 // service's return order isn't relied on. An account missing from the stored list
                 // gets index -1 and sorts first.
-                modelClist = modelClist.OrderBy(x => domainModel.Caccounts.IndexOf(x.caccount)).ToList();
-                viewModel.Caccounts = modelClist;
+                customers = customers.OrderBy(x => domainModel.Caccounts.IndexOf(x.caccount)).ToList();
+                viewModel.Caccounts = customers;
             }
             return viewModel;
         }

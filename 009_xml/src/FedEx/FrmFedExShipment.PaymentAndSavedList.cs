@@ -127,9 +127,9 @@ namespace xml.FedEx
                 mienu_FedExPaymentThirdAccounts = _fedexService.GetThirdpartAccountList(p_UserId, mi_AccountId, 3);
                 if (mienu_FedExPaymentThirdAccounts.Count() > 0)
                 {
-                    foreach (string str in mienu_FedExPaymentThirdAccounts.Select(s => s.AccountNumber))
+                    foreach (string accountNumber in mienu_FedExPaymentThirdAccounts.Select(s => s.AccountNumber))
                     {
-                        cmb_PaymentThAccount.Properties.Items.Add(str);
+                        cmb_PaymentThAccount.Properties.Items.Add(accountNumber);
                     }
                     cmb_PaymentThAccount.SelectedIndex = 0;
                 }
@@ -158,9 +158,9 @@ namespace xml.FedEx
                 mienu_FedExDutiesThirdAccounts = _fedexService.GetThirdpartAccountList(p_UserId, mi_AccountId, 4);
                 if (mienu_FedExDutiesThirdAccounts.Count() > 0)
                 {
-                    foreach (string str in mienu_FedExDutiesThirdAccounts.Select(s => s.AccountNumber))
+                    foreach (string accountNumber in mienu_FedExDutiesThirdAccounts.Select(s => s.AccountNumber))
                     {
-                        cmb_DutiesThAccount.Properties.Items.Add(str);
+                        cmb_DutiesThAccount.Properties.Items.Add(accountNumber);
                     }
                     cmb_DutiesThAccount.SelectedIndex = 0;
                 }
@@ -201,7 +201,6 @@ namespace xml.FedEx
                 {
                     frmFedExProvince.CountryCode = str_CountryCode;
                     DialogResult dialogResult = frmFedExProvince.ShowDialog();
-                    string ProvinceCode = frmFedExProvince.ProvinceCode;
                     if (dialogResult == DialogResult.OK)
                     {
                         this.txt_rStateOrProvinceCode.Text = frmFedExProvince.ProvinceCode;
@@ -355,17 +354,17 @@ namespace xml.FedEx
         {
             if (isMouseDown)
             {
-                GridHitInfo temp = gridView1.CalcHitInfo(e.X, e.Y);
-                if (temp.InRow)
+                GridHitInfo hitInfo = gridView1.CalcHitInfo(e.X, e.Y);
+                if (hitInfo.InRow)
                 {
                     if (!isSetStartRow)//如果没有设置过起始行
                     {
-                        StartRowHandle = temp.RowHandle;
+                        StartRowHandle = hitInfo.RowHandle;
                         isSetStartRow = true;
                         return;
                     }
 
-                    int nowRowHandle = temp.RowHandle;
+                    int nowRowHandle = hitInfo.RowHandle;
                     if (CurrentRowHandle != nowRowHandle)
                     {
                         CurrentRowHandle = nowRowHandle;
@@ -383,9 +382,9 @@ namespace xml.FedEx
             this.isSetStartRow = false;
         }
 
-        private void GridView1Bind(string str)
+        private void GridView1Bind(string condition)
         {
-            this.pager1.QueryCondition = str.ToString();
+            this.pager1.QueryCondition = condition.ToString();
             this.pager1.FiledOrder = " FedEx_Pre_id DESC";
             this.pager1.PageSize = 500;
             this.pager1.Query();
@@ -395,17 +394,17 @@ namespace xml.FedEx
 
         private void GridView1Del()
         {
-            var ints = gridView1.GetSelectedRows();
-            int[] intex = new int[ints.Count()];
-            for (int i = 0; i < ints.Count(); i++)
+            var selectedRows = gridView1.GetSelectedRows();
+            int[] ids = new int[selectedRows.Count()];
+            for (int i = 0; i < selectedRows.Count(); i++)
             {
-                int number = Convert.ToInt32(this.gridView1.GetRowCellValue(ints[i], "FedEx_Pre_id"));
-                intex[i] = number;
+                int number = Convert.ToInt32(this.gridView1.GetRowCellValue(selectedRows[i], "FedEx_Pre_id"));
+                ids[i] = number;
             }
             DialogResult result = XtraMessageBox.Show("\t请确定是否删除？", "提示", MessageBoxButtons.YesNo);
             if (result == DialogResult.Yes)
             {
-                _preService.Del_FedEx_Pre(intex);
+                _preService.Del_FedEx_Pre(ids);
 
                 GridView1Bind(bindsql);
             }
@@ -413,10 +412,10 @@ namespace xml.FedEx
 
         private void tabbedControlGroup1_Click(object sender, EventArgs e)
         {
-            if (tabbedControlGroup1.SelectedTabPage == layoutControlGroup_B && !sateTab)
+            if (tabbedControlGroup1.SelectedTabPage == layoutControlGroup_B && !savedListLoaded)
             {
                 this.gridView1_MouseMoveLoad();
-                sateTab = Pre_Load();
+                savedListLoaded = Pre_Load();
             }
         }
 
@@ -424,11 +423,11 @@ namespace xml.FedEx
         {
             this.dateEdit1.EditValue = DateTime.Now.ToString("yyyy-MM-dd");
             this.dateEdit2.EditValue = DateTime.Now.ToString("yyyy-MM-dd");
-            var strqw = " AddDate between '" + DateTime.Now.Date.ToString("yyyy-MM-dd") + "' and '" + DateTime.Now.Date.AddDays(1).ToString("yyyy-MM-dd") + "'" + " and ShipmentState=0 " + string.Format(" and Userid= '{0}' ", CurrentSession.uid);
+            var condition = " AddDate between '" + DateTime.Now.Date.ToString("yyyy-MM-dd") + "' and '" + DateTime.Now.Date.AddDays(1).ToString("yyyy-MM-dd") + "'" + " and ShipmentState=0 " + string.Format(" and Userid= '{0}' ", CurrentSession.uid);
             _customizeGridView.CustomGridViewList<GalvaDex.Model.FedExPre.FedEx_Pre>("xml.FedEx.FrmFedExShipment.gridView1", this.dvginfo2, this.pager1, this.gridView1);
             this.popupMenu1.ItemLinks.Add(new DevExpress.XtraBars.BarButtonItem(this.barManager1, "自定义列表")).Item.ItemClick += customizeGridView_ItemClick;
-            GridView1Bind(strqw);
-            this.bindsql = strqw;
+            GridView1Bind(condition);
+            this.bindsql = condition;
 
             return true;
         }
