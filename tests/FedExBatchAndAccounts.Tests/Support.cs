@@ -13,13 +13,13 @@ using Server;
 using xml;
 using Xunit;
 
-namespace FedEx2.Tests
+namespace FedExBatchAndAccounts.Tests
 {
     /// <summary>The stand-in server on a free loopback port over a fresh database; the session of the seeded admin.</summary>
     public sealed class ServerFixture : IDisposable
     {
         public readonly ServerProcess Host;
-        private readonly string m_db = Path.Combine(Path.GetTempPath(), "fedex2-tests-" + Guid.NewGuid().ToString("N") + ".db");
+        private readonly string m_db = Path.Combine(Path.GetTempPath(), "fedexBatchAndAccounts-tests-" + Guid.NewGuid().ToString("N") + ".db");
 
         public ServerFixture()
         {
@@ -157,7 +157,7 @@ namespace FedEx2.Tests
         /// <summary>An .xls workbook with one sheet: the rows given, cells split on '|'.</summary>
         public static string Workbook(params string[] rows)
         {
-            var file = Path.Combine(Path.GetTempPath(), "fedex2-tests-" + Guid.NewGuid().ToString("N") + ".xls");
+            var file = Path.Combine(Path.GetTempPath(), "fedexBatchAndAccounts-tests-" + Guid.NewGuid().ToString("N") + ".xls");
             var workbook = new HSSFWorkbook();
             var sheet = workbook.CreateSheet("Sheet1");
             for (int r = 0; r < rows.Length; r++)
@@ -186,6 +186,6 @@ namespace FedEx2.Tests
             return rows;
         }
 
-        public static string Temp(string ext) { return Path.Combine(Path.GetTempPath(), "fedex2-tests-" + Guid.NewGuid().ToString("N") + ext); }
+        public static string Temp(string ext) { return Path.Combine(Path.GetTempPath(), "fedexBatchAndAccounts-tests-" + Guid.NewGuid().ToString("N") + ext); }
     }
 }

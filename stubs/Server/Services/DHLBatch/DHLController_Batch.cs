@@ -14,7 +14,7 @@ using GalvaDex.Model.DHL.BatchImport;
 using GalvaDex.Model.DHL.ScanImport;
 using wcf.gardevia.com.Areas.GalvaDex.Controllers;
 
-namespace Server.Services.DHL2
+namespace Server.Services.DHLBatch
 {
     [Serves(typeof(IDHLController))]
     public class DHLController_Batch

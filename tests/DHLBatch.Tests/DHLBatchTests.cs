@@ -28,13 +28,13 @@ using xml.Manage.Shipping.Shipper;
 using Xunit;
 using ServerProcess = Server.ServerProcess;
 
-namespace DHL2.Tests
+namespace DHLBatch.Tests
 {
     /// <summary>The stand-in server on a free loopback port over a fresh database, and admin signed in through Login.</summary>
     public sealed class SessionFixture : IDisposable
     {
         public readonly ServerProcess Host;
-        public readonly string DbFile = Path.Combine(Path.GetTempPath(), "dhl2-tests-" + Guid.NewGuid().ToString("N") + ".db");
+        public readonly string DbFile = Path.Combine(Path.GetTempPath(), "dhlBatch-tests-" + Guid.NewGuid().ToString("N") + ".db");
 
         public SessionFixture()
         {
@@ -43,7 +43,7 @@ namespace DHL2.Tests
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             Host = new ServerProcess(port, DbFile);
-            var server = new GalvaDex.Model.Config.Server { Key = "dhl2-test", Address = Host.BaseAddress.Authority };
+            var server = new GalvaDex.Model.Config.Server { Key = "dhlBatch-test", Address = Host.BaseAddress.Authority };
             App.Instance.Servers.Add(server);
             App.Instance.Current = server;
             using (var login = new Login())
@@ -70,8 +70,8 @@ namespace DHL2.Tests
         }
     }
 
-    [CollectionDefinition("dhl2")]
-    public class Dhl2Collection : ICollectionFixture<SessionFixture> { }
+    [CollectionDefinition("dhlBatch")]
+    public class DhlBatchCollection : ICollectionFixture<SessionFixture> { }
 
     internal static class T
     {
@@ -163,8 +163,8 @@ namespace DHL2.Tests
         }
     }
 
-    [Collection("dhl2")]
-    public class Dhl2Tests
+    [Collection("dhlBatch")]
+    public class DhlBatchTests
     {
         private readonly SessionFixture m_session;
         private readonly IDHLController m_dhl = Hessian.Create<IDHLController>();
@@ -175,7 +175,7 @@ namespace DHL2.Tests
             "内容", "包裹类型", "参考信息一", "快件申报价值", "币种", "描述(发票明细1)", "单位类型(发票明细1)", "数量(发票明细1)", "单价(发票明细1)"
         };
 
-        public Dhl2Tests(SessionFixture session)
+        public DhlBatchTests(SessionFixture session)
         {
             m_session = session;
         }
@@ -189,7 +189,7 @@ namespace DHL2.Tests
             for (int r = 0; r < rows.Length; r++)
                 for (int c = 0; c < rows[r].Length; c++)
                     if (rows[r][c] != "") cells[r + 1, c].PutValue(rows[r][c]);
-            string path = Path.Combine(Path.GetTempPath(), "dhl2-batch-" + Guid.NewGuid().ToString("N") + ".xls");
+            string path = Path.Combine(Path.GetTempPath(), "dhlBatch-batch-" + Guid.NewGuid().ToString("N") + ".xls");
             workbook.Save(path);
             return path;
         }
@@ -227,7 +227,7 @@ namespace DHL2.Tests
         public void Batch_import_sends_the_good_rows_and_exports_the_failed_ones_with_their_reasons()
         {
             string path = Workbook(Row("BATCH ONE INC", "T15-B1"), Row("", "T15-B2", "USA", "-1"));
-            string raw = Path.Combine(Path.GetTempPath(), "dhl2-raw-" + Guid.NewGuid().ToString("N"));
+            string raw = Path.Combine(Path.GetTempPath(), "dhlBatch-raw-" + Guid.NewGuid().ToString("N"));
             Environment.SetEnvironmentVariable("RAW_PRINTER_OUT", raw);
             DateTime started = DateTime.Now.AddSeconds(-1);
             using (var screen = (frmBatchShipment)Activator.CreateInstance(typeof(frmBatchShipment)))
@@ -256,7 +256,7 @@ namespace DHL2.Tests
                     Assert.Equal(1L, (long)m_session.Query("SELECT COUNT(*) AS n FROM invoiceGoods g JOIN invoiceInfo i ON i.id = g.invoiceId WHERE i.labelprintID = @id", new { id = sent.Id }).Single().n);
                     Assert.Empty(m_session.Query("SELECT * FROM LABLE_PRINT WHERE ReferenceID = 'T15-B2'"));
 
-                    string export = Path.Combine(Path.GetTempPath(), "dhl2-failed-" + Guid.NewGuid().ToString("N") + ".xls");
+                    string export = Path.Combine(Path.GetTempPath(), "dhlBatch-failed-" + Guid.NewGuid().ToString("N") + ".xls");
                     T.AnswerFileDialog(export);
                     T.Call(submit, "btnExport_Click", submit, EventArgs.Empty);
                     Cells cells = new Workbook(export).Worksheets[0].Cells;
@@ -306,7 +306,7 @@ namespace DHL2.Tests
                 Assert.Contains("分单账号不存在：T15-T1", list.FailedTasks.Single().cemo);
 
                 // 服务转单 from the list's menu: the editor sends the failed row under the economy service
-                string log = null, file = Path.Combine(Path.GetTempPath(), "dhl2-transfer-" + Guid.NewGuid().ToString("N") + ".txt");
+                string log = null, file = Path.Combine(Path.GetTempPath(), "dhlBatch-transfer-" + Guid.NewGuid().ToString("N") + ".txt");
                 T.OnDialog<frmTransferEditor>(editor =>
                 {
                     T.Field<ComboBoxEdit>(editor, "cb_aclass").EditValue = "DHL经济-大货";
@@ -558,7 +558,7 @@ namespace DHL2.Tests
             };
             for (int r = 0; r < rows.Length; r++)
                 for (int c = 0; c < rows[r].Length; c++) cells[r, c].PutValue(rows[r][c]);
-            string path = Path.Combine(Path.GetTempPath(), "dhl2-shippers-" + Guid.NewGuid().ToString("N") + ".xls");
+            string path = Path.Combine(Path.GetTempPath(), "dhlBatch-shippers-" + Guid.NewGuid().ToString("N") + ".xls");
             workbook.Save(path);
 
             // DHL默认发件人导入: 导入数据 with the workbook, then 提交

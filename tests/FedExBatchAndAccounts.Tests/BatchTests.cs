@@ -9,7 +9,7 @@ using DevExpress.XtraGrid;
 using xml.FedEx;
 using Xunit;
 
-namespace FedEx2.Tests
+namespace FedExBatchAndAccounts.Tests
 {
     [Collection("server")]
     public class BatchTests

@@ -13,7 +13,7 @@ using xml;
 using xml.UPS;
 using Xunit;
 
-namespace FedEx2.Tests
+namespace FedExBatchAndAccounts.Tests
 {
     [Collection("server")]
     public class HistoryQueryTests

@@ -1,6 +1,6 @@
 // Stand-in for the company server (not in the tree): the FedEx account screens' members of IFedExCountryBLL,
 // IFedExAccountBLL and IFedEx_AccountGroupBLL, the batch screen's IFedExController.GetFedExCountry, and the UPS history's
-// IUPS_ReceiptBLL.GetHistoryIdentificationNumber and GetVW_UPS_HistoryPageList, on the tables of 51_fedex.sql / 52_fedex2.sql.
+// IUPS_ReceiptBLL.GetHistoryIdentificationNumber and GetVW_UPS_HistoryPageList, on the tables of 51_fedex.sql / 52_fedexBatchAndAccounts.sql.
 using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
@@ -14,12 +14,12 @@ using GalvaDex.Model.FedEx;
 using GalvaDex.Model.UPS;
 using wcf.gardevia.com.Areas.GalvaDex.Controllers;
 
-namespace Server.Services.FedEx2
+namespace Server.Services.FedExBatchAndAccounts
 {
     /// <summary>The FedEx countries: the country list (sys_place) by its two-letter code.</summary>
     [Serves(typeof(IFedExCountryBLL))]
     [Serves(typeof(IFedExController))]
-    public class FedExCountry_FedEx2
+    public class FedExCountry_FedExBatchAndAccounts
     {
         public IEnumerable<FedExCountryModel> GetFedExCountry()
         {
@@ -32,7 +32,7 @@ namespace Server.Services.FedEx2
     }
 
     [Serves(typeof(IFedExAccountBLL))]
-    public class FedExAccountBLL_FedEx2
+    public class FedExAccountBLL_FedExBatchAndAccounts
     {
         private const string AccountColumns = @"AccountNumber, MeterNumber, UserKey, UserPassworld, CompanyName, PersonName, PhoneNumber,
             StreetLine1, StreetLine2, CountryCode, StateOrProvinceCode, City, PostalCode, Discount, AddDays, IsStop, IsDefault, IsTest, IsETD,
@@ -142,7 +142,7 @@ namespace Server.Services.FedEx2
     }
 
     [Serves(typeof(IFedEx_AccountGroupBLL))]
-    public class FedEx_AccountGroupBLL_FedEx2
+    public class FedEx_AccountGroupBLL_FedExBatchAndAccounts
     {
         public int AddFedEx_AccountGroup(FedEx_AccountGroup model)
         {
@@ -190,7 +190,7 @@ namespace Server.Services.FedEx2
     }
 
     [Serves(typeof(IUPS_ReceiptBLL))]
-    public class UPS_ReceiptBLL_FedEx2
+    public class UPS_ReceiptBLL_FedExBatchAndAccounts
     {
         /// <summary>The shipment (master) number a package's tracking number belongs to; empty when no label has it.</summary>
         public string GetHistoryIdentificationNumber(string strIdentificationNumber)

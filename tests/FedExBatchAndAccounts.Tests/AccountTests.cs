@@ -8,7 +8,7 @@ using GalvaDex.Model.FedEx;
 using xml.SystemManage.FedExAccountManager;
 using Xunit;
 
-namespace FedEx2.Tests
+namespace FedExBatchAndAccounts.Tests
 {
     [Collection("server")]
     public class AccountTests
