@@ -1,12 +1,12 @@
 #!/usr/bin/env bash
-# Starts the bootstrapper (005): builds it and the stand-in .NET Framework 4.8 installer (stubs/NetFxInstaller),
+# Starts the bootstrapper: builds it and the stand-in .NET Framework 4.8 installer (stubs/NetFxInstaller),
 # serves the installer on 127.0.0.1 (a free port, written into the run copy of GalvaDex.Bootstrapper.exe.config),
 # then runs `mono GalvaDex.Bootstrapper.exe` on the user's display, or under Xvfb when there is none.
 #
 # Mono keeps HKLM in files; MONO_REGISTRY_PATH points it at the run folder's store (.build/bootstrapper-run/registry).
 # So the first run finds no .NET 4.8: it downloads and runs the installer, which registers it, then starts GalvaDex.exe.
 # Later runs find it registered and start GalvaDex.exe at once. GalvaDex.exe is built beside the bootstrapper when
-# 009_xml has its project and it builds; otherwise the bootstrapper says it can't find it.
+# xml has its project and it builds; otherwise the bootstrapper says it can't find it.
 #
 #   bash scripts/start-bootstrapper.sh [--reset] [--screenshot FILE]
 #     --reset            forget the registered .NET 4.8 and the downloaded installer (download and install again)
@@ -50,15 +50,15 @@ if [ $reset = 1 ]; then
 fi
 
 cd "$root"
-dotnet build 005_GalvaDexBootstrapper/GalvaDex.Bootstrapper.csproj -nologo -v:q -o "$run/app"
+dotnet build GalvaDex.Bootstrapper/GalvaDex.Bootstrapper.csproj -nologo -v:q -o "$run/app"
 dotnet build stubs/NetFxInstaller/NetFxInstaller.csproj -nologo -v:q -o "$run/serve"
-main_project=$(ls 009_xml/*.csproj 2>/dev/null | head -1 || true)
+main_project=$(ls xml/*.csproj 2>/dev/null | head -1 || true)
 if [ -n "$main_project" ]; then
   if ! dotnet build "$main_project" -nologo -v:q -o "$run/app" > "$run/main-build.log" 2>&1; then
     echo "$main_project does not build yet (see $run/main-build.log): the bootstrapper starts whatever GalvaDex.exe is there, or says it can't find it."
   fi
 else
-  echo "009_xml has no project yet: GalvaDex.exe is not built, so the bootstrapper will say it can't find it."
+  echo "xml has no project yet: GalvaDex.exe is not built, so the bootstrapper will say it can't find it."
 fi
 
 # The installer stand-in, served slowly on a free loopback port.

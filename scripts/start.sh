@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Starts the main program: builds GalvaDex.exe (009_xml) and the stand-in server (stubs/Server), starts the server on
+# Starts the main program: builds GalvaDex.exe (xml) and the stand-in server (stubs/Server), starts the server on
 # 127.0.0.1:8099 (the address Config/App.xml lists) over .build/start-run/server.db (built from stubs/Server/db/*.sql
 # when missing), then runs `mono GalvaDex.exe` on the user's display, or under Xvfb when there is none. The server is
 # stopped when the program ends. Log in as a seeded user: admin / admin123 (whole menu) or user1 / user123.
@@ -10,7 +10,7 @@
 #                        (ImageMagick's import)
 #   START_PORT         the server's port (default 8099; another port is written into the run copy of Config/App.xml)
 #   START_BUILD_ARGS   more arguments for building GalvaDex.exe (e.g. -p:ShellOnly=true: the start chain and the shell
-#                      alone, without the screens of 009_xml/parts/*.props)
+#                      alone, without the screens of xml/parts/*.props)
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
 run=$root/.build/start-run${BUILD_SLOT:+-$BUILD_SLOT}
@@ -46,7 +46,7 @@ cd "$root"
 bash scripts/printer-setup.sh >/dev/null
 dpkg -s fonts-wqy-microhei >/dev/null 2>&1 || apt-get install -y -qq fonts-wqy-microhei >/dev/null
 dotnet build stubs/Server/Server.csproj -nologo -v:q -o "$run/server"
-dotnet build 009_xml/xml.csproj -nologo -v:q -o "$run/app" ${START_BUILD_ARGS:-}
+dotnet build xml/xml.csproj -nologo -v:q -o "$run/app" ${START_BUILD_ARGS:-}
 
 port=${START_PORT:-8099}
 if [ "$port" != 8099 ]; then

@@ -8,7 +8,7 @@ using Xunit;
 namespace GalvaDex.Tests
 {
     /// <summary>
-    /// The local lookups of 012 against the database files the build makes from 012_GalvaDexSQLite/db/*.sql.
+    /// The local lookups of GalvaDex.SQLite against the database files the build makes from GalvaDex.SQLite/db/*.sql.
     /// </summary>
     public class LocalDatabaseTests
     {
