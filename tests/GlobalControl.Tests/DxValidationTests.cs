@@ -27,8 +27,8 @@ namespace GlobalControl.Tests
                     form.Controls.AddRange(new System.Windows.Forms.Control[] { email, name });
                     var extender = new UserDXValidateExtender();
                     // as the designers write them: every show-method name there is the default (error icon)
-                    extender.SetError(email, new RegexContext { RegexExpression = @"^\S+@\S+\.\S+$", ErrMsg = "邮箱格式错误", ShowMethod = ValidateShowMethod.CalloutShowFromLeft });
-                    extender.SetError(name, new RegexContext { AllowEmpty = false, EmptyMsg = "请输入收件人", ShowMethod = ValidateShowMethod.None });
+                    extender.SetError(email, new RegexContext { RegexExpression = @"^\S+@\S+\.\S+$", ErrMsg = "邮箱格式错误", ShowMethod = ValidateShowMethod.ErrorProderMethod });
+                    extender.SetError(name, new RegexContext { AllowEmpty = false, EmptyMsg = "请输入收件人", ShowMethod = ValidateShowMethod.ErrorProderMethod });
                     form.Show();
 
                     email.Text = "abc";

@@ -25,8 +25,8 @@ namespace GlobalControl.Tests
                     var name = new TextBox { Top = 30 };
                     form.Controls.AddRange(new Control[] { phone, name });
                     var extender = new UserValidateExtender();
-                    extender.SetError(phone, new RegexContext { RegexExpression = @"^\d{11}$", ErrMsg = "电话格式错误", AllowEmpty = true, ShowMethod = ValidateShowMethod.None });
-                    extender.SetError(name, new RegexContext { AllowEmpty = false, EmptyMsg = "请输入姓名", ShowMethod = ValidateShowMethod.ErrorProvider });
+                    extender.SetError(phone, new RegexContext { RegexExpression = @"^\d{11}$", ErrMsg = "电话格式错误", AllowEmpty = true, ShowMethod = ValidateShowMethod.ErrorProderMethod });
+                    extender.SetError(name, new RegexContext { AllowEmpty = false, EmptyMsg = "请输入姓名", ShowMethod = ValidateShowMethod.ErrorProderMethod });
                     form.Show();
 
                     phone.Text = "12345";

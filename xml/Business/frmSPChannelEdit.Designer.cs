@@ -168,7 +168,7 @@ namespace xml.Business
             regexContext1.EmptyMsg = null;
             regexContext1.ErrMsg = null;
             regexContext1.RegexExpression = null;
-            regexContext1.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Default;
+            regexContext1.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userDXValidateExtender1.SetError(this.txtchannel_type, regexContext1);
             this.txtchannel_type.Location = new System.Drawing.Point(106, 158);
             this.txtchannel_type.Name = "txtchannel_type";
@@ -198,7 +198,7 @@ namespace xml.Business
             regexContext2.EmptyMsg = "请至少选择一个";
             regexContext2.ErrMsg = null;
             regexContext2.RegexExpression = null;
-            regexContext2.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Default;
+            regexContext2.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userDXValidateExtender1.SetError(this.txtprice_zone_type, regexContext2);
             this.txtprice_zone_type.Location = new System.Drawing.Point(106, 110);
             this.txtprice_zone_type.Name = "txtprice_zone_type";
@@ -226,7 +226,7 @@ namespace xml.Business
             regexContext3.EmptyMsg = null;
             regexContext3.ErrMsg = null;
             regexContext3.RegexExpression = null;
-            regexContext3.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Default;
+            regexContext3.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userDXValidateExtender1.SetError(this.txtdefault_api_service_name, regexContext3);
             this.txtdefault_api_service_name.Location = new System.Drawing.Point(106, 86);
             this.txtdefault_api_service_name.Name = "txtdefault_api_service_name";
@@ -239,7 +239,7 @@ namespace xml.Business
             regexContext4.EmptyMsg = null;
             regexContext4.ErrMsg = null;
             regexContext4.RegexExpression = null;
-            regexContext4.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Default;
+            regexContext4.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userDXValidateExtender1.SetError(this.txtdefault_api_service_code, regexContext4);
             this.txtdefault_api_service_code.Location = new System.Drawing.Point(106, 62);
             this.txtdefault_api_service_code.Name = "txtdefault_api_service_code";
@@ -252,7 +252,7 @@ namespace xml.Business
             regexContext5.EmptyMsg = null;
             regexContext5.ErrMsg = null;
             regexContext5.RegexExpression = null;
-            regexContext5.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Default;
+            regexContext5.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userDXValidateExtender1.SetError(this.btnPullProvierChannel, regexContext5);
             this.btnPullProvierChannel.Location = new System.Drawing.Point(427, 36);
             this.btnPullProvierChannel.Name = "btnPullProvierChannel";
@@ -268,7 +268,7 @@ namespace xml.Business
             regexContext6.EmptyMsg = null;
             regexContext6.ErrMsg = null;
             regexContext6.RegexExpression = null;
-            regexContext6.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Default;
+            regexContext6.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userDXValidateExtender1.SetError(this.txtnot_verify_declared_value, regexContext6);
             this.txtnot_verify_declared_value.Location = new System.Drawing.Point(319, 206);
             this.txtnot_verify_declared_value.Name = "txtnot_verify_declared_value";
@@ -283,7 +283,7 @@ namespace xml.Business
             regexContext7.EmptyMsg = null;
             regexContext7.ErrMsg = null;
             regexContext7.RegexExpression = null;
-            regexContext7.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Default;
+            regexContext7.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userDXValidateExtender1.SetError(this.txtnot_print_invoice, regexContext7);
             this.txtnot_print_invoice.Location = new System.Drawing.Point(223, 206);
             this.txtnot_print_invoice.Name = "txtnot_print_invoice";
@@ -298,7 +298,7 @@ namespace xml.Business
             regexContext8.EmptyMsg = null;
             regexContext8.ErrMsg = null;
             regexContext8.RegexExpression = null;
-            regexContext8.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Default;
+            regexContext8.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userDXValidateExtender1.SetError(this.txtrequired_volume, regexContext8);
             this.txtrequired_volume.Location = new System.Drawing.Point(106, 206);
             this.txtrequired_volume.Name = "txtrequired_volume";
@@ -315,7 +315,7 @@ namespace xml.Business
             regexContext9.EmptyMsg = "请至少选择一个";
             regexContext9.ErrMsg = null;
             regexContext9.RegexExpression = null;
-            regexContext9.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Default;
+            regexContext9.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userDXValidateExtender1.SetError(this.txtlabel_pagezise, regexContext9);
             this.txtlabel_pagezise.Location = new System.Drawing.Point(106, 134);
             this.txtlabel_pagezise.Name = "txtlabel_pagezise";
@@ -344,7 +344,7 @@ namespace xml.Business
             regexContext10.EmptyMsg = "不能为空";
             regexContext10.ErrMsg = null;
             regexContext10.RegexExpression = null;
-            regexContext10.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Default;
+            regexContext10.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userDXValidateExtender1.SetError(this.txtchannelname, regexContext10);
             this.txtchannelname.Location = new System.Drawing.Point(106, 12);
             this.txtchannelname.Name = "txtchannelname";
@@ -358,7 +358,7 @@ namespace xml.Business
             regexContext11.EmptyMsg = "不能为空";
             regexContext11.ErrMsg = null;
             regexContext11.RegexExpression = null;
-            regexContext11.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Default;
+            regexContext11.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userDXValidateExtender1.SetError(this.txtapi_productcode, regexContext11);
             this.txtapi_productcode.Location = new System.Drawing.Point(106, 36);
             this.txtapi_productcode.Name = "txtapi_productcode";
@@ -371,7 +371,7 @@ namespace xml.Business
             regexContext12.EmptyMsg = null;
             regexContext12.ErrMsg = null;
             regexContext12.RegexExpression = null;
-            regexContext12.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Default;
+            regexContext12.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userDXValidateExtender1.SetError(this.btnCancel, regexContext12);
             this.btnCancel.Location = new System.Drawing.Point(391, 229);
             this.btnCancel.Name = "btnCancel";
@@ -386,7 +386,7 @@ namespace xml.Business
             regexContext13.EmptyMsg = null;
             regexContext13.ErrMsg = null;
             regexContext13.RegexExpression = null;
-            regexContext13.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Default;
+            regexContext13.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userDXValidateExtender1.SetError(this.btnOk, regexContext13);
             this.btnOk.Location = new System.Drawing.Point(252, 229);
             this.btnOk.Name = "btnOk";
@@ -402,7 +402,7 @@ namespace xml.Business
             regexContext14.EmptyMsg = null;
             regexContext14.ErrMsg = null;
             regexContext14.RegexExpression = null;
-            regexContext14.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Default;
+            regexContext14.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userDXValidateExtender1.SetError(this.txtchannel_type_second, regexContext14);
             this.txtchannel_type_second.Location = new System.Drawing.Point(106, 182);
             this.txtchannel_type_second.Name = "txtchannel_type_second";

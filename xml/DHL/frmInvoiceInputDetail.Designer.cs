@@ -146,7 +146,7 @@ namespace xml.DHL
             validateShowInfo1.EmptyMsg = null;
             validateShowInfo1.ErrMsg = null;
             validateShowInfo1.RegexExpression = null;
-            validateShowInfo1.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            validateShowInfo1.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userValidateExtender1.SetError(this.txtunitType, validateShowInfo1);
             this.txtunitType.Location = new System.Drawing.Point(116, 40);
             this.txtunitType.Name = "txtunitType";
@@ -208,7 +208,7 @@ namespace xml.DHL
             validateShowInfo7.EmptyMsg = null;
             validateShowInfo7.ErrMsg = null;
             validateShowInfo7.RegexExpression = null;
-            validateShowInfo7.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            validateShowInfo7.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userValidateExtender1.SetError(this.label4, validateShowInfo7);
             this.label4.Location = new System.Drawing.Point(47, 96);
             this.label4.Name = "label4";
@@ -224,7 +224,7 @@ namespace xml.DHL
             validateShowInfo8.EmptyMsg = null;
             validateShowInfo8.ErrMsg = null;
             validateShowInfo8.RegexExpression = null;
-            validateShowInfo8.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            validateShowInfo8.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userValidateExtender1.SetError(this.label3, validateShowInfo8);
             this.label3.Location = new System.Drawing.Point(47, 69);
             this.label3.Name = "label3";
@@ -240,7 +240,7 @@ namespace xml.DHL
             validateShowInfo9.EmptyMsg = null;
             validateShowInfo9.ErrMsg = null;
             validateShowInfo9.RegexExpression = null;
-            validateShowInfo9.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            validateShowInfo9.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userValidateExtender1.SetError(this.label2, validateShowInfo9);
             this.label2.Location = new System.Drawing.Point(19, 44);
             this.label2.Name = "label2";
@@ -256,7 +256,7 @@ namespace xml.DHL
             validateShowInfo10.EmptyMsg = null;
             validateShowInfo10.ErrMsg = null;
             validateShowInfo10.RegexExpression = null;
-            validateShowInfo10.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            validateShowInfo10.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userValidateExtender1.SetError(this.label1, validateShowInfo10);
             this.label1.Location = new System.Drawing.Point(47, 17);
             this.label1.Name = "label1";
@@ -275,7 +275,7 @@ namespace xml.DHL
             validateShowInfo2.ErrMsg = null;
             validateShowInfo2.ExtenderEvent = this.userValidateExtenderEvent1;
             validateShowInfo2.RegexExpression = null;
-            validateShowInfo2.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            validateShowInfo2.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userValidateExtender1.SetError(this.txtunitCount, validateShowInfo2);
             this.txtunitCount.Location = new System.Drawing.Point(116, 66);
             this.txtunitCount.Name = "txtunitCount";
@@ -306,7 +306,7 @@ namespace xml.DHL
             validateShowInfo3.ErrMsg = null;
             validateShowInfo3.ExtenderEvent = this.userValidateExtenderEvent1;
             validateShowInfo3.RegexExpression = null;
-            validateShowInfo3.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            validateShowInfo3.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userValidateExtender1.SetError(this.txtunitPrice, validateShowInfo3);
             this.txtunitPrice.Location = new System.Drawing.Point(116, 92);
             this.txtunitPrice.Name = "txtunitPrice";
@@ -336,7 +336,7 @@ namespace xml.DHL
             validateShowInfo11.EmptyMsg = null;
             validateShowInfo11.ErrMsg = null;
             validateShowInfo11.RegexExpression = null;
-            validateShowInfo11.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            validateShowInfo11.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userValidateExtender1.SetError(this.txtitemValue, validateShowInfo11);
             this.txtitemValue.Location = new System.Drawing.Point(423, 222);
             this.txtitemValue.Name = "txtitemValue";
@@ -367,7 +367,7 @@ namespace xml.DHL
             validateShowInfo12.EmptyMsg = null;
             validateShowInfo12.ErrMsg = null;
             validateShowInfo12.RegexExpression = null;
-            validateShowInfo12.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            validateShowInfo12.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userValidateExtender1.SetError(this.txtinvoiceAmount, validateShowInfo12);
             this.txtinvoiceAmount.Location = new System.Drawing.Point(423, 196);
             this.txtinvoiceAmount.Name = "txtinvoiceAmount";
@@ -398,7 +398,7 @@ namespace xml.DHL
             validateShowInfo13.EmptyMsg = null;
             validateShowInfo13.ErrMsg = null;
             validateShowInfo13.RegexExpression = null;
-            validateShowInfo13.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            validateShowInfo13.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userValidateExtender1.SetError(this.txtgrossWeight, validateShowInfo13);
             this.txtgrossWeight.Location = new System.Drawing.Point(116, 144);
             this.txtgrossWeight.Name = "txtgrossWeight";
@@ -427,7 +427,7 @@ namespace xml.DHL
             validateShowInfo14.EmptyMsg = null;
             validateShowInfo14.ErrMsg = null;
             validateShowInfo14.RegexExpression = null;
-            validateShowInfo14.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            validateShowInfo14.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userValidateExtender1.SetError(this.txtnetWeight, validateShowInfo14);
             this.txtnetWeight.Location = new System.Drawing.Point(116, 170);
             this.txtnetWeight.Name = "txtnetWeight";
@@ -456,7 +456,7 @@ namespace xml.DHL
             validateShowInfo15.EmptyMsg = null;
             validateShowInfo15.ErrMsg = null;
             validateShowInfo15.RegexExpression = null;
-            validateShowInfo15.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            validateShowInfo15.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userValidateExtender1.SetError(this.txtpackageCount, validateShowInfo15);
             this.txtpackageCount.Location = new System.Drawing.Point(116, 196);
             this.txtpackageCount.Name = "txtpackageCount";
@@ -479,7 +479,7 @@ namespace xml.DHL
             validateShowInfo4.EmptyMsg = null;
             validateShowInfo4.ErrMsg = null;
             validateShowInfo4.RegexExpression = null;
-            validateShowInfo4.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            validateShowInfo4.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userValidateExtender1.SetError(this.cmb_makeCountry, validateShowInfo4);
             this.cmb_makeCountry.Location = new System.Drawing.Point(116, 222);
             this.cmb_makeCountry.Name = "cmb_makeCountry";
@@ -495,7 +495,7 @@ namespace xml.DHL
             validateShowInfo16.EmptyMsg = null;
             validateShowInfo16.ErrMsg = null;
             validateShowInfo16.RegexExpression = null;
-            validateShowInfo16.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            validateShowInfo16.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userValidateExtender1.SetError(this.label10, validateShowInfo16);
             this.label10.Location = new System.Drawing.Point(66, 17);
             this.label10.Name = "label10";
@@ -509,7 +509,7 @@ namespace xml.DHL
             validateShowInfo17.EmptyMsg = null;
             validateShowInfo17.ErrMsg = null;
             validateShowInfo17.RegexExpression = null;
-            validateShowInfo17.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            validateShowInfo17.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userValidateExtender1.SetError(this.label11, validateShowInfo17);
             this.label11.Location = new System.Drawing.Point(42, 44);
             this.label11.Name = "label11";
@@ -523,7 +523,7 @@ namespace xml.DHL
             validateShowInfo18.EmptyMsg = null;
             validateShowInfo18.ErrMsg = null;
             validateShowInfo18.RegexExpression = null;
-            validateShowInfo18.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            validateShowInfo18.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userValidateExtender1.SetError(this.label12, validateShowInfo18);
             this.label12.Location = new System.Drawing.Point(42, 199);
             this.label12.Name = "label12";
@@ -537,7 +537,7 @@ namespace xml.DHL
             validateShowInfo19.EmptyMsg = null;
             validateShowInfo19.ErrMsg = null;
             validateShowInfo19.RegexExpression = null;
-            validateShowInfo19.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            validateShowInfo19.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userValidateExtender1.SetError(this.label13, validateShowInfo19);
             this.label13.Location = new System.Drawing.Point(66, 69);
             this.label13.Name = "label13";
@@ -551,7 +551,7 @@ namespace xml.DHL
             validateShowInfo20.EmptyMsg = null;
             validateShowInfo20.ErrMsg = null;
             validateShowInfo20.RegexExpression = null;
-            validateShowInfo20.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            validateShowInfo20.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userValidateExtender1.SetError(this.label14, validateShowInfo20);
             this.label14.Location = new System.Drawing.Point(66, 96);
             this.label14.Name = "label14";
@@ -565,7 +565,7 @@ namespace xml.DHL
             validateShowInfo21.EmptyMsg = null;
             validateShowInfo21.ErrMsg = null;
             validateShowInfo21.RegexExpression = null;
-            validateShowInfo21.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            validateShowInfo21.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userValidateExtender1.SetError(this.label15, validateShowInfo21);
             this.label15.Location = new System.Drawing.Point(66, 172);
             this.label15.Name = "label15";
@@ -579,7 +579,7 @@ namespace xml.DHL
             validateShowInfo22.EmptyMsg = null;
             validateShowInfo22.ErrMsg = null;
             validateShowInfo22.RegexExpression = null;
-            validateShowInfo22.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            validateShowInfo22.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userValidateExtender1.SetError(this.label16, validateShowInfo22);
             this.label16.Location = new System.Drawing.Point(66, 147);
             this.label16.Name = "label16";
@@ -593,7 +593,7 @@ namespace xml.DHL
             validateShowInfo23.EmptyMsg = null;
             validateShowInfo23.ErrMsg = null;
             validateShowInfo23.RegexExpression = null;
-            validateShowInfo23.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            validateShowInfo23.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userValidateExtender1.SetError(this.label20, validateShowInfo23);
             this.label20.Location = new System.Drawing.Point(341, 224);
             this.label20.Name = "label20";
@@ -607,7 +607,7 @@ namespace xml.DHL
             validateShowInfo24.EmptyMsg = null;
             validateShowInfo24.ErrMsg = null;
             validateShowInfo24.RegexExpression = null;
-            validateShowInfo24.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            validateShowInfo24.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userValidateExtender1.SetError(this.label19, validateShowInfo24);
             this.label19.Location = new System.Drawing.Point(341, 199);
             this.label19.Name = "label19";
@@ -621,7 +621,7 @@ namespace xml.DHL
             validateShowInfo25.EmptyMsg = null;
             validateShowInfo25.ErrMsg = null;
             validateShowInfo25.RegexExpression = null;
-            validateShowInfo25.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            validateShowInfo25.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userValidateExtender1.SetError(this.label17, validateShowInfo25);
             this.label17.Location = new System.Drawing.Point(42, 120);
             this.label17.Name = "label17";
@@ -635,7 +635,7 @@ namespace xml.DHL
             validateShowInfo26.EmptyMsg = null;
             validateShowInfo26.ErrMsg = null;
             validateShowInfo26.RegexExpression = null;
-            validateShowInfo26.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            validateShowInfo26.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userValidateExtender1.SetError(this.label18, validateShowInfo26);
             this.label18.Location = new System.Drawing.Point(54, 225);
             this.label18.Name = "label18";
@@ -648,7 +648,7 @@ namespace xml.DHL
             validateShowInfo5.EmptyMsg = null;
             validateShowInfo5.ErrMsg = null;
             validateShowInfo5.RegexExpression = null;
-            validateShowInfo5.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            validateShowInfo5.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userValidateExtender1.SetError(this.txtgoodCode, validateShowInfo5);
             this.txtgoodCode.Location = new System.Drawing.Point(116, 118);
             this.txtgoodCode.Name = "txtgoodCode";
@@ -663,7 +663,7 @@ namespace xml.DHL
             validateShowInfo6.EmptyMsg = "不能为空";
             validateShowInfo6.ErrMsg = null;
             validateShowInfo6.RegexExpression = null;
-            validateShowInfo6.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            validateShowInfo6.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userValidateExtender1.SetError(this.txtdesc, validateShowInfo6);
             this.txtdesc.Location = new System.Drawing.Point(116, 14);
             this.txtdesc.Name = "txtdesc";
@@ -678,7 +678,7 @@ namespace xml.DHL
             validateShowInfo27.EmptyMsg = null;
             validateShowInfo27.ErrMsg = null;
             validateShowInfo27.RegexExpression = null;
-            validateShowInfo27.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            validateShowInfo27.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userValidateExtender1.SetError(this.btnSave, validateShowInfo27);
             this.btnSave.Location = new System.Drawing.Point(442, 275);
             this.btnSave.Name = "btnSave";
@@ -694,7 +694,7 @@ namespace xml.DHL
             validateShowInfo28.EmptyMsg = null;
             validateShowInfo28.ErrMsg = null;
             validateShowInfo28.RegexExpression = null;
-            validateShowInfo28.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            validateShowInfo28.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.userValidateExtender1.SetError(this.btnCancel, validateShowInfo28);
             this.btnCancel.Location = new System.Drawing.Point(537, 275);
             this.btnCancel.Name = "btnCancel";

@@ -544,7 +544,7 @@ namespace xml.DHL
             regexContext1.EmptyMsg = null;
             regexContext1.ErrMsg = null;
             regexContext1.RegexExpression = null;
-            regexContext1.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ShowImage;
+            regexContext1.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usValidate.SetError(this.txtShippment_EORI, regexContext1);
             this.txtShippment_EORI.Location = new System.Drawing.Point(614, 375);
             this.txtShippment_EORI.MenuManager = this.barManager1;
@@ -779,7 +779,7 @@ namespace xml.DHL
             regexContext2.EmptyMsg = null;
             regexContext2.ErrMsg = null;
             regexContext2.RegexExpression = null;
-            regexContext2.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ShowImage;
+            regexContext2.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usValidate.SetError(this.ucValSenderCompany, regexContext2);
             this.ucValSenderCompany.Location = new System.Drawing.Point(499, 103);
             this.ucValSenderCompany.Name = "ucValSenderCompany";
@@ -796,7 +796,7 @@ namespace xml.DHL
             regexContext3.EmptyMsg = null;
             regexContext3.ErrMsg = null;
             regexContext3.RegexExpression = null;
-            regexContext3.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ShowImage;
+            regexContext3.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usValidate.SetError(this.dateTimePicker1, regexContext3);
             InitializeComponentPart2();
             InitializeComponentPart3();

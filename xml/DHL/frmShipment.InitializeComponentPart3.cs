@@ -55,7 +55,7 @@ namespace xml.DHL
             regexContext1.EmptyMsg = null;
             regexContext1.ErrMsg = null;
             regexContext1.RegexExpression = null;
-            regexContext1.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext1.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             usValidate.SetError(btnInvoice, regexContext1);
             btnInvoice.Location = new System.Drawing.Point(751, 761);
             btnInvoice.Name = "btnInvoice";
@@ -73,7 +73,7 @@ namespace xml.DHL
             regexContext2.EmptyMsg = null;
             regexContext2.ErrMsg = null;
             regexContext2.RegexExpression = null;
-            regexContext2.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext2.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             usValidate.SetError(txt_ChinaContent, regexContext2);
             txt_ChinaContent.Location = new System.Drawing.Point(567, 619);
             txt_ChinaContent.Name = "txt_ChinaContent";
@@ -91,7 +91,7 @@ namespace xml.DHL
             regexContext3.EmptyMsg = null;
             regexContext3.ErrMsg = null;
             regexContext3.RegexExpression = null;
-            regexContext3.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext3.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             usValidate.SetError(btnSave, regexContext3);
             btnSave.Location = new System.Drawing.Point(857, 761);
             btnSave.Name = "btnSave";
@@ -110,7 +110,7 @@ namespace xml.DHL
             regexContext4.EmptyMsg = null;
             regexContext4.ErrMsg = null;
             regexContext4.RegexExpression = null;
-            regexContext4.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext4.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             usValidate.SetError(txtRef3, regexContext4);
             txtRef3.Location = new System.Drawing.Point(87, 605);
             txtRef3.Name = "txtRef3";
@@ -127,7 +127,7 @@ namespace xml.DHL
             regexContext5.EmptyMsg = null;
             regexContext5.ErrMsg = null;
             regexContext5.RegexExpression = null;
-            regexContext5.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext5.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             usValidate.SetError(txtRef2, regexContext5);
             txtRef2.Location = new System.Drawing.Point(87, 581);
             txtRef2.Name = "txtRef2";
@@ -146,7 +146,7 @@ namespace xml.DHL
             regexContext6.EmptyMsg = "请输入收件人地市";
             regexContext6.ErrMsg = null;
             regexContext6.RegexExpression = null;
-            regexContext6.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext6.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             usValidate.SetError(txtcncity, regexContext6);
             txtcncity.Location = new System.Drawing.Point(614, 229);
             txtcncity.Name = "txtcncity";
@@ -190,7 +190,7 @@ namespace xml.DHL
             regexContext7.EmptyMsg = null;
             regexContext7.ErrMsg = null;
             regexContext7.RegexExpression = null;
-            regexContext7.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext7.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             usValidate.SetError(btnQuery, regexContext7);
             btnQuery.Location = new System.Drawing.Point(1040, 229);
             btnQuery.Name = "btnQuery";
@@ -207,7 +207,7 @@ namespace xml.DHL
             regexContext8.EmptyMsg = null;
             regexContext8.ErrMsg = "至少要有4位传真";
             regexContext8.RegexExpression = "^.{4,25}$";
-            regexContext8.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext8.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             usValidate.SetError(txtcnEmail, regexContext8);
             txtcnEmail.Location = new System.Drawing.Point(614, 303);
             txtcnEmail.Name = "txtcnEmail";
@@ -225,7 +225,7 @@ namespace xml.DHL
             regexContext9.EmptyMsg = "请输入国家名";
             regexContext9.ErrMsg = null;
             regexContext9.RegexExpression = null;
-            regexContext9.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext9.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             usValidate.SetError(cbcncountry, regexContext9);
             cbcncountry.Location = new System.Drawing.Point(614, 125);
             cbcncountry.MinimumSize = new System.Drawing.Size(0, 20);
@@ -269,7 +269,7 @@ namespace xml.DHL
             regexContext10.EmptyMsg = null;
             regexContext10.ErrMsg = "至少要有4位传真";
             regexContext10.RegexExpression = "^.{4,25}$";
-            regexContext10.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext10.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             usValidate.SetError(txtshFax, regexContext10);
             txtshFax.Location = new System.Drawing.Point(87, 359);
             txtshFax.Name = "txtshFax";
@@ -286,7 +286,7 @@ namespace xml.DHL
             regexContext11.EmptyMsg = "请输入收件人电话";
             regexContext11.ErrMsg = "至少要有4位电话号码";
             regexContext11.RegexExpression = "^.{4,25}$";
-            regexContext11.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext11.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             usValidate.SetError(txtcnphone, regexContext11);
             txtcnphone.Location = new System.Drawing.Point(614, 279);
             txtcnphone.Name = "txtcnphone";
@@ -304,7 +304,7 @@ namespace xml.DHL
             regexContext12.EmptyMsg = null;
             regexContext12.ErrMsg = null;
             regexContext12.RegexExpression = null;
-            regexContext12.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext12.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             usValidate.SetError(btnShipperCountry, regexContext12);
             btnShipperCountry.Location = new System.Drawing.Point(494, 285);
             btnShipperCountry.Name = "btnShipperCountry";
@@ -323,7 +323,7 @@ namespace xml.DHL
             regexContext13.EmptyMsg = null;
             regexContext13.ErrMsg = null;
             regexContext13.RegexExpression = null;
-            regexContext13.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext13.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             usValidate.SetError(btnShipperEdit, regexContext13);
             btnShipperEdit.Location = new System.Drawing.Point(490, 77);
             btnShipperEdit.MaximumSize = new System.Drawing.Size(32, 0);
@@ -342,7 +342,7 @@ namespace xml.DHL
             regexContext14.EmptyMsg = null;
             regexContext14.ErrMsg = null;
             regexContext14.RegexExpression = null;
-            regexContext14.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext14.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             usValidate.SetError(txtshphone, regexContext14);
             txtshphone.Location = new System.Drawing.Point(87, 335);
             txtshphone.Name = "txtshphone";
@@ -358,7 +358,7 @@ namespace xml.DHL
             regexContext15.EmptyMsg = null;
             regexContext15.ErrMsg = null;
             regexContext15.RegexExpression = null;
-            regexContext15.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext15.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             regexContext15.ValidateOnTextChanged = false;
             usValidate.SetError(txtRef, regexContext15);
             txtRef.Location = new System.Drawing.Point(75, 12);
@@ -378,7 +378,7 @@ namespace xml.DHL
             regexContext16.EmptyMsg = "请输入货物描述";
             regexContext16.ErrMsg = null;
             regexContext16.RegexExpression = null;
-            regexContext16.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext16.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             usValidate.SetError(txtContents, regexContext16);
             txtContents.Location = new System.Drawing.Point(87, 557);
             txtContents.Name = "txtContents";
@@ -397,7 +397,7 @@ namespace xml.DHL
             regexContext17.EmptyMsg = null;
             regexContext17.ErrMsg = null;
             regexContext17.RegexExpression = null;
-            regexContext17.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext17.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             usValidate.SetError(btnshcode, regexContext17);
             btnshcode.Location = new System.Drawing.Point(453, 77);
             btnshcode.Name = "btnshcode";
@@ -415,7 +415,7 @@ namespace xml.DHL
             regexContext18.EmptyMsg = null;
             regexContext18.ErrMsg = null;
             regexContext18.RegexExpression = null;
-            regexContext18.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext18.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             usValidate.SetError(cbshprovince, regexContext18);
             cbshprovince.Location = new System.Drawing.Point(87, 311);
             cbshprovince.Name = "cbshprovince";
@@ -431,7 +431,7 @@ namespace xml.DHL
             regexContext19.EmptyMsg = null;
             regexContext19.ErrMsg = null;
             regexContext19.RegexExpression = null;
-            regexContext19.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext19.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             usValidate.SetError(txtshname, regexContext19);
             txtshname.Location = new System.Drawing.Point(87, 127);
             txtshname.Name = "txtshname";
@@ -448,7 +448,7 @@ namespace xml.DHL
             regexContext20.EmptyMsg = null;
             regexContext20.ErrMsg = null;
             regexContext20.RegexExpression = null;
-            regexContext20.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext20.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             usValidate.SetError(cbshpostcode, regexContext20);
             cbshpostcode.Location = new System.Drawing.Point(313, 285);
             cbshpostcode.Name = "cbshpostcode";
@@ -465,7 +465,7 @@ namespace xml.DHL
             regexContext21.EmptyMsg = "请输入收件人名";
             regexContext21.ErrMsg = null;
             regexContext21.RegexExpression = null;
-            regexContext21.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext21.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             usValidate.SetError(txtcnname, regexContext21);
             txtcnname.Location = new System.Drawing.Point(614, 101);
             txtcnname.Name = "txtcnname";
@@ -483,7 +483,7 @@ namespace xml.DHL
             regexContext22.EmptyMsg = null;
             regexContext22.ErrMsg = null;
             regexContext22.RegexExpression = null;
-            regexContext22.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext22.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             usValidate.SetError(txtshcity, regexContext22);
             txtshcity.Location = new System.Drawing.Point(87, 285);
             txtshcity.Name = "txtshcity";

@@ -529,7 +529,7 @@ namespace xml.DHL
             regexContext1.EmptyMsg = null;
             regexContext1.ErrMsg = null;
             regexContext1.RegexExpression = null;
-            regexContext1.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext1.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usValidate.SetError(this.ceAllowRestoreDockingLayout, regexContext1);
             this.ceAllowRestoreDockingLayout.Location = new System.Drawing.Point(12, 81);
             this.ceAllowRestoreDockingLayout.Name = "ceAllowRestoreDockingLayout";
@@ -565,7 +565,7 @@ namespace xml.DHL
             regexContext2.EmptyMsg = null;
             regexContext2.ErrMsg = null;
             regexContext2.RegexExpression = null;
-            regexContext2.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext2.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usValidate.SetError(this.checkEdit1, regexContext2);
             this.checkEdit1.Location = new System.Drawing.Point(12, 81);
             this.checkEdit1.Name = "checkEdit1";
@@ -602,7 +602,7 @@ namespace xml.DHL
             regexContext3.EmptyMsg = null;
             regexContext3.ErrMsg = null;
             regexContext3.RegexExpression = null;
-            regexContext3.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext3.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usValidate.SetError(this.ceDefaultEditGridViewInDetailForms, regexContext3);
             this.ceDefaultEditGridViewInDetailForms.Location = new System.Drawing.Point(12, 104);
             this.ceDefaultEditGridViewInDetailForms.Name = "ceDefaultEditGridViewInDetailForms";
@@ -619,7 +619,7 @@ namespace xml.DHL
             regexContext4.EmptyMsg = null;
             regexContext4.ErrMsg = null;
             regexContext4.RegexExpression = null;
-            regexContext4.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext4.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usValidate.SetError(this.sbCancel, regexContext4);
             this.sbCancel.Location = new System.Drawing.Point(287, 273);
             this.sbCancel.Name = "sbCancel";
@@ -636,7 +636,7 @@ namespace xml.DHL
             regexContext5.EmptyMsg = null;
             regexContext5.ErrMsg = null;
             regexContext5.RegexExpression = null;
-            regexContext5.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext5.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usValidate.SetError(this.sbOK, regexContext5);
             this.sbOK.Location = new System.Drawing.Point(193, 273);
             this.sbOK.Name = "sbOK";
@@ -652,7 +652,7 @@ namespace xml.DHL
             regexContext6.EmptyMsg = null;
             regexContext6.ErrMsg = null;
             regexContext6.RegexExpression = null;
-            regexContext6.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext6.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usValidate.SetError(this.ceAllowRestoreGridViewLayout, regexContext6);
             this.ceAllowRestoreGridViewLayout.Location = new System.Drawing.Point(12, 58);
             this.ceAllowRestoreGridViewLayout.Name = "ceAllowRestoreGridViewLayout";
@@ -668,7 +668,7 @@ namespace xml.DHL
             regexContext7.EmptyMsg = null;
             regexContext7.ErrMsg = null;
             regexContext7.RegexExpression = null;
-            regexContext7.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext7.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usValidate.SetError(this.ceAllowRestoreLayoutControlLayout, regexContext7);
             this.ceAllowRestoreLayoutControlLayout.Location = new System.Drawing.Point(12, 35);
             this.ceAllowRestoreLayoutControlLayout.Name = "ceAllowRestoreLayoutControlLayout";
@@ -684,7 +684,7 @@ namespace xml.DHL
             regexContext8.EmptyMsg = null;
             regexContext8.ErrMsg = null;
             regexContext8.RegexExpression = null;
-            regexContext8.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext8.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usValidate.SetError(this.ceAllowRestoreFormLayout, regexContext8);
             this.ceAllowRestoreFormLayout.Location = new System.Drawing.Point(12, 12);
             this.ceAllowRestoreFormLayout.Name = "ceAllowRestoreFormLayout";
@@ -700,7 +700,7 @@ namespace xml.DHL
             regexContext9.EmptyMsg = null;
             regexContext9.ErrMsg = null;
             regexContext9.RegexExpression = null;
-            regexContext9.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext9.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usValidate.SetError(this.sbClearLayouts, regexContext9);
             this.sbClearLayouts.Location = new System.Drawing.Point(12, 225);
             this.sbClearLayouts.Name = "sbClearLayouts";
@@ -844,7 +844,7 @@ namespace xml.DHL
             regexContext10.EmptyMsg = null;
             regexContext10.ErrMsg = null;
             regexContext10.RegexExpression = null;
-            regexContext10.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProvider;
+            regexContext10.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usValidate.SetError(this.checkEdit2, regexContext10);
             this.checkEdit2.Location = new System.Drawing.Point(12, 81);
             this.checkEdit2.Name = "checkEdit2";

@@ -26,7 +26,7 @@ namespace xml.DHL
             layoutControl3.TabIndex = 13;
             layoutControl3.Text = "layoutControl1";
             this.enterNextControlExtender1.SetEnterNext(this.checkEdit3, true);
-            usValidate.SetError(checkEdit3, new GlobalControl.ValidateExtender.RegexContext() { EmptyMsg = null, ErrMsg = null, RegexExpression = null, ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.None });
+            usValidate.SetError(checkEdit3, new GlobalControl.ValidateExtender.RegexContext() { EmptyMsg = null, ErrMsg = null, RegexExpression = null, ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod });
             checkEdit3.Location = new System.Drawing.Point(12, 104);
             checkEdit3.Name = "checkEdit3";
             this.ocrPasteControl1.SetPasteText(this.checkEdit3, true);
@@ -36,7 +36,7 @@ namespace xml.DHL
             checkEdit3.TabIndex = 10;
             simpleButton1.DialogResult = DialogResult.Cancel;
             this.enterNextControlExtender1.SetEnterNext(this.simpleButton1, true);
-            usValidate.SetError(simpleButton1, new GlobalControl.ValidateExtender.RegexContext() { EmptyMsg = null, ErrMsg = null, RegexExpression = null, ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.None });
+            usValidate.SetError(simpleButton1, new GlobalControl.ValidateExtender.RegexContext() { EmptyMsg = null, ErrMsg = null, RegexExpression = null, ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod });
             simpleButton1.Location = new System.Drawing.Point(287, 273);
             simpleButton1.Name = "simpleButton1";
             this.ocrPasteControl1.SetPasteText(this.simpleButton1, true);
@@ -46,7 +46,7 @@ namespace xml.DHL
             simpleButton1.Text = "&Cancel";
             simpleButton2.DialogResult = DialogResult.OK;
             this.enterNextControlExtender1.SetEnterNext(this.simpleButton2, true);
-            usValidate.SetError(simpleButton2, new GlobalControl.ValidateExtender.RegexContext() { EmptyMsg = null, ErrMsg = null, RegexExpression = null, ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.None });
+            usValidate.SetError(simpleButton2, new GlobalControl.ValidateExtender.RegexContext() { EmptyMsg = null, ErrMsg = null, RegexExpression = null, ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod });
             simpleButton2.Location = new System.Drawing.Point(193, 273);
             simpleButton2.Name = "simpleButton2";
             this.ocrPasteControl1.SetPasteText(this.simpleButton2, true);
@@ -55,7 +55,7 @@ namespace xml.DHL
             simpleButton2.TabIndex = 8;
             simpleButton2.Text = "&OK";
             this.enterNextControlExtender1.SetEnterNext(this.checkEdit4, true);
-            usValidate.SetError(checkEdit4, new GlobalControl.ValidateExtender.RegexContext() { EmptyMsg = null, ErrMsg = null, RegexExpression = null, ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.None });
+            usValidate.SetError(checkEdit4, new GlobalControl.ValidateExtender.RegexContext() { EmptyMsg = null, ErrMsg = null, RegexExpression = null, ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod });
             checkEdit4.Location = new System.Drawing.Point(12, 58);
             checkEdit4.Name = "checkEdit4";
             this.ocrPasteControl1.SetPasteText(this.checkEdit4, true);
@@ -64,7 +64,7 @@ namespace xml.DHL
             checkEdit4.StyleController = layoutControl3;
             checkEdit4.TabIndex = 7;
             this.enterNextControlExtender1.SetEnterNext(this.checkEdit5, true);
-            usValidate.SetError(checkEdit5, new GlobalControl.ValidateExtender.RegexContext() { EmptyMsg = null, ErrMsg = null, RegexExpression = null, ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.None });
+            usValidate.SetError(checkEdit5, new GlobalControl.ValidateExtender.RegexContext() { EmptyMsg = null, ErrMsg = null, RegexExpression = null, ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod });
             checkEdit5.Location = new System.Drawing.Point(12, 35);
             checkEdit5.Name = "checkEdit5";
             this.ocrPasteControl1.SetPasteText(this.checkEdit5, true);
@@ -73,7 +73,7 @@ namespace xml.DHL
             checkEdit5.StyleController = layoutControl3;
             checkEdit5.TabIndex = 6;
             this.enterNextControlExtender1.SetEnterNext(this.checkEdit6, true);
-            usValidate.SetError(checkEdit6, new GlobalControl.ValidateExtender.RegexContext() { EmptyMsg = null, ErrMsg = null, RegexExpression = null, ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.None });
+            usValidate.SetError(checkEdit6, new GlobalControl.ValidateExtender.RegexContext() { EmptyMsg = null, ErrMsg = null, RegexExpression = null, ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod });
             checkEdit6.Location = new System.Drawing.Point(12, 12);
             checkEdit6.Name = "checkEdit6";
             this.ocrPasteControl1.SetPasteText(this.checkEdit6, true);
@@ -82,7 +82,7 @@ namespace xml.DHL
             checkEdit6.StyleController = layoutControl3;
             checkEdit6.TabIndex = 5;
             this.enterNextControlExtender1.SetEnterNext(this.simpleButton3, true);
-            usValidate.SetError(simpleButton3, new GlobalControl.ValidateExtender.RegexContext() { EmptyMsg = null, ErrMsg = null, RegexExpression = null, ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.None });
+            usValidate.SetError(simpleButton3, new GlobalControl.ValidateExtender.RegexContext() { EmptyMsg = null, ErrMsg = null, RegexExpression = null, ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod });
             simpleButton3.Location = new System.Drawing.Point(12, 225);
             simpleButton3.Name = "simpleButton3";
             this.ocrPasteControl1.SetPasteText(this.simpleButton3, true);
@@ -176,7 +176,7 @@ namespace xml.DHL
             layoutControlItem19.TextSize = new System.Drawing.Size(0, 0);
             layoutControlItem19.TextVisible = false;
             this.enterNextControlExtender1.SetEnterNext(this.simpleButton5, true);
-            usValidate.SetError(simpleButton5, new GlobalControl.ValidateExtender.RegexContext() { EmptyMsg = null, ErrMsg = null, RegexExpression = null, ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.None });
+            usValidate.SetError(simpleButton5, new GlobalControl.ValidateExtender.RegexContext() { EmptyMsg = null, ErrMsg = null, RegexExpression = null, ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod });
             simpleButton5.DialogResult = DialogResult.OK;
             this.simpleButton5.Location = new System.Drawing.Point(119, 12);
             this.simpleButton5.Name = "simpleButton5";

@@ -37,7 +37,7 @@ namespace xml.DHL {
       regexcontext1.EmptyMsg = null;
       regexcontext1.ErrMsg = null;
       regexcontext1.RegexExpression = null;
-      regexcontext1.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext1.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.comctype, regexcontext1);
       this.comctype.Location = new System.Drawing.Point(614, 401);
       this.comctype.MenuManager = barManager1;
@@ -60,7 +60,7 @@ namespace xml.DHL {
       regexcontext2.EmptyMsg = null;
       regexcontext2.ErrMsg = null;
       regexcontext2.RegexExpression = null;
-      regexcontext2.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext2.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.cbshCode, regexcontext2);
       this.cbshCode.Location = new System.Drawing.Point(87, 77);
       this.cbshCode.MenuManager = barManager1;
@@ -77,7 +77,7 @@ namespace xml.DHL {
       regexcontext3.EmptyMsg = null;
       regexcontext3.ErrMsg = null;
       regexcontext3.RegexExpression = null;
-      regexcontext3.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext3.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.txtreceiver_taxno, regexcontext3);
       this.txtreceiver_taxno.Location = new System.Drawing.Point(614, 351);
       this.txtreceiver_taxno.MenuManager = barManager1;
@@ -92,7 +92,7 @@ namespace xml.DHL {
       regexcontext4.EmptyMsg = null;
       regexcontext4.ErrMsg = null;
       regexcontext4.RegexExpression = null;
-      regexcontext4.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext4.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.txtsender_taxno, regexcontext4);
       this.txtsender_taxno.Location = new System.Drawing.Point(87, 407);
       this.txtsender_taxno.MenuManager = barManager1;
@@ -107,7 +107,7 @@ namespace xml.DHL {
       regexcontext5.EmptyMsg = null;
       regexcontext5.ErrMsg = null;
       regexcontext5.RegexExpression = null;
-      regexcontext5.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext5.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.btnInvoiceFile, regexcontext5);
       this.btnInvoiceFile.Location = new System.Drawing.Point(300, 766);
       this.btnInvoiceFile.MaximumSize = new System.Drawing.Size(0, 20);
@@ -140,7 +140,7 @@ namespace xml.DHL {
       regexcontext6.EmptyMsg = null;
       regexcontext6.ErrMsg = null;
       regexcontext6.RegexExpression = null;
-      regexcontext6.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext6.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.txtreceiver_suburb, regexcontext6);
       this.txtreceiver_suburb.Location = new System.Drawing.Point(794, 229);
       this.txtreceiver_suburb.MenuManager = barManager1;
@@ -161,7 +161,7 @@ namespace xml.DHL {
       regexcontext7.EmptyMsg = null;
       regexcontext7.ErrMsg = null;
       regexcontext7.RegexExpression = null;
-      regexcontext7.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext7.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.specialCountryAlter, regexcontext7);
       this.specialCountryAlter.Location = new System.Drawing.Point(12, 443);
       this.specialCountryAlter.Name = "specialCountryAlter";
@@ -175,7 +175,7 @@ namespace xml.DHL {
       regexcontext8.EmptyMsg = null;
       regexcontext8.ErrMsg = null;
       regexcontext8.RegexExpression = null;
-      regexcontext8.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext8.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.txtreceiver_address, regexcontext8);
       this.txtreceiver_address.Location = new System.Drawing.Point(614, 149);
       this.txtreceiver_address.Name = "txtreceiver_address";
@@ -189,7 +189,7 @@ namespace xml.DHL {
       regexcontext9.EmptyMsg = null;
       regexcontext9.ErrMsg = null;
       regexcontext9.RegexExpression = null;
-      regexcontext9.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext9.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.txtsender_address, regexcontext9);
       this.txtsender_address.Location = new System.Drawing.Point(87, 175);
       this.txtsender_address.Name = "txtsender_address";
@@ -204,7 +204,7 @@ namespace xml.DHL {
       regexcontext10.EmptyMsg = null;
       regexcontext10.ErrMsg = null;
       regexcontext10.RegexExpression = null;
-      regexcontext10.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext10.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.rd_IsVerification, regexcontext10);
       this.rd_IsVerification.Location = new System.Drawing.Point(567, 566);
       this.rd_IsVerification.Name = "rd_IsVerification";
@@ -220,7 +220,7 @@ namespace xml.DHL {
       regexcontext11.EmptyMsg = null;
       regexcontext11.ErrMsg = null;
       regexcontext11.RegexExpression = null;
-      regexcontext11.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext11.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.btnViewPicture, regexcontext11);
       this.btnViewPicture.Location = new System.Drawing.Point(361, 12);
       this.btnViewPicture.MaximumSize = new System.Drawing.Size(32, 0);
@@ -237,7 +237,7 @@ namespace xml.DHL {
       regexcontext12.EmptyMsg = null;
       regexcontext12.ErrMsg = null;
       regexcontext12.RegexExpression = null;
-      regexcontext12.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext12.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.cbshccode, regexcontext12);
       this.cbshccode.Location = new System.Drawing.Point(354, 151);
       this.cbshccode.Name = "cbshccode";
@@ -271,7 +271,7 @@ namespace xml.DHL {
       regexcontext13.EmptyMsg = null;
       regexcontext13.ErrMsg = null;
       regexcontext13.RegexExpression = null;
-      regexcontext13.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext13.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.cbshcontry, regexcontext13);
       this.cbshcontry.Location = new System.Drawing.Point(87, 151);
       this.cbshcontry.Name = "cbshcontry";
@@ -309,7 +309,7 @@ namespace xml.DHL {
       regexcontext14.EmptyMsg = null;
       regexcontext14.ErrMsg = null;
       regexcontext14.RegexExpression = null;
-      regexcontext14.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext14.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.valRemoteArea1, regexcontext14);
       this.valRemoteArea1.IsValidated = null;
       this.valRemoteArea1.layoutControlItem = this.layoutControlItem92;
@@ -328,7 +328,7 @@ namespace xml.DHL {
       regexcontext15.EmptyMsg = "请输入国家二字码";
       regexcontext15.ErrMsg = null;
       regexcontext15.RegexExpression = null;
-      regexcontext15.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext15.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.cbcncode, regexcontext15);
       this.cbcncode.Location = new System.Drawing.Point(1017, 125);
       this.cbcncode.Name = "cbcncode";
@@ -372,7 +372,7 @@ namespace xml.DHL {
       regexcontext16.EmptyMsg = null;
       regexcontext16.ErrMsg = null;
       regexcontext16.RegexExpression = null;
-      regexcontext16.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext16.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.cbcnpostcode, regexcontext16);
       this.cbcnpostcode.Location = new System.Drawing.Point(902, 229);
       this.cbcnpostcode.Name = "cbcnpostcode";
@@ -387,7 +387,7 @@ namespace xml.DHL {
       regexcontext17.EmptyMsg = null;
       regexcontext17.ErrMsg = null;
       regexcontext17.RegexExpression = null;
-      regexcontext17.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext17.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.btnRest, regexcontext17);
       this.btnRest.Location = new System.Drawing.Point(976, 761);
       this.btnRest.Name = "btnRest";
@@ -407,7 +407,7 @@ namespace xml.DHL {
       regexcontext19.EmptyMsg = null;
       regexcontext19.ErrMsg = null;
       regexcontext19.RegexExpression = null;
-      regexcontext19.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext19.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.valCompanyBlackList2, regexcontext19);
       this.valCompanyBlackList2.IsValidate = null;
       this.valCompanyBlackList2.layoutControlItem = this.chipperBlackList;
@@ -433,7 +433,7 @@ namespace xml.DHL {
       regexcontext21.EmptyMsg = "请输入收件人名";
       regexcontext21.ErrMsg = null;
       regexcontext21.RegexExpression = null;
-      regexcontext21.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext21.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.txtcncompany, regexcontext21);
       this.txtcncompany.Location = new System.Drawing.Point(614, 77);
       this.txtcncompany.Name = "txtcncompany";
@@ -453,7 +453,7 @@ namespace xml.DHL {
       regexcontext23.EmptyMsg = null;
       regexcontext23.ErrMsg = null;
       regexcontext23.RegexExpression = null;
-      regexcontext23.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext23.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.ShipperBlackList, regexcontext23);
       this.ShipperBlackList.IsValidate = null;
       this.ShipperBlackList.layoutControlItem = this.layoutControlItem58;
@@ -478,7 +478,7 @@ namespace xml.DHL {
       regexcontext25.EmptyMsg = null;
       regexcontext25.ErrMsg = null;
       regexcontext25.RegexExpression = null;
-      regexcontext25.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext25.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.txtshcomname, regexcontext25);
       this.txtshcomname.Location = new System.Drawing.Point(87, 103);
       this.txtshcomname.Name = "txtshcomname";
@@ -494,7 +494,7 @@ namespace xml.DHL {
       regexcontext26.EmptyMsg = null;
       regexcontext26.ErrMsg = null;
       regexcontext26.RegexExpression = null;
-      regexcontext26.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext26.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.cbcelltype, regexcontext26);
       this.cbcelltype.Location = new System.Drawing.Point(614, 327);
       this.cbcelltype.Name = "cbcelltype";
@@ -516,7 +516,7 @@ namespace xml.DHL {
       regexcontext27.EmptyMsg = null;
       regexcontext27.ErrMsg = null;
       regexcontext27.RegexExpression = null;
-      regexcontext27.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext27.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.cbDeclaredCurrency, regexcontext27);
       this.cbDeclaredCurrency.Location = new System.Drawing.Point(994, 595);
       this.cbDeclaredCurrency.Name = "cbDeclaredCurrency";
@@ -553,7 +553,7 @@ namespace xml.DHL {
       regexcontext28.EmptyMsg = null;
       regexcontext28.ErrMsg = null;
       regexcontext28.RegexExpression = null;
-      regexcontext28.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext28.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.cpcnprovince, regexcontext28);
       this.cpcnprovince.Location = new System.Drawing.Point(614, 255);
       this.cpcnprovince.Name = "cpcnprovince";
@@ -575,7 +575,7 @@ namespace xml.DHL {
       regexcontext29.EmptyMsg = "请选择一个服务类别";
       regexcontext29.ErrMsg = null;
       regexcontext29.RegexExpression = null;
-      regexcontext29.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext29.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.cb_aclass, regexcontext29);
       this.cb_aclass.Location = new System.Drawing.Point(87, 383);
       this.cb_aclass.Name = "cb_aclass";
@@ -597,7 +597,7 @@ namespace xml.DHL {
       regexcontext30.EmptyMsg = null;
       regexcontext30.ErrMsg = null;
       regexcontext30.RegexExpression = null;
-      regexcontext30.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext30.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.txtDeclaredValue, regexcontext30);
       this.txtDeclaredValue.Location = new System.Drawing.Point(567, 595);
       this.txtDeclaredValue.Name = "txtDeclaredValue";
@@ -627,7 +627,7 @@ namespace xml.DHL {
       regexcontext31.EmptyMsg = null;
       regexcontext31.ErrMsg = null;
       regexcontext31.RegexExpression = null;
-      regexcontext31.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext31.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.txtWeight, regexcontext31);
       this.txtWeight.Location = new System.Drawing.Point(87, 533);
       this.txtWeight.Name = "txtWeight";
@@ -657,7 +657,7 @@ namespace xml.DHL {
       regexcontext32.EmptyMsg = null;
       regexcontext32.ErrMsg = null;
       regexcontext32.RegexExpression = null;
-      regexcontext32.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext32.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.txtNumberOfPieces, regexcontext32);
       this.txtNumberOfPieces.Location = new System.Drawing.Point(87, 509);
       this.txtNumberOfPieces.Name = "txtNumberOfPieces";
@@ -686,7 +686,7 @@ namespace xml.DHL {
       regexcontext33.EmptyMsg = null;
       regexcontext33.ErrMsg = null;
       regexcontext33.RegexExpression = null;
-      regexcontext33.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NoShow;
+      regexcontext33.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
       this.usValidate.SetError(this.cargoType, regexcontext33);
       this.cargoType.Location = new System.Drawing.Point(567, 537);
       this.cargoType.Name = "cargoType";

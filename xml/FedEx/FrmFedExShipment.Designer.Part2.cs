@@ -23,7 +23,7 @@ namespace xml.FedEx
             regexContext1.EmptyMsg = null;
             regexContext1.ErrMsg = null;
             regexContext1.RegexExpression = null;
-            regexContext1.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext1.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.btn_Select, regexContext1);
             this.btn_Select.Location = new System.Drawing.Point(787, 43);
             this.btn_Select.Name = "btn_Select";
@@ -42,7 +42,7 @@ namespace xml.FedEx
             regexContext2.EmptyMsg = null;
             regexContext2.ErrMsg = null;
             regexContext2.RegexExpression = null;
-            regexContext2.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext2.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.txt_Fedex_Pre_code1, regexContext2);
             this.txt_Fedex_Pre_code1.Location = new System.Drawing.Point(650, 43);
             this.txt_Fedex_Pre_code1.Name = "txt_Fedex_Pre_code1";
@@ -58,7 +58,7 @@ namespace xml.FedEx
             regexContext3.EmptyMsg = null;
             regexContext3.ErrMsg = null;
             regexContext3.RegexExpression = null;
-            regexContext3.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext3.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.txt_ReferenceNumber1, regexContext3);
             this.txt_ReferenceNumber1.Location = new System.Drawing.Point(482, 43);
             this.txt_ReferenceNumber1.Name = "txt_ReferenceNumber1";
@@ -75,7 +75,7 @@ namespace xml.FedEx
             regexContext4.EmptyMsg = null;
             regexContext4.ErrMsg = null;
             regexContext4.RegexExpression = null;
-            regexContext4.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext4.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.cmd_State, regexContext4);
             this.cmd_State.Location = new System.Drawing.Point(314, 43);
             this.cmd_State.Name = "cmd_State";
@@ -99,7 +99,7 @@ namespace xml.FedEx
             regexContext5.EmptyMsg = null;
             regexContext5.ErrMsg = null;
             regexContext5.RegexExpression = null;
-            regexContext5.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext5.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.dateEdit2, regexContext5);
             this.dateEdit2.Location = new System.Drawing.Point(205, 43);
             this.dateEdit2.Name = "dateEdit2";
@@ -121,7 +121,7 @@ namespace xml.FedEx
             regexContext6.EmptyMsg = null;
             regexContext6.ErrMsg = null;
             regexContext6.RegexExpression = null;
-            regexContext6.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext6.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.dateEdit1, regexContext6);
             this.dateEdit1.Location = new System.Drawing.Point(71, 43);
             this.dateEdit1.Name = "dateEdit1";
@@ -143,7 +143,7 @@ namespace xml.FedEx
             regexContext7.EmptyMsg = null;
             regexContext7.ErrMsg = null;
             regexContext7.RegexExpression = null;
-            regexContext7.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext7.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.txtdg_content_id, regexContext7);
             this.txtdg_content_id.Location = new System.Drawing.Point(83, 529);
             this.txtdg_content_id.Name = "txtdg_content_id";
@@ -193,7 +193,7 @@ namespace xml.FedEx
             regexContext8.EmptyMsg = null;
             regexContext8.ErrMsg = null;
             regexContext8.RegexExpression = null;
-            regexContext8.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext8.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.btnPackage, regexContext8);
             this.btnPackage.Location = new System.Drawing.Point(160, 479);
             this.btnPackage.Name = "btnPackage";
@@ -231,7 +231,7 @@ namespace xml.FedEx
             regexContext9.EmptyMsg = null;
             regexContext9.ErrMsg = null;
             regexContext9.RegexExpression = null;
-            regexContext9.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext9.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.rd_IsVerification, regexContext9);
             this.rd_IsVerification.Location = new System.Drawing.Point(645, 450);
             this.rd_IsVerification.Margin = new System.Windows.Forms.Padding(3, 0, 3, 3);
@@ -391,7 +391,7 @@ namespace xml.FedEx
             regexContext10.EmptyMsg = null;
             regexContext10.ErrMsg = null;
             regexContext10.RegexExpression = null;
-            regexContext10.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext10.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.labelControl7, regexContext10);
             this.labelControl7.Location = new System.Drawing.Point(816, 175);
             this.labelControl7.Name = "labelControl7";
@@ -412,7 +412,7 @@ namespace xml.FedEx
             regexContext11.EmptyMsg = null;
             regexContext11.ErrMsg = null;
             regexContext11.RegexExpression = null;
-            regexContext11.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext11.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.labelControl6, regexContext11);
             this.labelControl6.Location = new System.Drawing.Point(891, 175);
             this.labelControl6.Name = "labelControl6";
@@ -431,7 +431,7 @@ namespace xml.FedEx
             regexContext12.EmptyMsg = null;
             regexContext12.ErrMsg = null;
             regexContext12.RegexExpression = null;
-            regexContext12.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext12.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.cmb_TermsSale, regexContext12);
             this.cmb_TermsSale.Location = new System.Drawing.Point(473, 452);
             this.cmb_TermsSale.MenuManager = this.barManager1;
@@ -458,7 +458,7 @@ namespace xml.FedEx
             regexContext13.EmptyMsg = null;
             regexContext13.ErrMsg = null;
             regexContext13.RegexExpression = null;
-            regexContext13.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext13.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.simpleButton1, regexContext13);
             this.simpleButton1.Location = new System.Drawing.Point(766, 376);
             this.simpleButton1.Name = "simpleButton1";
@@ -477,7 +477,7 @@ namespace xml.FedEx
             regexContext14.EmptyMsg = null;
             regexContext14.ErrMsg = null;
             regexContext14.RegexExpression = null;
-            regexContext14.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext14.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.btn_SavePreQuery, regexContext14);
             this.btn_SavePreQuery.Location = new System.Drawing.Point(866, 400);
             this.btn_SavePreQuery.Name = "btn_SavePreQuery";
@@ -496,7 +496,7 @@ namespace xml.FedEx
             regexContext15.EmptyMsg = null;
             regexContext15.ErrMsg = null;
             regexContext15.RegexExpression = null;
-            regexContext15.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext15.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.txt_Fedex_Pre_code, regexContext15);
             this.txt_Fedex_Pre_code.Location = new System.Drawing.Point(816, 376);
             this.txt_Fedex_Pre_code.Name = "txt_Fedex_Pre_code";
@@ -515,7 +515,7 @@ namespace xml.FedEx
             regexContext16.EmptyMsg = null;
             regexContext16.ErrMsg = null;
             regexContext16.RegexExpression = null;
-            regexContext16.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext16.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.lbl_Account, regexContext16);
             this.lbl_Account.Location = new System.Drawing.Point(382, 455);
             this.lbl_Account.Name = "lbl_Account";
@@ -537,7 +537,7 @@ namespace xml.FedEx
             regexContext17.EmptyMsg = null;
             regexContext17.ErrMsg = null;
             regexContext17.RegexExpression = null;
-            regexContext17.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext17.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.num_Freight, regexContext17);
             this.num_Freight.Location = new System.Drawing.Point(83, 553);
             this.num_Freight.Name = "num_Freight";
@@ -555,7 +555,7 @@ namespace xml.FedEx
             regexContext18.EmptyMsg = null;
             regexContext18.ErrMsg = null;
             regexContext18.RegexExpression = null;
-            regexContext18.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext18.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.btn_RProvince, regexContext18);
             this.btn_RProvince.Location = new System.Drawing.Point(667, 264);
             this.btn_RProvince.Name = "btn_RProvince";
@@ -573,7 +573,7 @@ namespace xml.FedEx
             regexContext19.EmptyMsg = null;
             regexContext19.ErrMsg = null;
             regexContext19.RegexExpression = null;
-            regexContext19.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext19.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.cmb_Purpose, regexContext19);
             this.cmb_Purpose.Location = new System.Drawing.Point(83, 577);
             this.cmb_Purpose.Name = "cmb_Purpose";
@@ -599,7 +599,7 @@ namespace xml.FedEx
             regexContext20.EmptyMsg = null;
             regexContext20.ErrMsg = null;
             regexContext20.RegexExpression = null;
-            regexContext20.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext20.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.txt_Reference02, regexContext20);
             this.txt_Reference02.Location = new System.Drawing.Point(645, 402);
             this.txt_Reference02.Name = "txt_Reference02";
@@ -616,7 +616,7 @@ namespace xml.FedEx
             regexContext21.EmptyMsg = null;
             regexContext21.ErrMsg = null;
             regexContext21.RegexExpression = null;
-            regexContext21.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext21.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.cmb_ReferenceType02, regexContext21);
             this.cmb_ReferenceType02.Location = new System.Drawing.Point(482, 402);
             this.cmb_ReferenceType02.Name = "cmb_ReferenceType02";
@@ -645,7 +645,7 @@ namespace xml.FedEx
             regexContext22.EmptyMsg = null;
             regexContext22.ErrMsg = null;
             regexContext22.RegexExpression = null;
-            regexContext22.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext22.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.chk_CreateXml, regexContext22);
             this.chk_CreateXml.Location = new System.Drawing.Point(823, 776);
             this.chk_CreateXml.Name = "chk_CreateXml";
@@ -662,7 +662,7 @@ namespace xml.FedEx
             regexContext23.EmptyMsg = null;
             regexContext23.ErrMsg = null;
             regexContext23.RegexExpression = null;
-            regexContext23.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext23.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.cmb_ReferenceType01, regexContext23);
             this.cmb_ReferenceType01.Location = new System.Drawing.Point(482, 376);
             this.cmb_ReferenceType01.Name = "cmb_ReferenceType01";
@@ -692,7 +692,7 @@ namespace xml.FedEx
             regexContext24.EmptyMsg = null;
             regexContext24.ErrMsg = null;
             regexContext24.RegexExpression = null;
-            regexContext24.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext24.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.txt_TinNumber, regexContext24);
             this.txt_TinNumber.Location = new System.Drawing.Point(450, 338);
             this.txt_TinNumber.Name = "txt_TinNumber";
@@ -719,7 +719,7 @@ namespace xml.FedEx
             regexContext25.EmptyMsg = null;
             regexContext25.ErrMsg = null;
             regexContext25.RegexExpression = null;
-            regexContext25.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext25.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.chk_PrintLabel, regexContext25);
             this.chk_PrintLabel.Location = new System.Drawing.Point(826, 74);
             this.chk_PrintLabel.Name = "chk_PrintLabel";
@@ -736,7 +736,7 @@ namespace xml.FedEx
             regexContext26.EmptyMsg = null;
             regexContext26.ErrMsg = null;
             regexContext26.RegexExpression = null;
-            regexContext26.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext26.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.chk_PrintInvoice, regexContext26);
             this.chk_PrintInvoice.Location = new System.Drawing.Point(826, 97);
             this.chk_PrintInvoice.Name = "chk_PrintInvoice";
@@ -753,7 +753,7 @@ namespace xml.FedEx
             regexContext27.EmptyMsg = null;
             regexContext27.ErrMsg = null;
             regexContext27.RegexExpression = null;
-            regexContext27.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext27.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.btn_rBook, regexContext27);
             this.btn_rBook.Location = new System.Drawing.Point(752, 82);
             this.btn_rBook.Name = "btn_rBook";
@@ -771,7 +771,7 @@ namespace xml.FedEx
             regexContext28.EmptyMsg = null;
             regexContext28.ErrMsg = null;
             regexContext28.RegexExpression = null;
-            regexContext28.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext28.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.btn_sbook, regexContext28);
             this.btn_sbook.Location = new System.Drawing.Point(276, 74);
             this.btn_sbook.Name = "btn_sbook";
@@ -789,7 +789,7 @@ namespace xml.FedEx
             regexContext29.EmptyMsg = null;
             regexContext29.ErrMsg = null;
             regexContext29.RegexExpression = null;
-            regexContext29.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext29.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.btn_AddressBook, regexContext29);
             this.btn_AddressBook.Location = new System.Drawing.Point(826, 130);
             this.btn_AddressBook.MinimumSize = new System.Drawing.Size(0, 41);
@@ -809,7 +809,7 @@ namespace xml.FedEx
             regexContext30.EmptyMsg = null;
             regexContext30.ErrMsg = null;
             regexContext30.RegexExpression = null;
-            regexContext30.ShowMethod = ValidateShowMethod.ErrorImg;
+            regexContext30.ShowMethod = ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.btn_Reset, regexContext30);
             this.btn_Reset.Location = new System.Drawing.Point(826, 227);
             this.btn_Reset.MinimumSize = new System.Drawing.Size(0, 47);

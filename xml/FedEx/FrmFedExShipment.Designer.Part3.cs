@@ -177,7 +177,7 @@ namespace xml.FedEx
             regexContext69.EmptyMsg = null;
             regexContext69.ErrMsg = null;
             regexContext69.RegexExpression = null;
-            regexContext69.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext69.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.txt_Reference01, regexContext69);
             this.txt_Reference01.Location = new System.Drawing.Point(645, 376);
             this.txt_Reference01.Name = "txt_Reference01";
@@ -191,7 +191,7 @@ namespace xml.FedEx
             regexContext70.EmptyMsg = null;
             regexContext70.ErrMsg = null;
             regexContext70.RegexExpression = null;
-            regexContext70.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext70.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.chk_Residential, regexContext70);
             this.chk_Residential.Location = new System.Drawing.Point(671, 338);
             this.chk_Residential.Name = "chk_Residential";
@@ -206,7 +206,7 @@ namespace xml.FedEx
             regexContext71.EmptyMsg = null;
             regexContext71.ErrMsg = null;
             regexContext71.RegexExpression = null;
-            regexContext71.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext71.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.cmb_Currency, regexContext71);
             this.cmb_Currency.Location = new System.Drawing.Point(248, 505);
             this.cmb_Currency.Name = "cmb_Currency";
@@ -289,7 +289,7 @@ namespace xml.FedEx
             regexContext72.EmptyMsg = null;
             regexContext72.ErrMsg = null;
             regexContext72.RegexExpression = null;
-            regexContext72.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext72.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.num_Customs, regexContext72);
             this.num_Customs.Location = new System.Drawing.Point(83, 505);
             this.num_Customs.Name = "num_Customs";
@@ -308,7 +308,7 @@ namespace xml.FedEx
             regexContext73.ErrMsg = null;
             regexContext73.ExtenderEvent = this.usValExtEvent1;
             regexContext73.RegexExpression = null;
-            regexContext73.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext73.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.num_Weight, regexContext73);
             this.num_Weight.Location = new System.Drawing.Point(299, 479);
             this.num_Weight.Name = "num_Weight";
@@ -328,7 +328,7 @@ namespace xml.FedEx
             regexContext74.ErrMsg = null;
             regexContext74.ExtenderEvent = this.usValExtEvent1;
             regexContext74.RegexExpression = "至少1件";
-            regexContext74.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext74.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.num_PackageCount, regexContext74);
             this.num_PackageCount.Location = new System.Drawing.Point(83, 479);
             this.num_PackageCount.Name = "num_PackageCount";
@@ -348,7 +348,7 @@ namespace xml.FedEx
             regexContext75.EmptyMsg = null;
             regexContext75.ErrMsg = null;
             regexContext75.RegexExpression = null;
-            regexContext75.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext75.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.cmb_DutiesThAccount, regexContext75);
             this.cmb_DutiesThAccount.Location = new System.Drawing.Point(121, 673);
             this.cmb_DutiesThAccount.Name = "cmb_DutiesThAccount";
@@ -364,7 +364,7 @@ namespace xml.FedEx
             regexContext76.EmptyMsg = null;
             regexContext76.ErrMsg = null;
             regexContext76.RegexExpression = null;
-            regexContext76.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext76.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.cmb_PaymentThAccount, regexContext76);
             this.cmb_PaymentThAccount.Location = new System.Drawing.Point(121, 625);
             this.cmb_PaymentThAccount.Name = "cmb_PaymentThAccount";
@@ -380,7 +380,7 @@ namespace xml.FedEx
             regexContext77.EmptyMsg = null;
             regexContext77.ErrMsg = null;
             regexContext77.RegexExpression = null;
-            regexContext77.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext77.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.cmb_DutiesPayment, regexContext77);
             this.cmb_DutiesPayment.Location = new System.Drawing.Point(109, 649);
             this.cmb_DutiesPayment.Name = "cmb_DutiesPayment";
@@ -400,7 +400,7 @@ namespace xml.FedEx
             regexContext78.EmptyMsg = null;
             regexContext78.ErrMsg = null;
             regexContext78.RegexExpression = null;
-            regexContext78.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext78.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.cmb_PaymentType, regexContext78);
             this.cmb_PaymentType.Location = new System.Drawing.Point(109, 601);
             this.cmb_PaymentType.Name = "cmb_PaymentType";
@@ -420,7 +420,7 @@ namespace xml.FedEx
             regexContext79.EmptyMsg = null;
             regexContext79.ErrMsg = null;
             regexContext79.RegexExpression = null;
-            regexContext79.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext79.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.txt_rPostalCode, regexContext79);
             this.txt_rPostalCode.Location = new System.Drawing.Point(450, 314);
             this.txt_rPostalCode.Name = "txt_rPostalCode";
@@ -434,7 +434,7 @@ namespace xml.FedEx
             regexContext80.EmptyMsg = "必填";
             regexContext80.ErrMsg = null;
             regexContext80.RegexExpression = null;
-            regexContext80.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext80.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.txt_rPersonName, regexContext80);
             this.txt_rPersonName.Location = new System.Drawing.Point(450, 108);
             this.txt_rPersonName.Name = "txt_rPersonName";
@@ -449,7 +449,7 @@ namespace xml.FedEx
             regexContext81.EmptyMsg = "必填";
             regexContext81.ErrMsg = null;
             regexContext81.RegexExpression = null;
-            regexContext81.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext81.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.txt_rCity, regexContext81);
             this.txt_rCity.Location = new System.Drawing.Point(450, 290);
             this.txt_rCity.Name = "txt_rCity";
@@ -462,7 +462,7 @@ namespace xml.FedEx
             regexContext82.EmptyMsg = null;
             regexContext82.ErrMsg = null;
             regexContext82.RegexExpression = null;
-            regexContext82.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext82.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.txt_sPostalCode, regexContext82);
             this.txt_sPostalCode.Location = new System.Drawing.Point(83, 304);
             this.txt_sPostalCode.Name = "txt_sPostalCode";
@@ -475,7 +475,7 @@ namespace xml.FedEx
             regexContext83.EmptyMsg = null;
             regexContext83.ErrMsg = null;
             regexContext83.RegexExpression = null;
-            regexContext83.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext83.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.txt_rStateOrProvinceCode, regexContext83);
             this.txt_rStateOrProvinceCode.Location = new System.Drawing.Point(450, 264);
             this.txt_rStateOrProvinceCode.Name = "txt_rStateOrProvinceCode";
@@ -491,7 +491,7 @@ namespace xml.FedEx
             regexContext84.EmptyMsg = "必填";
             regexContext84.ErrMsg = null;
             regexContext84.RegexExpression = null;
-            regexContext84.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext84.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.txt_sCity, regexContext84);
             this.txt_sCity.Location = new System.Drawing.Point(83, 280);
             this.txt_sCity.Name = "txt_sCity";
@@ -504,7 +504,7 @@ namespace xml.FedEx
             regexContext85.EmptyMsg = null;
             regexContext85.ErrMsg = null;
             regexContext85.RegexExpression = null;
-            regexContext85.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext85.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.btn_SearchR, regexContext85);
             this.btn_SearchR.Location = new System.Drawing.Point(668, 238);
             this.btn_SearchR.Name = "btn_SearchR";
@@ -520,7 +520,7 @@ namespace xml.FedEx
             regexContext86.EmptyMsg = null;
             regexContext86.ErrMsg = null;
             regexContext86.RegexExpression = null;
-            regexContext86.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext86.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.txt_sStateOrProvinceCode, regexContext86);
             this.txt_sStateOrProvinceCode.Location = new System.Drawing.Point(83, 256);
             this.txt_sStateOrProvinceCode.Name = "txt_sStateOrProvinceCode";
@@ -533,7 +533,7 @@ namespace xml.FedEx
             regexContext87.EmptyMsg = null;
             regexContext87.ErrMsg = null;
             regexContext87.RegexExpression = null;
-            regexContext87.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext87.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.btn_SearchS, regexContext87);
             this.btn_SearchS.Location = new System.Drawing.Point(271, 230);
             this.btn_SearchS.Name = "btn_SearchS";
@@ -550,7 +550,7 @@ namespace xml.FedEx
             regexContext88.EmptyMsg = "必填";
             regexContext88.ErrMsg = null;
             regexContext88.RegexExpression = null;
-            regexContext88.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext88.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.txt_rCompanyName, regexContext88);
             this.txt_rCompanyName.Location = new System.Drawing.Point(450, 82);
             this.txt_rCompanyName.Name = "txt_rCompanyName";
@@ -565,7 +565,7 @@ namespace xml.FedEx
             regexContext89.EmptyMsg = "公司不能为空";
             regexContext89.ErrMsg = null;
             regexContext89.RegexExpression = null;
-            regexContext89.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext89.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.txt_sCompanyName, regexContext89);
             this.txt_sCompanyName.Location = new System.Drawing.Point(83, 74);
             this.txt_sCompanyName.Name = "txt_sCompanyName";
@@ -580,7 +580,7 @@ namespace xml.FedEx
             regexContext90.EmptyMsg = "必填";
             regexContext90.ErrMsg = null;
             regexContext90.RegexExpression = null;
-            regexContext90.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext90.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.txt_rPhoneNumber, regexContext90);
             this.txt_rPhoneNumber.Location = new System.Drawing.Point(450, 132);
             this.txt_rPhoneNumber.Name = "txt_rPhoneNumber";
@@ -595,7 +595,7 @@ namespace xml.FedEx
             regexContext91.EmptyMsg = "必填";
             regexContext91.ErrMsg = null;
             regexContext91.RegexExpression = null;
-            regexContext91.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext91.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.txt_sPhoneNumber, regexContext91);
             this.txt_sPhoneNumber.Location = new System.Drawing.Point(83, 124);
             this.txt_sPhoneNumber.Name = "txt_sPhoneNumber";
@@ -609,7 +609,7 @@ namespace xml.FedEx
             regexContext92.EmptyMsg = null;
             regexContext92.ErrMsg = null;
             regexContext92.RegexExpression = null;
-            regexContext92.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext92.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.btn_submit, regexContext92);
             this.btn_submit.Location = new System.Drawing.Point(826, 288);
             this.btn_submit.MinimumSize = new System.Drawing.Size(0, 47);
@@ -627,7 +627,7 @@ namespace xml.FedEx
             regexContext93.EmptyMsg = "必填";
             regexContext93.ErrMsg = null;
             regexContext93.RegexExpression = null;
-            regexContext93.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext93.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.txt_sPersonName, regexContext93);
             this.txt_sPersonName.Location = new System.Drawing.Point(83, 100);
             this.txt_sPersonName.Name = "txt_sPersonName";
@@ -642,7 +642,7 @@ namespace xml.FedEx
             regexContext94.EmptyMsg = "必填";
             regexContext94.ErrMsg = "必填";
             regexContext94.RegexExpression = "^(?!请选择账号).*$";
-            regexContext94.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext94.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.cmb_AccountNumber, regexContext94);
             this.cmb_AccountNumber.Location = new System.Drawing.Point(83, 455);
             this.cmb_AccountNumber.Name = "cmb_AccountNumber";
@@ -666,7 +666,7 @@ namespace xml.FedEx
             regexContext95.EmptyMsg = null;
             regexContext95.ErrMsg = null;
             regexContext95.RegexExpression = null;
-            regexContext95.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext95.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.cmb_sCountryCode, regexContext95);
             this.cmb_sCountryCode.Location = new System.Drawing.Point(83, 230);
             this.cmb_sCountryCode.Name = "cmb_sCountryCode";
@@ -713,7 +713,7 @@ namespace xml.FedEx
             regexContext96.EmptyMsg = null;
             regexContext96.ErrMsg = null;
             regexContext96.RegexExpression = null;
-            regexContext96.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext96.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.cmb_rCountryCode, regexContext96);
             this.cmb_rCountryCode.Location = new System.Drawing.Point(450, 238);
             this.cmb_rCountryCode.Name = "cmb_rCountryCode";
@@ -760,7 +760,7 @@ namespace xml.FedEx
             regexContext97.EmptyMsg = null;
             regexContext97.ErrMsg = null;
             regexContext97.RegexExpression = null;
-            regexContext97.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext97.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.cmb_PackagingType, regexContext97);
             this.cmb_PackagingType.Location = new System.Drawing.Point(83, 431);
             this.cmb_PackagingType.Name = "cmb_PackagingType";
@@ -785,7 +785,7 @@ namespace xml.FedEx
             regexContext98.EmptyMsg = null;
             regexContext98.ErrMsg = null;
             regexContext98.RegexExpression = null;
-            regexContext98.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext98.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.cmb_ServiceType, regexContext98);
             this.cmb_ServiceType.Location = new System.Drawing.Point(83, 407);
             this.cmb_ServiceType.Name = "cmb_ServiceType";
@@ -810,7 +810,7 @@ namespace xml.FedEx
             regexContext99.EmptyMsg = null;
             regexContext99.ErrMsg = null;
             regexContext99.RegexExpression = null;
-            regexContext99.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext99.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.txt_SpecialInstructions, regexContext99);
             this.txt_SpecialInstructions.Location = new System.Drawing.Point(473, 426);
             this.txt_SpecialInstructions.Name = "txt_SpecialInstructions";
@@ -826,7 +826,7 @@ namespace xml.FedEx
             regexContext100.EmptyMsg = null;
             regexContext100.ErrMsg = null;
             regexContext100.RegexExpression = null;
-            regexContext100.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext100.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.txt_DeclarationStatement, regexContext100);
             this.txt_DeclarationStatement.Location = new System.Drawing.Point(645, 426);
             this.txt_DeclarationStatement.Name = "txt_DeclarationStatement";
@@ -842,7 +842,7 @@ namespace xml.FedEx
             regexContext101.EmptyMsg = null;
             regexContext101.ErrMsg = null;
             regexContext101.RegexExpression = null;
-            regexContext101.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ByTip;
+            regexContext101.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.txt_sStreetLines1, regexContext101);
             this.txt_sStreetLines1.Location = new System.Drawing.Point(83, 148);
             this.txt_sStreetLines1.Name = "txt_sStreetLines1";

@@ -43,7 +43,7 @@ namespace xml.FedEx
             regexContext40.EmptyMsg = null;
             regexContext40.ErrMsg = null;
             regexContext40.RegexExpression = null;
-            regexContext40.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.None;
+            regexContext40.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.txt_rStreetLines1, regexContext40);
             this.txt_rStreetLines1.Location = new System.Drawing.Point(450, 156);
             this.txt_rStreetLines1.Name = "txt_rStreetLines1";
@@ -59,7 +59,7 @@ namespace xml.FedEx
             regexContext41.EmptyMsg = null;
             regexContext41.ErrMsg = null;
             regexContext41.RegexExpression = null;
-            regexContext41.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.None;
+            regexContext41.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.btn_SoldTo, regexContext41);
             this.btn_SoldTo.Location = new System.Drawing.Point(736, 338);
             this.btn_SoldTo.Name = "btn_SoldTo";

@@ -982,7 +982,7 @@ namespace xml.FedEx
             regexContext1.EmptyMsg = null;
             regexContext1.ErrMsg = null;
             regexContext1.RegexExpression = null;
-            regexContext1.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.IntelligentForeColor;
+            regexContext1.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.checkEdit1, regexContext1);
             this.checkEdit1.Location = new System.Drawing.Point(895, 43);
             this.checkEdit1.Name = "checkEdit1";
@@ -999,7 +999,7 @@ namespace xml.FedEx
             regexContext2.EmptyMsg = null;
             regexContext2.ErrMsg = null;
             regexContext2.RegexExpression = null;
-            regexContext2.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.IntelligentForeColor;
+            regexContext2.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             this.usDXValExt1.SetError(this.btn_Del, regexContext2);
             this.btn_Del.Location = new System.Drawing.Point(848, 43);
             this.btn_Del.Name = "btn_Del";

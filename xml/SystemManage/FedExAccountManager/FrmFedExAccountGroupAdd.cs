@@ -196,7 +196,7 @@ namespace xml.SystemManage.FedExAccountManager
 			regexContext.EmptyMsg = null;
 			regexContext.ErrMsg = null;
 			regexContext.RegexExpression = null;
-			regexContext.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.None;
+			regexContext.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
 			userDXValidateExtender1.SetError(btn_Cancel, regexContext);
 			btn_Cancel.Location = new System.Drawing.Point(269, 219);
 			btn_Cancel.Name = "btn_Cancel";
@@ -207,7 +207,7 @@ namespace xml.SystemManage.FedExAccountManager
 			regexContext2.EmptyMsg = null;
 			regexContext2.ErrMsg = null;
 			regexContext2.RegexExpression = null;
-			regexContext2.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.None;
+			regexContext2.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
 			userDXValidateExtender1.SetError(btn_Save, regexContext2);
 			btn_Save.Location = new System.Drawing.Point(19, 219);
 			btn_Save.Name = "btn_Save";
@@ -219,7 +219,7 @@ namespace xml.SystemManage.FedExAccountManager
 			regexContext3.EmptyMsg = null;
 			regexContext3.ErrMsg = null;
 			regexContext3.RegexExpression = null;
-			regexContext3.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.None;
+			regexContext3.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
 			userDXValidateExtender1.SetError(chk_IsStop, regexContext3);
 			chk_IsStop.Location = new System.Drawing.Point(19, 182);
 			chk_IsStop.Name = "chk_IsStop";
@@ -231,7 +231,7 @@ namespace xml.SystemManage.FedExAccountManager
 			regexContext4.EmptyMsg = "必填";
 			regexContext4.ErrMsg = null;
 			regexContext4.RegexExpression = null;
-			regexContext4.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.None;
+			regexContext4.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
 			userDXValidateExtender1.SetError(memo_Description, regexContext4);
 			memo_Description.Location = new System.Drawing.Point(75, 36);
 			memo_Description.Name = "memo_Description";
@@ -243,7 +243,7 @@ namespace xml.SystemManage.FedExAccountManager
 			regexContext5.EmptyMsg = "必填";
 			regexContext5.ErrMsg = null;
 			regexContext5.RegexExpression = null;
-			regexContext5.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.None;
+			regexContext5.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
 			userDXValidateExtender1.SetError(txt_FedExGroupCode, regexContext5);
 			txt_FedExGroupCode.Location = new System.Drawing.Point(75, 12);
 			txt_FedExGroupCode.Name = "txt_FedExGroupCode";

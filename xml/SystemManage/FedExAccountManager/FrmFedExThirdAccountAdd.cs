@@ -529,7 +529,7 @@ namespace xml.SystemManage.FedExAccountManager
 			regexContext.EmptyMsg = "公司不能为空";
 			regexContext.ErrMsg = null;
 			regexContext.RegexExpression = null;
-			regexContext.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Text;
+			regexContext.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
 			userDXValidateExtender1.SetError(txt_CompanyName, regexContext);
 			txt_CompanyName.Location = new System.Drawing.Point(75, 68);
 			txt_CompanyName.Name = "txt_CompanyName";
@@ -568,7 +568,7 @@ namespace xml.SystemManage.FedExAccountManager
 			regexContext2.EmptyMsg = null;
 			regexContext2.ErrMsg = null;
 			regexContext2.RegexExpression = null;
-			regexContext2.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Text;
+			regexContext2.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
 			userDXValidateExtender1.SetError(lbl_Id, regexContext2);
 			lbl_Id.Location = new System.Drawing.Point(241, 286);
 			lbl_Id.Name = "lbl_Id";
@@ -579,7 +579,7 @@ namespace xml.SystemManage.FedExAccountManager
 			regexContext3.EmptyMsg = null;
 			regexContext3.ErrMsg = null;
 			regexContext3.RegexExpression = null;
-			regexContext3.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Text;
+			regexContext3.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
 			userDXValidateExtender1.SetError(btn_Edit, regexContext3);
 			btn_Edit.Location = new System.Drawing.Point(34, 427);
 			btn_Edit.Name = "btn_Edit";
@@ -591,7 +591,7 @@ namespace xml.SystemManage.FedExAccountManager
 			regexContext4.EmptyMsg = null;
 			regexContext4.ErrMsg = null;
 			regexContext4.RegexExpression = null;
-			regexContext4.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Text;
+			regexContext4.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
 			userDXValidateExtender1.SetError(chk_BestWidth, regexContext4);
 			chk_BestWidth.Location = new System.Drawing.Point(34, 319);
 			chk_BestWidth.Name = "chk_BestWidth";
@@ -603,7 +603,7 @@ namespace xml.SystemManage.FedExAccountManager
 			regexContext5.EmptyMsg = null;
 			regexContext5.ErrMsg = null;
 			regexContext5.RegexExpression = null;
-			regexContext5.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Text;
+			regexContext5.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
 			userDXValidateExtender1.SetError(btn_Refrush, regexContext5);
 			btn_Refrush.Location = new System.Drawing.Point(169, 319);
 			btn_Refrush.Name = "btn_Refrush";
@@ -615,7 +615,7 @@ namespace xml.SystemManage.FedExAccountManager
 			regexContext6.EmptyMsg = null;
 			regexContext6.ErrMsg = null;
 			regexContext6.RegexExpression = null;
-			regexContext6.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Text;
+			regexContext6.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
 			userDXValidateExtender1.SetError(btn_Clear, regexContext6);
 			btn_Clear.Location = new System.Drawing.Point(34, 355);
 			btn_Clear.Name = "btn_Clear";
@@ -627,7 +627,7 @@ namespace xml.SystemManage.FedExAccountManager
 			regexContext7.EmptyMsg = null;
 			regexContext7.ErrMsg = null;
 			regexContext7.RegexExpression = null;
-			regexContext7.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Text;
+			regexContext7.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
 			userDXValidateExtender1.SetError(btn_Delete, regexContext7);
 			btn_Delete.Location = new System.Drawing.Point(34, 463);
 			btn_Delete.Name = "btn_Delete";
@@ -712,7 +712,7 @@ namespace xml.SystemManage.FedExAccountManager
 			regexContext8.EmptyMsg = null;
 			regexContext8.ErrMsg = null;
 			regexContext8.RegexExpression = null;
-			regexContext8.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Text;
+			regexContext8.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
 			userDXValidateExtender1.SetError(chk_isStop, regexContext8);
 			chk_isStop.Location = new System.Drawing.Point(27, 286);
 			chk_isStop.Name = "chk_isStop";
@@ -723,7 +723,7 @@ namespace xml.SystemManage.FedExAccountManager
 			regexContext9.EmptyMsg = null;
 			regexContext9.ErrMsg = null;
 			regexContext9.RegexExpression = null;
-			regexContext9.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Text;
+			regexContext9.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
 			userDXValidateExtender1.SetError(btn_Search, regexContext9);
 			btn_Search.Location = new System.Drawing.Point(299, 140);
 			btn_Search.Name = "btn_Search";
@@ -735,7 +735,7 @@ namespace xml.SystemManage.FedExAccountManager
 			regexContext10.EmptyMsg = null;
 			regexContext10.ErrMsg = null;
 			regexContext10.RegexExpression = null;
-			regexContext10.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Text;
+			regexContext10.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
 			userDXValidateExtender1.SetError(txt_PostalCode, regexContext10);
 			txt_PostalCode.Location = new System.Drawing.Point(75, 214);
 			txt_PostalCode.Name = "txt_PostalCode";
@@ -744,7 +744,7 @@ namespace xml.SystemManage.FedExAccountManager
 			txt_PostalCode.TabIndex = 16;
 			regexContext11.ErrMsg = null;
 			regexContext11.RegexExpression = null;
-			regexContext11.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Text;
+			regexContext11.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
 			userDXValidateExtender1.SetError(txt_City, regexContext11);
 			txt_City.Location = new System.Drawing.Point(75, 190);
 			txt_City.Name = "txt_City";
@@ -754,7 +754,7 @@ namespace xml.SystemManage.FedExAccountManager
 			regexContext12.EmptyMsg = null;
 			regexContext12.ErrMsg = null;
 			regexContext12.RegexExpression = null;
-			regexContext12.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Text;
+			regexContext12.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
 			userDXValidateExtender1.SetError(txt_StateOrProvinceCode, regexContext12);
 			txt_StateOrProvinceCode.Location = new System.Drawing.Point(75, 166);
 			txt_StateOrProvinceCode.Name = "txt_StateOrProvinceCode";
@@ -765,7 +765,7 @@ namespace xml.SystemManage.FedExAccountManager
 			regexContext13.EmptyMsg = null;
 			regexContext13.ErrMsg = null;
 			regexContext13.RegexExpression = null;
-			regexContext13.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Text;
+			regexContext13.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
 			userDXValidateExtender1.SetError(btn_Exit, regexContext13);
 			btn_Exit.Location = new System.Drawing.Point(34, 499);
 			btn_Exit.Name = "btn_Exit";
@@ -776,7 +776,7 @@ namespace xml.SystemManage.FedExAccountManager
 			regexContext14.EmptyMsg = null;
 			regexContext14.ErrMsg = null;
 			regexContext14.RegexExpression = null;
-			regexContext14.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Text;
+			regexContext14.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
 			userDXValidateExtender1.SetError(btn_Add, regexContext14);
 			btn_Add.Location = new System.Drawing.Point(34, 391);
 			btn_Add.Name = "btn_Add";
@@ -788,7 +788,7 @@ namespace xml.SystemManage.FedExAccountManager
 			regexContext15.EmptyMsg = null;
 			regexContext15.ErrMsg = null;
 			regexContext15.RegexExpression = null;
-			regexContext15.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Text;
+			regexContext15.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
 			userDXValidateExtender1.SetError(txt_StreetLine2, regexContext15);
 			txt_StreetLine2.Location = new System.Drawing.Point(75, 262);
 			txt_StreetLine2.Name = "txt_StreetLine2";
@@ -797,7 +797,7 @@ namespace xml.SystemManage.FedExAccountManager
 			txt_StreetLine2.TabIndex = 10;
 			regexContext16.ErrMsg = null;
 			regexContext16.RegexExpression = null;
-			regexContext16.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Text;
+			regexContext16.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
 			userDXValidateExtender1.SetError(txt_StreetLine1, regexContext16);
 			txt_StreetLine1.Location = new System.Drawing.Point(75, 238);
 			txt_StreetLine1.Name = "txt_StreetLine1";
@@ -806,7 +806,7 @@ namespace xml.SystemManage.FedExAccountManager
 			txt_StreetLine1.TabIndex = 9;
 			regexContext17.ErrMsg = null;
 			regexContext17.RegexExpression = null;
-			regexContext17.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Text;
+			regexContext17.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
 			userDXValidateExtender1.SetError(txt_PhoneNumber, regexContext17);
 			txt_PhoneNumber.Location = new System.Drawing.Point(75, 116);
 			txt_PhoneNumber.Name = "txt_PhoneNumber";
@@ -815,7 +815,7 @@ namespace xml.SystemManage.FedExAccountManager
 			txt_PhoneNumber.TabIndex = 8;
 			regexContext18.ErrMsg = null;
 			regexContext18.RegexExpression = null;
-			regexContext18.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Text;
+			regexContext18.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
 			userDXValidateExtender1.SetError(txt_PersonName, regexContext18);
 			txt_PersonName.Location = new System.Drawing.Point(75, 92);
 			txt_PersonName.Name = "txt_PersonName";
@@ -827,7 +827,7 @@ namespace xml.SystemManage.FedExAccountManager
 			regexContext19.EmptyMsg = "账号不能为空";
 			regexContext19.ErrMsg = null;
 			regexContext19.RegexExpression = null;
-			regexContext19.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Text;
+			regexContext19.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
 			userDXValidateExtender1.SetError(txt_AccountNumber, regexContext19);
 			txt_AccountNumber.Location = new System.Drawing.Point(75, 44);
 			txt_AccountNumber.Name = "txt_AccountNumber";
@@ -839,7 +839,7 @@ namespace xml.SystemManage.FedExAccountManager
 			regexContext20.EmptyMsg = null;
 			regexContext20.ErrMsg = null;
 			regexContext20.RegexExpression = null;
-			regexContext20.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.Text;
+			regexContext20.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
 			userDXValidateExtender1.SetError(cmb_CountryCode, regexContext20);
 			cmb_CountryCode.Location = new System.Drawing.Point(75, 140);
 			cmb_CountryCode.Name = "cmb_CountryCode";

@@ -181,7 +181,7 @@ namespace xml.Manage.Shipping.Shipper
             regexContext1.EmptyMsg = null;
             regexContext1.ErrMsg = null;
             regexContext1.RegexExpression = null;
-            regexContext1.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NONE;
+            regexContext1.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             userValidateExtender1.SetError(txtshphone, regexContext1);
             txtshphone.Location = new System.Drawing.Point(96, 321);
             txtshphone.Name = "txtshphone";
@@ -199,7 +199,7 @@ namespace xml.Manage.Shipping.Shipper
             regexContext2.EmptyMsg = null;
             regexContext2.ErrMsg = null;
             regexContext2.RegexExpression = null;
-            regexContext2.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NONE;
+            regexContext2.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             userValidateExtender1.SetError(txtshemail, regexContext2);
             txtshemail.Location = new System.Drawing.Point(96, 296);
             txtshemail.Name = "txtshemail";
@@ -217,7 +217,7 @@ namespace xml.Manage.Shipping.Shipper
             regexContext3.EmptyMsg = null;
             regexContext3.ErrMsg = null;
             regexContext3.RegexExpression = null;
-            regexContext3.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NONE;
+            regexContext3.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             userValidateExtender1.SetError(txtcontact, regexContext3);
             txtcontact.Location = new System.Drawing.Point(96, 90);
             txtcontact.Name = "txtcontact";
@@ -235,7 +235,7 @@ namespace xml.Manage.Shipping.Shipper
             regexContext4.EmptyMsg = null;
             regexContext4.ErrMsg = null;
             regexContext4.RegexExpression = null;
-            regexContext4.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NONE;
+            regexContext4.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             userValidateExtender1.SetError(txtshcity, regexContext4);
             txtshcity.Location = new System.Drawing.Point(96, 245);
             txtshcity.Name = "txtshcity";
@@ -280,7 +280,7 @@ namespace xml.Manage.Shipping.Shipper
             regexContext5.EmptyMsg = null;
             regexContext5.ErrMsg = null;
             regexContext5.RegexExpression = null;
-            regexContext5.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NONE;
+            regexContext5.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             userValidateExtender1.SetError(txtshaddr3, regexContext5);
             txtshaddr3.Location = new System.Drawing.Point(96, 219);
             txtshaddr3.Name = "txtshaddr3";
@@ -289,7 +289,7 @@ namespace xml.Manage.Shipping.Shipper
             regexContext6.EmptyMsg = null;
             regexContext6.ErrMsg = null;
             regexContext6.RegexExpression = null;
-            regexContext6.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NONE;
+            regexContext6.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             userValidateExtender1.SetError(txtshaddr2, regexContext6);
             txtshaddr2.Location = new System.Drawing.Point(96, 193);
             txtshaddr2.Name = "txtshaddr2";
@@ -298,7 +298,7 @@ namespace xml.Manage.Shipping.Shipper
             regexContext7.EmptyMsg = null;
             regexContext7.ErrMsg = null;
             regexContext7.RegexExpression = null;
-            regexContext7.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NONE;
+            regexContext7.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             userValidateExtender1.SetError(txtshaddr1, regexContext7);
             txtshaddr1.Location = new System.Drawing.Point(96, 166);
             txtshaddr1.Name = "txtshaddr1";
@@ -307,7 +307,7 @@ namespace xml.Manage.Shipping.Shipper
             regexContext8.EmptyMsg = null;
             regexContext8.ErrMsg = null;
             regexContext8.RegexExpression = null;
-            regexContext8.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NONE;
+            regexContext8.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             userValidateExtender1.SetError(txtshname, regexContext8);
             txtshname.Location = new System.Drawing.Point(96, 65);
             txtshname.Name = "txtshname";
@@ -325,7 +325,7 @@ namespace xml.Manage.Shipping.Shipper
             regexContext9.EmptyMsg = null;
             regexContext9.ErrMsg = null;
             regexContext9.RegexExpression = null;
-            regexContext9.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NONE;
+            regexContext9.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             userValidateExtender1.SetError(txtshpostcode, regexContext9);
             txtshpostcode.Location = new System.Drawing.Point(96, 141);
             txtshpostcode.Name = "txtshpostcode";
@@ -356,7 +356,7 @@ namespace xml.Manage.Shipping.Shipper
             regexContext10.EmptyMsg = null;
             regexContext10.ErrMsg = null;
             regexContext10.RegexExpression = null;
-            regexContext10.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NONE;
+            regexContext10.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             userValidateExtender1.SetError(txtPostType, regexContext10);
             txtPostType.Location = new System.Drawing.Point(96, 347);
             txtPostType.Name = "txtPostType";
@@ -380,7 +380,7 @@ namespace xml.Manage.Shipping.Shipper
             regexContext11.EmptyMsg = null;
             regexContext11.ErrMsg = null;
             regexContext11.RegexExpression = null;
-            regexContext11.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NONE;
+            regexContext11.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             userValidateExtender1.SetError(txtProvince, regexContext11);
             txtProvince.Location = new System.Drawing.Point(96, 271);
             txtProvince.Name = "txtProvince";
@@ -402,7 +402,7 @@ namespace xml.Manage.Shipping.Shipper
             regexContext12.EmptyMsg = "不能为空";
             regexContext12.ErrMsg = null;
             regexContext12.RegexExpression = null;
-            regexContext12.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NONE;
+            regexContext12.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             userValidateExtender1.SetError(txtfkey, regexContext12);
             txtfkey.Location = new System.Drawing.Point(96, 18);
             txtfkey.Name = "txtfkey";
@@ -417,7 +417,7 @@ namespace xml.Manage.Shipping.Shipper
             regexContext13.EmptyMsg = null;
             regexContext13.ErrMsg = null;
             regexContext13.RegexExpression = null;
-            regexContext13.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NONE;
+            regexContext13.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             userValidateExtender1.SetError(txtAccountNumber, regexContext13);
             txtAccountNumber.Location = new System.Drawing.Point(96, 41);
             txtAccountNumber.Name = "txtAccountNumber";
@@ -430,7 +430,7 @@ namespace xml.Manage.Shipping.Shipper
             regexContext14.EmptyMsg = null;
             regexContext14.ErrMsg = null;
             regexContext14.RegexExpression = null;
-            regexContext14.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NONE;
+            regexContext14.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             userValidateExtender1.SetError(chk_Electr, regexContext14);
             chk_Electr.Location = new System.Drawing.Point(90, 459);
             chk_Electr.Name = "chk_Electr";
@@ -445,7 +445,7 @@ namespace xml.Manage.Shipping.Shipper
             regexContext15.EmptyMsg = null;
             regexContext15.ErrMsg = null;
             regexContext15.RegexExpression = null;
-            regexContext15.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NONE;
+            regexContext15.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             userValidateExtender1.SetError(chk_IsFj, regexContext15);
             chk_IsFj.Location = new System.Drawing.Point(196, 459);
             chk_IsFj.Name = "chk_IsFj";
@@ -459,7 +459,7 @@ namespace xml.Manage.Shipping.Shipper
             regexContext16.EmptyMsg = null;
             regexContext16.ErrMsg = null;
             regexContext16.RegexExpression = null;
-            regexContext16.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NONE;
+            regexContext16.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             userValidateExtender1.SetError(cbcelltype, regexContext16);
             cbcelltype.Location = new System.Drawing.Point(96, 373);
             cbcelltype.Name = "cbcelltype";
@@ -480,7 +480,7 @@ namespace xml.Manage.Shipping.Shipper
             regexContext17.EmptyMsg = "不能为空";
             regexContext17.ErrMsg = null;
             regexContext17.RegexExpression = null;
-            regexContext17.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NONE;
+            regexContext17.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             userValidateExtender1.SetError(cbcncode, regexContext17);
             cbcncode.Location = new System.Drawing.Point(217, 116);
             cbcncode.Name = "cbcncode";
@@ -520,7 +520,7 @@ namespace xml.Manage.Shipping.Shipper
             regexContext18.EmptyMsg = "不能为空";
             regexContext18.ErrMsg = null;
             regexContext18.RegexExpression = null;
-            regexContext18.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NONE;
+            regexContext18.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             userValidateExtender1.SetError(cbshccode, regexContext18);
             cbshccode.Location = new System.Drawing.Point(96, 116);
             cbshccode.MinimumSize = new System.Drawing.Size(98, 20);
@@ -561,7 +561,7 @@ namespace xml.Manage.Shipping.Shipper
             regexContext19.EmptyMsg = null;
             regexContext19.ErrMsg = null;
             regexContext19.RegexExpression = null;
-            regexContext19.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NONE;
+            regexContext19.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             userValidateExtender1.SetError(textPostalCode_S, regexContext19);
             textPostalCode_S.Location = new System.Drawing.Point(96, 399);
             textPostalCode_S.Name = "textPostalCode_S";
@@ -573,7 +573,7 @@ namespace xml.Manage.Shipping.Shipper
             regexContext20.EmptyMsg = null;
             regexContext20.ErrMsg = null;
             regexContext20.RegexExpression = null;
-            regexContext20.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NONE;
+            regexContext20.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             userValidateExtender1.SetError(textPostalCode_E, regexContext20);
             textPostalCode_E.Location = new System.Drawing.Point(96, 425);
             textPostalCode_E.Name = "textPostalCode_E";
@@ -585,7 +585,7 @@ namespace xml.Manage.Shipping.Shipper
             regexContext21.EmptyMsg = null;
             regexContext21.ErrMsg = null;
             regexContext21.RegexExpression = null;
-            regexContext21.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NONE;
+            regexContext21.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             userValidateExtender1.SetError(labelPostalCode_S, regexContext21);
             labelPostalCode_S.Location = new System.Drawing.Point(44, 402);
             labelPostalCode_S.Name = "labelPostalCode_S";
@@ -598,7 +598,7 @@ namespace xml.Manage.Shipping.Shipper
             regexContext22.EmptyMsg = null;
             regexContext22.ErrMsg = null;
             regexContext22.RegexExpression = null;
-            regexContext22.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.NONE;
+            regexContext22.ShowMethod = GlobalControl.ValidateExtender.ValidateShowMethod.ErrorProderMethod;
             userValidateExtender1.SetError(labelPostalCode_E, regexContext22);
             labelPostalCode_E.Location = new System.Drawing.Point(42, 428);
             labelPostalCode_E.Name = "labelPostalCode_E";
