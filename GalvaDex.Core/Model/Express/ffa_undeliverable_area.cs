@@ -6,7 +6,7 @@ namespace GalvaDex.Model.Express
     /// <summary>
     /// 错误区域
     /// </summary>
-    [SugarTable("tms_depart_bag")]
+    [SugarTable("ffa_undeliverable_area")]
     public class ffa_undeliverable_area
     {
         [SugarColumn(IsPrimaryKey = true, IsIdentity = true, IsNullable = false)]
