@@ -78,6 +78,14 @@ namespace Business.Tests
                 Assert.Equal("EXPRESS WORLDWIDE DOC", channel.Result.channel_name);
                 Assert.Equal("DHL 香港", channel.Result.sp_name);
 
+                // The same product again is refused and not stored.
+                var again = new frmSPChannelEdit(2);
+                Ui.Field<TextEdit>(again, "txtchannelname").Text = "DOC AGAIN";
+                Ui.Field<TextEdit>(again, "txtapi_productcode").Text = "D";
+                Ui.Field<BaseEdit>(again, "txtlabel_pagezise").EditValue = "10cm*15cm";
+                Assert.Equal(new[] { "渠道代码或渠道名已经存在！" }, Ui.Answering(() => Ui.Call(again, "btnOk_Click", null, null)));
+                Assert.Null(again.Result);
+
                 var rename = new frmSPChannelEdit(2, channel.Result);
                 Ui.Field<TextEdit>(rename, "txtchannelname").Text = "DOC RENAMED";
                 Ui.Answering(() => Ui.Call(rename, "btnOk_Click", null, null));

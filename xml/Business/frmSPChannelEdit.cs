@@ -102,6 +102,7 @@ namespace xml.Business
             model.spid =  _spid;
             model.channel_name = txtchannelname.Text.Trim();
             model.api_product_code = txtapi_productcode.Text.Trim();
+            model.channel_code = _update == null ? _spid + "-" + model.api_product_code : _update.channel_code;
             model.default_api_service_code = txtdefault_api_service_code.Text.Trim();
             model.default_api_service_name = txtdefault_api_service_name.Text.Trim();
             model.price_zone_type = Common.Utils.ObjToInt(txtprice_zone_type.EditValue);

@@ -104,7 +104,7 @@ price_zone_type=@price_zone_type, label_size=@label_size, required_volume=@requi
             }
         }
 
-        /// <summary>True when another channel (id differs) has the code or, with no code given, the same name under the provider's id.</summary>
+        /// <summary>True when another channel (id differs) has the code; with no code given, false.</summary>
         public bool Exists(int id, string channel_code)
         {
             if (string.IsNullOrWhiteSpace(channel_code)) { return false; }
