@@ -57,10 +57,10 @@ namespace GlobalControl
                         dtSource.AcceptChanges();
                     }
                 }
-                else
+                else if (this.Properties.DataSource == null)
                 {
-                    // Any other source, including none, is replaced by a new two-column table
-                    // holding only the typed text, so the previous list is dropped.
+                    // With no source yet, a new two-column table holds the typed text; any other
+                    // source is kept as it is.
                     this.Properties.DisplayMember = "displayName";
                     this.Properties.ValueMember = "valueName";
                     dtSource = new DataTable();

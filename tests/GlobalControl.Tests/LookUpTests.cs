@@ -107,6 +107,13 @@ namespace GlobalControl.Tests
                 Assert.Single(rows);
                 Assert.Equal("Lagos", rows[0]["code"]);
 
+                // A list source is kept, with its members.
+                var list = new List<object> { new { code = "SHA", name = "Shanghai" } };
+                combo.Properties.DataSource = list;
+                combo.Text = "Accra";
+                Assert.Same(list, combo.Properties.DataSource);
+                Assert.Equal("name", combo.Properties.DisplayMember);
+
                 city.Focus();
             });
             Ui.Idle();
