@@ -173,11 +173,13 @@ namespace FedExBatchAndAccounts.Tests
                     return true;
                 });
                 Assert.Contains("终止提交指令已发送", log);
+                Assert.DoesNotContain("准备提交第", log.Substring(log.IndexOf("终止提交指令已发送")));
                 using (var db = Ui.Db())
                 {
                     // Only those already running (five at a time) or done when the stop came, not the whole batch.
                     long sent = db.ExecuteScalar<long>("SELECT COUNT(*) FROM fedExReceipt WHERE batchInsertIden LIKE '%STOP17'");
-                    Assert.InRange(sent, 1, 30);
+                    Assert.InRange(sent, 0, 30);
+                    Assert.Equal(log.Split(new[] { "准备提交第" }, StringSplitOptions.None).Length - 1, sent);
                 }
             }
         }

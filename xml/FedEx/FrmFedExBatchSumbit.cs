@@ -184,12 +184,12 @@ namespace xml.FedEx
             long index = i + 1;
             try
             {
-                // state.Stop() does not end the current call, so this request still runs to the
-                // end; only iterations not yet started are skipped. Requests already running on
-                // other workers also finish.
+                // After a stop this request is not sent, and iterations not yet started are
+                // skipped. Requests already running on other workers finish.
                 if (mb_isStop)
                 {
                     state.Stop();
+                    return;
                 }
                 this.UpdateInfoLine($"\r\n准备提交第{index}条数据");
                 this.UpdateInfoLine($"第{index}条数据准备提交联邦信息。。。");
@@ -249,9 +249,9 @@ namespace xml.FedEx
             {
                 mb_isErr = true;
                 mlst_ErrIndex.Add((int)index);
-                // A SOAP fault logs the text of its detail element rather than its message. It is
-                // written with UpdateInfo, so no line break is added after it.
-                this.UpdateInfo(ex.Detail.InnerText);
+                // A SOAP fault logs the text of its detail element, or its message when it has none.
+                // It is written with UpdateInfo, so no line break is added after it.
+                this.UpdateInfo(ex.Detail?.InnerText ?? ex.Message);
             }
             catch (Exception ex)
             {
