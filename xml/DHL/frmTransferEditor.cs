@@ -250,7 +250,7 @@ namespace xml.DHL
                     refno1 = request?.Reference?.Skip(1)?.FirstOrDefault()?.ReferenceID,
                     AccountNumber = request.Billing.ShipperAccountNumber,
                     Shippment_Man = request.Consignee.Contact.PersonName,
-                    Shippment_Company = request.Consignee.CountryName,
+                    Shippment_Company = request.Consignee.CompanyName,
                     Shippment_CountryCode = request.Consignee.CountryCode,
                     Shippment_PostalCode = request.Consignee.PostalCode,
                     Electrtype = request.TorravioAdditional.ElectriInfo
